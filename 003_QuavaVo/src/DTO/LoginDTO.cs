@@ -1,0 +1,9 @@
+namespace QuavaVo.DTO
+{
+    public class LoginDTO
+    {
+        public string idClient;
+        public string logon;
+        public string password;
+    }
+}

@@ -1,0 +1,8 @@
+namespace QuavaVo.DTO
+{
+    public class VideoPaciente
+    {
+        public string Nome { get; set; }
+        public string Link { get; set; }
+    }
+}

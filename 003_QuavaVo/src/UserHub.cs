@@ -1,0 +1,11 @@
+using System.Web;
+
+namespace QuavaVo
+{
+    public class UserHub
+    {
+        public string ConnectionId { get; set; }
+        public int SeqAtend { get; set; }
+    }
+
+}
