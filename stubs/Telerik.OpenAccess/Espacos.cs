@@ -1,0 +1,33 @@
+// Stand-in for the Telerik OpenAccess ORM runtime, written for this project (not the vendor's code).
+// Namespaces that the entity files only name in `using` lines: one internal type each, so that they exist.
+namespace Telerik { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Metadata.Fluent { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Metadata.Fluent.Advanced { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Query { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Query.Fluent { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Query.Fluent.QueryPattern { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Query.Parser { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.QueryExtensions { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Exceptions { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.FetchOptimization { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Linq { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Linq.QueryNormalization { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.UI { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Geo { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Data { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Data.Metrics { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Data.Metrics.Detailed { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Data.Common.Utilities { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Data.Common.Caching { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Data.Common.Caching.Metrics { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Data.Common.Caching.Metrics.Detailed { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Core.Util { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Core.Logging { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Async { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Synchronization { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Internal { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.RT.FieldNotifier { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.RT.Extent { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.RT.Linq { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.RuntimeExtensions.Stable { internal static class EspacoReservado { } }
+namespace Telerik.OpenAccess.Runtime.Collections { internal static class EspacoReservado { } }
