@@ -205,7 +205,7 @@ namespace DorvaRia
                 return false;
             }
 
-            if (File.Exists(nome.Replace("/", "\\")))
+            if (File.Exists(nome))
             {
                 try {
                     // faz o bk da pasta
