@@ -1,0 +1,9 @@
+namespace GalteVan
+{
+    /// <summary>
+    /// Estilo visual dos aplicativos TORTEZA
+    /// </summary>
+    public class EstiloTORTEZA
+    {
+    }
+}
