@@ -8,7 +8,23 @@ namespace Telerik.OpenAccess.Metadata
 {
     public abstract class MetadataSource
     {
+        private Mapeamento mapa;
+
         internal abstract string LerXml();
+
+        // The mapping, read once from the source.
+        internal Mapeamento Mapa
+        {
+            get
+            {
+                lock (this)
+                {
+                    if (mapa == null)
+                        mapa = Mapeamento.Ler(LerXml());
+                    return mapa;
+                }
+            }
+        }
     }
 
     public class XmlMetadataSource : MetadataSource
