@@ -1,6 +1,5 @@
 using System;
 using Telerik.OpenAccess;
-using VelmeZo;
 using QuavaVo;
 
 #pragma warning disable 1591

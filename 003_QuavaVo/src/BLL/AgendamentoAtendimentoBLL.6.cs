@@ -1,4 +1,3 @@
-using QuavaVo.Entities;
 using System;
 using System.Collections.Generic;
 using System.Linq;

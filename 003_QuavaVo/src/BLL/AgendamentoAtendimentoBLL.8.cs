@@ -1,4 +1,3 @@
-using QuavaVo.LIB.Extensoes;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using QuavaVo.Entidades;
 using System;
 using System.Collections.Generic;
 using System.Data;

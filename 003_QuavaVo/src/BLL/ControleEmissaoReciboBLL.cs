@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using FotonX;
 using System.Data.OleDb;
 
 namespace QuavaVo.BLL

@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using System.Data.Common;
 using System.Net;
 using Telerik.OpenAccess.Data.Common;
-using QuavaVoFb.Utils.Sistema;
 
 namespace QuavaVo.BLL
 {

@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ZalterexWeb.Data.DAL;
+using FotonWeb.Data.DAL;
 using System.IO;
-using ZalterexWeb.Utils;
 using QuavaVo.DTO;
 using System.Net;
 using System.Text;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ZalterexWeb.Data.DAL;
-using ZalterexWeb.Utils;
 
 namespace QuavaVo.BLL
 {

@@ -1,4 +1,3 @@
-using QuavaVo.BLL.dbml;
 using System;
 using System.Collections.Generic;
 using System.Linq;

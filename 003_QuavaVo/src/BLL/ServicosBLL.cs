@@ -10,7 +10,6 @@ namespace QuavaVo.BLL
 	using Telerik.OpenAccess;
 	using QuavaVo;
 	using QuavaVo.DAL;
-	using QuavaVo.DAL.Core.Metadata;
 	using System.Security.Policy;
 
 	/// <summary>

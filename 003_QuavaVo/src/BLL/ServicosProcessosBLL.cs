@@ -9,7 +9,6 @@ namespace QuavaVo.BLL
 	using Telerik.OpenAccess;
 	using QuavaVo;
 	using QuavaVo.DAL;
-	using QuavaVo.DAL.Core.Metadata;
 	
 	/// <summary>
 	/// Each instance owns one FxEnts context; rows it returns stay tied to it until Dispose.

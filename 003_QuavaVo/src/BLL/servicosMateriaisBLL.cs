@@ -10,7 +10,6 @@ namespace QuavaVo.BLL
 	using QuavaVo;
 	using QuavaVo.DAL;
 	using System.ComponentModel;
-	using QuavaVo.DAL.Core.Metadata;
 
 	/// <summary>
 	/// Each instance owns one FxEnts context; rows it returns stay tied to it until Dispose.
