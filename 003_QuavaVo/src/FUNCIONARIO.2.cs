@@ -697,5 +697,803 @@ namespace QuavaVo
             }
             return owner.dEPARTAMENTO;
         }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetdEPARTAMENTO(FUNCIONARIO owner, string value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetStringField(owner, 21 + OpenAccessEnhancedInheritedFieldCount, owner.dEPARTAMENTO, value);
+                return;
+            }
+            owner.dEPARTAMENTO = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static System.Nullable<char> OpenAccessEnhancedGeteMITERECIBO(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 22 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetNullableField<char>(owner, 22 + OpenAccessEnhancedInheritedFieldCount, owner.eMITERECIBO);
+            }
+            return owner.eMITERECIBO;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSeteMITERECIBO(FUNCIONARIO owner, System.Nullable<char> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetNullableField<char>(owner, 22 + OpenAccessEnhancedInheritedFieldCount, owner.eMITERECIBO, value);
+                return;
+            }
+            owner.eMITERECIBO = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static System.Nullable<decimal> OpenAccessEnhancedGeteNCARGOS(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 23 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetNullableField<decimal>(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner.eNCARGOS);
+            }
+            return owner.eNCARGOS;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSeteNCARGOS(FUNCIONARIO owner, System.Nullable<decimal> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetNullableField<decimal>(owner, 23 + OpenAccessEnhancedInheritedFieldCount, owner.eNCARGOS, value);
+                return;
+            }
+            owner.eNCARGOS = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGeteNDERECO(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 24 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetStringField(owner, 24 + OpenAccessEnhancedInheritedFieldCount, owner.eNDERECO);
+            }
+            return owner.eNDERECO;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSeteNDERECO(FUNCIONARIO owner, string value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetStringField(owner, 24 + OpenAccessEnhancedInheritedFieldCount, owner.eNDERECO, value);
+                return;
+            }
+            owner.eNDERECO = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static IList<EQUIPES_INTEGRANTE> OpenAccessEnhancedGeteQUIPESINTEGRANTEs(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null) && (sm.IsLoaded(owner, 25 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return ((IList<EQUIPES_INTEGRANTE>)(sm.GetObjectField(owner, 25 + OpenAccessEnhancedInheritedFieldCount, owner.eQUIPESINTEGRANTEs)));
+            }
+            return owner.eQUIPESINTEGRANTEs;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGeteSTADOCIVIL(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 26 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetStringField(owner, 26 + OpenAccessEnhancedInheritedFieldCount, owner.eSTADOCIVIL);
+            }
+            return owner.eSTADOCIVIL;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSeteSTADOCIVIL(FUNCIONARIO owner, string value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetStringField(owner, 26 + OpenAccessEnhancedInheritedFieldCount, owner.eSTADOCIVIL, value);
+                return;
+            }
+            owner.eSTADOCIVIL = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static IList<FUNCIONARIOS_CONTATO> OpenAccessEnhancedGetfUNCIONARIOSCONTATOs(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null) && (sm.IsLoaded(owner, 27 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return ((IList<FUNCIONARIOS_CONTATO>)(sm.GetObjectField(owner, 27 + OpenAccessEnhancedInheritedFieldCount, owner.fUNCIONARIOSCONTATOs)));
+            }
+            return owner.fUNCIONARIOSCONTATOs;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static System.Nullable<System.DateTime> OpenAccessEnhancedGethORAENTRADA(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 28 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetNullableField<DateTime>(owner, 28 + OpenAccessEnhancedInheritedFieldCount, owner.hORAENTRADA);
+            }
+            return owner.hORAENTRADA;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSethORAENTRADA(FUNCIONARIO owner, System.Nullable<System.DateTime> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetNullableField<DateTime>(owner, 28 + OpenAccessEnhancedInheritedFieldCount, owner.hORAENTRADA, value);
+                return;
+            }
+            owner.hORAENTRADA = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static System.Nullable<System.DateTime> OpenAccessEnhancedGethORASAIDA(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 29 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetNullableField<DateTime>(owner, 29 + OpenAccessEnhancedInheritedFieldCount, owner.hORASAIDA);
+            }
+            return owner.hORASAIDA;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSethORASAIDA(FUNCIONARIO owner, System.Nullable<System.DateTime> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetNullableField<DateTime>(owner, 29 + OpenAccessEnhancedInheritedFieldCount, owner.hORASAIDA, value);
+                return;
+            }
+            owner.hORASAIDA = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGethORASMES(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 30 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetNullableField<int>(owner, 30 + OpenAccessEnhancedInheritedFieldCount, owner.hORASMES);
+            }
+            return owner.hORASMES;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSethORASMES(FUNCIONARIO owner, System.Nullable<int> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetNullableField<int>(owner, 30 + OpenAccessEnhancedInheritedFieldCount, owner.hORASMES, value);
+                return;
+            }
+            owner.hORASMES = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static System.Nullable<System.DateTime> OpenAccessEnhancedGethORINTERENTRADA(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 31 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetNullableField<DateTime>(owner, 31 + OpenAccessEnhancedInheritedFieldCount, owner.hORINTERENTRADA);
+            }
+            return owner.hORINTERENTRADA;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSethORINTERENTRADA(FUNCIONARIO owner, System.Nullable<System.DateTime> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetNullableField<DateTime>(owner, 31 + OpenAccessEnhancedInheritedFieldCount, owner.hORINTERENTRADA, value);
+                return;
+            }
+            owner.hORINTERENTRADA = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static System.Nullable<System.DateTime> OpenAccessEnhancedGethORINTERSAIDA(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 32 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetNullableField<DateTime>(owner, 32 + OpenAccessEnhancedInheritedFieldCount, owner.hORINTERSAIDA);
+            }
+            return owner.hORINTERSAIDA;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSethORINTERSAIDA(FUNCIONARIO owner, System.Nullable<System.DateTime> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetNullableField<DateTime>(owner, 32 + OpenAccessEnhancedInheritedFieldCount, owner.hORINTERSAIDA, value);
+                return;
+            }
+            owner.hORINTERSAIDA = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static int OpenAccessEnhancedGetiD(FUNCIONARIO owner)
+        {
+            return owner.iD;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetiD(FUNCIONARIO owner, int value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null))
+            {
+                sm.SetField<int>(owner, 33 + OpenAccessEnhancedInheritedFieldCount, owner.iD, value);
+                return;
+            }
+            owner.iD = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGetiDCIDADE(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 34 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetNullableField<int>(owner, 34 + OpenAccessEnhancedInheritedFieldCount, owner.iDCIDADE);
+            }
+            return owner.iDCIDADE;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetiDCIDADE(FUNCIONARIO owner, System.Nullable<int> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetNullableField<int>(owner, 34 + OpenAccessEnhancedInheritedFieldCount, owner.iDCIDADE, value);
+                return;
+            }
+            owner.iDCIDADE = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGetiDCIDADENATURAL(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 35 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetNullableField<int>(owner, 35 + OpenAccessEnhancedInheritedFieldCount, owner.iDCIDADENATURAL);
+            }
+            return owner.iDCIDADENATURAL;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetiDCIDADENATURAL(FUNCIONARIO owner, System.Nullable<int> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetNullableField<int>(owner, 35 + OpenAccessEnhancedInheritedFieldCount, owner.iDCIDADENATURAL, value);
+                return;
+            }
+            owner.iDCIDADENATURAL = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGetlOCAL(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 36 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetStringField(owner, 36 + OpenAccessEnhancedInheritedFieldCount, owner.lOCAL);
+            }
+            return owner.lOCAL;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetlOCAL(FUNCIONARIO owner, string value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetStringField(owner, 36 + OpenAccessEnhancedInheritedFieldCount, owner.lOCAL, value);
+                return;
+            }
+            owner.lOCAL = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGetlOCALTRABALHOCONJUGE(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 37 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetStringField(owner, 37 + OpenAccessEnhancedInheritedFieldCount, owner.lOCALTRABALHOCONJUGE);
+            }
+            return owner.lOCALTRABALHOCONJUGE;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetlOCALTRABALHOCONJUGE(FUNCIONARIO owner, string value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetStringField(owner, 37 + OpenAccessEnhancedInheritedFieldCount, owner.lOCALTRABALHOCONJUGE, value);
+                return;
+            }
+            owner.lOCALTRABALHOCONJUGE = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static IList<LOG> OpenAccessEnhancedGetlOGs(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null) && (sm.IsLoaded(owner, 38 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return ((IList<LOG>)(sm.GetObjectField(owner, 38 + OpenAccessEnhancedInheritedFieldCount, owner.lOGs)));
+            }
+            return owner.lOGs;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static IList<LOTE_ENTREGA_EXAME> OpenAccessEnhancedGetlOTE_ENTREGA_EXAMEs(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null) && (sm.IsLoaded(owner, 39 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return ((IList<LOTE_ENTREGA_EXAME>)(sm.GetObjectField(owner, 39 + OpenAccessEnhancedInheritedFieldCount, owner.lOTE_ENTREGA_EXAMEs)));
+            }
+            return owner.lOTE_ENTREGA_EXAMEs;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static IList<MOVIMENTO> OpenAccessEnhancedGetmOVIMENTOs(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null) && (sm.IsLoaded(owner, 40 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return ((IList<MOVIMENTO>)(sm.GetObjectField(owner, 40 + OpenAccessEnhancedInheritedFieldCount, owner.mOVIMENTOs)));
+            }
+            return owner.mOVIMENTOs;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetmOVIMENTOs(FUNCIONARIO owner, IList<MOVIMENTO> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null))
+            {
+                sm.SetObjectField(owner, 40 + OpenAccessEnhancedInheritedFieldCount, owner.mOVIMENTOs, value);
+                return;
+            }
+            owner.mOVIMENTOs = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGetnOME(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 41 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetStringField(owner, 41 + OpenAccessEnhancedInheritedFieldCount, owner.nOME);
+            }
+            return owner.nOME;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetnOME(FUNCIONARIO owner, string value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetStringField(owner, 41 + OpenAccessEnhancedInheritedFieldCount, owner.nOME, value);
+                return;
+            }
+            owner.nOME = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGetnOMECONJUGE(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 42 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetStringField(owner, 42 + OpenAccessEnhancedInheritedFieldCount, owner.nOMECONJUGE);
+            }
+            return owner.nOMECONJUGE;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetnOMECONJUGE(FUNCIONARIO owner, string value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetStringField(owner, 42 + OpenAccessEnhancedInheritedFieldCount, owner.nOMECONJUGE, value);
+                return;
+            }
+            owner.nOMECONJUGE = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGetnOMEMAE(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 43 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetStringField(owner, 43 + OpenAccessEnhancedInheritedFieldCount, owner.nOMEMAE);
+            }
+            return owner.nOMEMAE;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetnOMEMAE(FUNCIONARIO owner, string value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetStringField(owner, 43 + OpenAccessEnhancedInheritedFieldCount, owner.nOMEMAE, value);
+                return;
+            }
+            owner.nOMEMAE = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGetnOMEPAI(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 44 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetStringField(owner, 44 + OpenAccessEnhancedInheritedFieldCount, owner.nOMEPAI);
+            }
+            return owner.nOMEPAI;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetnOMEPAI(FUNCIONARIO owner, string value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetStringField(owner, 44 + OpenAccessEnhancedInheritedFieldCount, owner.nOMEPAI, value);
+                return;
+            }
+            owner.nOMEPAI = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGetnUMCARTEIRATRABALHO(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 45 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetStringField(owner, 45 + OpenAccessEnhancedInheritedFieldCount, owner.nUMCARTEIRATRABALHO);
+            }
+            return owner.nUMCARTEIRATRABALHO;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetnUMCARTEIRATRABALHO(FUNCIONARIO owner, string value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetStringField(owner, 45 + OpenAccessEnhancedInheritedFieldCount, owner.nUMCARTEIRATRABALHO, value);
+                return;
+            }
+            owner.nUMCARTEIRATRABALHO = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static System.Nullable<int> OpenAccessEnhancedGetnUMERORECIBO(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 46 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetNullableField<int>(owner, 46 + OpenAccessEnhancedInheritedFieldCount, owner.nUMERORECIBO);
+            }
+            return owner.nUMERORECIBO;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetnUMERORECIBO(FUNCIONARIO owner, System.Nullable<int> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetNullableField<int>(owner, 46 + OpenAccessEnhancedInheritedFieldCount, owner.nUMERORECIBO, value);
+                return;
+            }
+            owner.nUMERORECIBO = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGetoBSERVACOES(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 47 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetStringField(owner, 47 + OpenAccessEnhancedInheritedFieldCount, owner.oBSERVACOES);
+            }
+            return owner.oBSERVACOES;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetoBSERVACOES(FUNCIONARIO owner, string value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetStringField(owner, 47 + OpenAccessEnhancedInheritedFieldCount, owner.oBSERVACOES, value);
+                return;
+            }
+            owner.oBSERVACOES = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGetpIS(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 48 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetStringField(owner, 48 + OpenAccessEnhancedInheritedFieldCount, owner.pIS);
+            }
+            return owner.pIS;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetpIS(FUNCIONARIO owner, string value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetStringField(owner, 48 + OpenAccessEnhancedInheritedFieldCount, owner.pIS, value);
+                return;
+            }
+            owner.pIS = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static System.Nullable<decimal> OpenAccessEnhancedGetpORCENTAGEMVALE(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 49 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetNullableField<decimal>(owner, 49 + OpenAccessEnhancedInheritedFieldCount, owner.pORCENTAGEMVALE);
+            }
+            return owner.pORCENTAGEMVALE;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetpORCENTAGEMVALE(FUNCIONARIO owner, System.Nullable<decimal> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetNullableField<decimal>(owner, 49 + OpenAccessEnhancedInheritedFieldCount, owner.pORCENTAGEMVALE, value);
+                return;
+            }
+            owner.pORCENTAGEMVALE = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static IList<PROCESSOS_FUNCIONARIO> OpenAccessEnhancedGetpROCESSOSFUNCIONARIOs(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null) && (sm.IsLoaded(owner, 50 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return ((IList<PROCESSOS_FUNCIONARIO>)(sm.GetObjectField(owner, 50 + OpenAccessEnhancedInheritedFieldCount, owner.pROCESSOSFUNCIONARIOs)));
+            }
+            return owner.pROCESSOSFUNCIONARIOs;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetpROCESSOSFUNCIONARIOs(FUNCIONARIO owner, IList<PROCESSOS_FUNCIONARIO> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null))
+            {
+                sm.SetObjectField(owner, 50 + OpenAccessEnhancedInheritedFieldCount, owner.pROCESSOSFUNCIONARIOs, value);
+                return;
+            }
+            owner.pROCESSOSFUNCIONARIOs = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static IList<PROCESSO_ACESSO> OpenAccessEnhancedGetpROCESSO_ACESSOs(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null) && (sm.IsLoaded(owner, 51 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return ((IList<PROCESSO_ACESSO>)(sm.GetObjectField(owner, 51 + OpenAccessEnhancedInheritedFieldCount, owner.pROCESSO_ACESSOs)));
+            }
+            return owner.pROCESSO_ACESSOs;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetpROCESSO_ACESSOs(FUNCIONARIO owner, IList<PROCESSO_ACESSO> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null))
+            {
+                sm.SetObjectField(owner, 51 + OpenAccessEnhancedInheritedFieldCount, owner.pROCESSO_ACESSOs, value);
+                return;
+            }
+            owner.pROCESSO_ACESSOs = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static IList<REGISTROPONTO> OpenAccessEnhancedGetrEGISTROPONTOs(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null) && (sm.IsLoaded(owner, 52 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return ((IList<REGISTROPONTO>)(sm.GetObjectField(owner, 52 + OpenAccessEnhancedInheritedFieldCount, owner.rEGISTROPONTOs)));
+            }
+            return owner.rEGISTROPONTOs;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetrEGISTROPONTOs(FUNCIONARIO owner, IList<REGISTROPONTO> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null))
+            {
+                sm.SetObjectField(owner, 52 + OpenAccessEnhancedInheritedFieldCount, owner.rEGISTROPONTOs, value);
+                return;
+            }
+            owner.rEGISTROPONTOs = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGetrESERVISTA(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 53 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetStringField(owner, 53 + OpenAccessEnhancedInheritedFieldCount, owner.rESERVISTA);
+            }
+            return owner.rESERVISTA;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetrESERVISTA(FUNCIONARIO owner, string value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetStringField(owner, 53 + OpenAccessEnhancedInheritedFieldCount, owner.rESERVISTA, value);
+                return;
+            }
+            owner.rESERVISTA = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static IList<RESGATE_PONTO> OpenAccessEnhancedGetrESGATE_PONTOs(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null) && (sm.IsLoaded(owner, 54 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return ((IList<RESGATE_PONTO>)(sm.GetObjectField(owner, 54 + OpenAccessEnhancedInheritedFieldCount, owner.rESGATE_PONTOs)));
+            }
+            return owner.rESGATE_PONTOs;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetrESGATE_PONTOs(FUNCIONARIO owner, IList<RESGATE_PONTO> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((sm != null))
+            {
+                sm.SetObjectField(owner, 54 + OpenAccessEnhancedInheritedFieldCount, owner.rESGATE_PONTOs, value);
+                return;
+            }
+            owner.rESGATE_PONTOs = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static string OpenAccessEnhancedGetrG(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 55 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetStringField(owner, 55 + OpenAccessEnhancedInheritedFieldCount, owner.rG);
+            }
+            return owner.rG;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetrG(FUNCIONARIO owner, string value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetStringField(owner, 55 + OpenAccessEnhancedInheritedFieldCount, owner.rG, value);
+                return;
+            }
+            owner.rG = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static System.Nullable<decimal> OpenAccessEnhancedGetsALARIOBASE(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 56 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetNullableField<decimal>(owner, 56 + OpenAccessEnhancedInheritedFieldCount, owner.sALARIOBASE);
+            }
+            return owner.sALARIOBASE;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetsALARIOBASE(FUNCIONARIO owner, System.Nullable<decimal> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetNullableField<decimal>(owner, 56 + OpenAccessEnhancedInheritedFieldCount, owner.sALARIOBASE, value);
+                return;
+            }
+            owner.sALARIOBASE = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static System.Nullable<decimal> OpenAccessEnhancedGetsALARIOLIQ(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 57 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetNullableField<decimal>(owner, 57 + OpenAccessEnhancedInheritedFieldCount, owner.sALARIOLIQ);
+            }
+            return owner.sALARIOLIQ;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static void OpenAccessEnhancedSetsALARIOLIQ(FUNCIONARIO owner, System.Nullable<decimal> value)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+            {
+                sm.SetNullableField<decimal>(owner, 57 + OpenAccessEnhancedInheritedFieldCount, owner.sALARIOLIQ, value);
+                return;
+            }
+            owner.sALARIOLIQ = value;
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public static System.Nullable<char> OpenAccessEnhancedGetsALBASE(FUNCIONARIO owner)
+        {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+            if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 58 + OpenAccessEnhancedInheritedFieldCount) == false))
+            {
+                return sm.GetNullableField<char>(owner, 58 + OpenAccessEnhancedInheritedFieldCount, owner.sALBASE);
+            }
+            return owner.sALBASE;
+        }
     }
 }

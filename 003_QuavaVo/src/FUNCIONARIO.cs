@@ -917,8 +917,10 @@ namespace QuavaVo
         }
 
 		/// <summary>
-		/// The collection properties are read-only. Their contents change through the returned
-		/// list, and the list itself is replaced only by the ORM.
+		/// Most collection properties are read-only: their contents change through the returned
+		/// list, and the list itself is replaced only by the ORM. MOVIMENTOs,
+		/// PROCESSOS_FUNCIONARIOs, PROCESSO_ACESSOs, REGISTROPONTOs and RESGATE_PONTOs also take
+		/// a whole new list.
 		/// </summary>
 		public virtual IList<CONTA_PAG_REC> CONTA_PAG_RECs
 		{
@@ -950,6 +952,10 @@ namespace QuavaVo
             {
                 return FUNCIONARIO.OpenAccessEnhancedGetmOVIMENTOs(this);
             }
+            set
+            {
+                FUNCIONARIO.OpenAccessEnhancedSetmOVIMENTOs(this, value);
+            }
         }
 
 		public virtual IList<PROCESSOS_FUNCIONARIO> PROCESSOS_FUNCIONARIOs
@@ -957,6 +963,10 @@ namespace QuavaVo
             get
             {
                 return FUNCIONARIO.OpenAccessEnhancedGetpROCESSOSFUNCIONARIOs(this);
+            }
+            set
+            {
+                FUNCIONARIO.OpenAccessEnhancedSetpROCESSOSFUNCIONARIOs(this, value);
             }
         }
 
@@ -1063,6 +1073,10 @@ namespace QuavaVo
             {
                 return FUNCIONARIO.OpenAccessEnhancedGetpROCESSO_ACESSOs(this);
             }
+            set
+            {
+                FUNCIONARIO.OpenAccessEnhancedSetpROCESSO_ACESSOs(this, value);
+            }
         }
 
 		public virtual IList<LOG> LOGs
@@ -1079,6 +1093,10 @@ namespace QuavaVo
             {
                 return FUNCIONARIO.OpenAccessEnhancedGetrEGISTROPONTOs(this);
             }
+            set
+            {
+                FUNCIONARIO.OpenAccessEnhancedSetrEGISTROPONTOs(this, value);
+            }
         }
 
 		public virtual IList<RESGATE_PONTO> RESGATE_PONTOs
@@ -1086,6 +1104,10 @@ namespace QuavaVo
             get
             {
                 return FUNCIONARIO.OpenAccessEnhancedGetrESGATE_PONTOs(this);
+            }
+            set
+            {
+                FUNCIONARIO.OpenAccessEnhancedSetrESGATE_PONTOs(this, value);
             }
         }
 
