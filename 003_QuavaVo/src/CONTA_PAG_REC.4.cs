@@ -873,6 +873,234 @@ namespace QuavaVo
 			owner.nOSSONUMERO = value;
 		}
 		#endregion
+
+		#region Enhancer state
+		
+		/// <summary>
+		/// The state every enhanced class carries. With no state manager attached (flags 0), the
+		/// accessors read and write the backing fields directly.
+		/// </summary>
+		[System.NonSerialized]
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+		protected Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManager;
+
+		[System.NonSerialized]
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+		protected short OpenAccessEnhancedFlags;
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+		private static readonly int OpenAccessEnhancedInheritedFieldCount = 0;
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+		private static readonly int OpenAccessEnhancedSlotCount;
+
+		[System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+		public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
+		{
+			// An attached manager chooses its successor; a fresh instance takes the argument.
+			if (OpenAccessEnhancedStateManager != null)
+				OpenAccessEnhancedStateManager = OpenAccessEnhancedStateManager.ReplacingStateManager(this, stateManager);
+			else
+				OpenAccessEnhancedStateManager = stateManager;
+		}
+		#endregion
+
+		#region Accessors of slots 49 to 64
+		
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static ORDEM_COMPRA OpenAccessEnhancedGetoRDEMCOMPRA(CONTA_PAG_REC owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((sm != null) && (sm.IsLoaded(owner, 49 + OpenAccessEnhancedInheritedFieldCount) == false))
+			{
+				return ((ORDEM_COMPRA)(sm.GetObjectField(owner, 49 + OpenAccessEnhancedInheritedFieldCount, owner.oRDEMCOMPRA)));
+			}
+			return owner.oRDEMCOMPRA;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSetoRDEMCOMPRA(CONTA_PAG_REC owner, ORDEM_COMPRA value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((sm != null))
+			{
+				sm.SetObjectField(owner, 49 + OpenAccessEnhancedInheritedFieldCount, owner.oRDEMCOMPRA, value);
+				return;
+			}
+			owner.oRDEMCOMPRA = value;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static PACIENTE OpenAccessEnhancedGetpACIENTE(CONTA_PAG_REC owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((sm != null) && (sm.IsLoaded(owner, 51 + OpenAccessEnhancedInheritedFieldCount) == false))
+			{
+				return ((PACIENTE)(sm.GetObjectField(owner, 51 + OpenAccessEnhancedInheritedFieldCount, owner.pACIENTE)));
+			}
+			return owner.pACIENTE;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static string OpenAccessEnhancedGetpAYERID(CONTA_PAG_REC owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 52 + OpenAccessEnhancedInheritedFieldCount) == false))
+			{
+				return sm.GetStringField(owner, 52 + OpenAccessEnhancedInheritedFieldCount, owner.pAYERID);
+			}
+			return owner.pAYERID;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSetpAYERID(CONTA_PAG_REC owner, string value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+			{
+				sm.SetStringField(owner, 52 + OpenAccessEnhancedInheritedFieldCount, owner.pAYERID, value);
+				return;
+			}
+			owner.pAYERID = value;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static PRAZO_PAGAMENTO OpenAccessEnhancedGetpRAZOPAGAMENTO(CONTA_PAG_REC owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((sm != null) && (sm.IsLoaded(owner, 53 + OpenAccessEnhancedInheritedFieldCount) == false))
+			{
+				return ((PRAZO_PAGAMENTO)(sm.GetObjectField(owner, 53 + OpenAccessEnhancedInheritedFieldCount, owner.pRAZOPAGAMENTO)));
+			}
+			return owner.pRAZOPAGAMENTO;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSetpRAZOPAGAMENTO(CONTA_PAG_REC owner, PRAZO_PAGAMENTO value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((sm != null))
+			{
+				sm.SetObjectField(owner, 53 + OpenAccessEnhancedInheritedFieldCount, owner.pRAZOPAGAMENTO, value);
+				return;
+			}
+			owner.pRAZOPAGAMENTO = value;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static short? OpenAccessEnhancedGettEF(CONTA_PAG_REC owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 56 + OpenAccessEnhancedInheritedFieldCount) == false))
+			{
+				return sm.GetNullableField<short>(owner, 56 + OpenAccessEnhancedInheritedFieldCount, owner.tEF);
+			}
+			return owner.tEF;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSettEF(CONTA_PAG_REC owner, short? value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+			{
+				sm.SetNullableField<short>(owner, 56 + OpenAccessEnhancedInheritedFieldCount, owner.tEF, value);
+				return;
+			}
+			owner.tEF = value;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static IList<TEFCUPOM> OpenAccessEnhancedGettEFCUPOMs(CONTA_PAG_REC owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((sm != null) && (sm.IsLoaded(owner, 57 + OpenAccessEnhancedInheritedFieldCount) == false))
+			{
+				return ((IList<TEFCUPOM>)(sm.GetObjectField(owner, 57 + OpenAccessEnhancedInheritedFieldCount, owner.tEFCUPOMs)));
+			}
+			return owner.tEFCUPOMs;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static TIPO_PAGAMENTO OpenAccessEnhancedGettIPOPAGAMENTO(CONTA_PAG_REC owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((sm != null) && (sm.IsLoaded(owner, 59 + OpenAccessEnhancedInheritedFieldCount) == false))
+			{
+				return ((TIPO_PAGAMENTO)(sm.GetObjectField(owner, 59 + OpenAccessEnhancedInheritedFieldCount, owner.tIPOPAGAMENTO)));
+			}
+			return owner.tIPOPAGAMENTO;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSettIPOPAGAMENTO(CONTA_PAG_REC owner, TIPO_PAGAMENTO value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((sm != null))
+			{
+				sm.SetObjectField(owner, 59 + OpenAccessEnhancedInheritedFieldCount, owner.tIPOPAGAMENTO, value);
+				return;
+			}
+			owner.tIPOPAGAMENTO = value;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static string OpenAccessEnhancedGettOKEN(CONTA_PAG_REC owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 61 + OpenAccessEnhancedInheritedFieldCount) == false))
+			{
+				return sm.GetStringField(owner, 61 + OpenAccessEnhancedInheritedFieldCount, owner.tOKEN);
+			}
+			return owner.tOKEN;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSettOKEN(CONTA_PAG_REC owner, string value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+			{
+				sm.SetStringField(owner, 61 + OpenAccessEnhancedInheritedFieldCount, owner.tOKEN, value);
+				return;
+			}
+			owner.tOKEN = value;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static int? OpenAccessEnhancedGetuSERCONFERIDO(CONTA_PAG_REC owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 62 + OpenAccessEnhancedInheritedFieldCount) == false))
+			{
+				return sm.GetNullableField<int>(owner, 62 + OpenAccessEnhancedInheritedFieldCount, owner.uSERCONFERIDO);
+			}
+			return owner.uSERCONFERIDO;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static void OpenAccessEnhancedSetuSERCONFERIDO(CONTA_PAG_REC owner, int? value)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((owner.OpenAccessEnhancedFlags != 0) && (sm != null))
+			{
+				sm.SetNullableField<int>(owner, 62 + OpenAccessEnhancedInheritedFieldCount, owner.uSERCONFERIDO, value);
+				return;
+			}
+			owner.uSERCONFERIDO = value;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public static decimal? OpenAccessEnhancedGetvALORSINAL(CONTA_PAG_REC owner)
+		{
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
+			if ((owner.OpenAccessEnhancedFlags > 0) && (sm != null) && (sm.IsLoaded(owner, 64 + OpenAccessEnhancedInheritedFieldCount) == false))
+			{
+				return sm.GetNullableField<decimal>(owner, 64 + OpenAccessEnhancedInheritedFieldCount, owner.vALORSINAL);
+			}
+			return owner.vALORSINAL;
+		}
+		#endregion
 	}
 
 	#endregion

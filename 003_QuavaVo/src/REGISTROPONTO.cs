@@ -831,6 +831,12 @@ new PersistentClassesRegistry.RegistryFieldInfo(typeof(REGISTROPONTO).GetField("
 }
 
 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+static void OpenAccessEnhanced()
+{
+	// Hook run after the registration above; the type is fully registered there, so nothing is left to set up.
+}
+
+[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 public static int OpenAccessEnhancedGetManagedFieldCount()
 {
 	return 8 + OpenAccessEnhancedInheritedFieldCount;
