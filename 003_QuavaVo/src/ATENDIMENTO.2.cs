@@ -21,11 +21,11 @@ namespace QuavaVo
                 // Each property reads and writes through its OpenAccessEnhanced accessor pair, so
                 // the value passes through the state manager when one is present. Assigning a
                 // backing field directly would go around that change tracking.
-                return this.OpenAccessEnhancedGetiDENDERECOINDICACAO(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetiDENDERECOINDICACAO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiDENDERECOINDICACAO(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetiDENDERECOINDICACAO(this, value);
             }
         }
 
@@ -36,11 +36,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetiDADE(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetiDADE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiDADE(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetiDADE(this, value);
             }
         }
 
@@ -51,11 +51,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetiD(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetiD(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiD(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetiD(this, value);
             }
         }
 
@@ -66,11 +66,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGethORARETORNO(this);
+                return ATENDIMENTO.OpenAccessEnhancedGethORARETORNO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSethORARETORNO(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSethORARETORNO(this, value);
             }
         }
 
@@ -81,11 +81,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetfPGTO(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetfPGTO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfPGTO(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetfPGTO(this, value);
             }
         }
 
@@ -96,11 +96,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetfORMAENTREGEXAM(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetfORMAENTREGEXAM(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfORMAENTREGEXAM(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetfORMAENTREGEXAM(this, value);
             }
         }
 
@@ -111,11 +111,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGeteSTAGIOTRATAMENTO(this);
+                return ATENDIMENTO.OpenAccessEnhancedGeteSTAGIOTRATAMENTO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSeteSTAGIOTRATAMENTO(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSeteSTAGIOTRATAMENTO(this, value);
             }
         }
 
@@ -128,11 +128,11 @@ namespace QuavaVo
             // handle the unset case apart from any letter it compares against.
             get
             {
-                return this.OpenAccessEnhancedGeteNVIOEMAIL(this);
+                return ATENDIMENTO.OpenAccessEnhancedGeteNVIOEMAIL(this);
             }
             set
             {
-                this.OpenAccessEnhancedSeteNVIOEMAIL(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSeteNVIOEMAIL(this, value);
             }
         }
 
@@ -143,11 +143,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGeteNDERECOINDICACAO(this);
+                return ATENDIMENTO.OpenAccessEnhancedGeteNDERECOINDICACAO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSeteNDERECOINDICACAO(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSeteNDERECOINDICACAO(this, value);
             }
         }
 
@@ -158,11 +158,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGeteNDERECOENTREGA(this);
+                return ATENDIMENTO.OpenAccessEnhancedGeteNDERECOENTREGA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSeteNDERECOENTREGA(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSeteNDERECOENTREGA(this, value);
             }
         }
 
@@ -173,11 +173,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGeteMAILENTREGA(this);
+                return ATENDIMENTO.OpenAccessEnhancedGeteMAILENTREGA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSeteMAILENTREGA(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSeteMAILENTREGA(this, value);
             }
         }
 
@@ -188,11 +188,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetdURACAO(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetdURACAO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetdURACAO(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetdURACAO(this, value);
             }
         }
 
@@ -203,11 +203,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetdATAENTREGA(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetdATAENTREGA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetdATAENTREGA(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetdATAENTREGA(this, value);
             }
         }
 
@@ -218,11 +218,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetdATAATEND(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetdATAATEND(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetdATAATEND(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetdATAATEND(this, value);
             }
         }
 
@@ -233,11 +233,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetdATARETORNO(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetdATARETORNO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetdATARETORNO(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetdATARETORNO(this, value);
             }
         }
 
@@ -248,11 +248,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetdATA(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetdATA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetdATA(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetdATA(this, value);
             }
         }
 
@@ -263,11 +263,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetcONVENIOWEB(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetcONVENIOWEB(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcONVENIOWEB(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetcONVENIOWEB(this, value);
             }
         }
 
@@ -278,11 +278,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetcIDADEENTREGA(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetcIDADEENTREGA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcIDADEENTREGA(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetcIDADEENTREGA(this, value);
             }
         }
 
@@ -293,11 +293,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetcEPENTREGA(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetcEPENTREGA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcEPENTREGA(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetcEPENTREGA(this, value);
             }
         }
 
@@ -308,11 +308,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetbAIRROENTREGA(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetbAIRROENTREGA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetbAIRROENTREGA(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetbAIRROENTREGA(this, value);
             }
         }
 
@@ -323,11 +323,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetaTESTADO(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetaTESTADO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetaTESTADO(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetaTESTADO(this, value);
             }
         }
 
@@ -338,11 +338,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetaTENDORIGEM(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetaTENDORIGEM(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetaTENDORIGEM(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetaTENDORIGEM(this, value);
             }
         }
 
@@ -398,11 +398,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetidClinica(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetidClinica(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetidClinica(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetidClinica(this, value);
             }
         }
 
@@ -413,11 +413,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetnUMERO_ODONTOPREV(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetnUMERO_ODONTOPREV(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetnUMERO_ODONTOPREV(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetnUMERO_ODONTOPREV(this, value);
             }
         }
 
@@ -428,11 +428,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetcONV_OPERADORA(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetcONV_OPERADORA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcONV_OPERADORA(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetcONV_OPERADORA(this, value);
             }
         }
 
@@ -443,11 +443,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetcOD_BENEF(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetcOD_BENEF(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetcOD_BENEF(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetcOD_BENEF(this, value);
             }
         }
 
@@ -458,11 +458,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetnUMERO_FICHA(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetnUMERO_FICHA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetnUMERO_FICHA(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetnUMERO_FICHA(this, value);
             }
         }
 
@@ -473,11 +473,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetiDPRAZOPAGTO(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetiDPRAZOPAGTO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiDPRAZOPAGTO(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetiDPRAZOPAGTO(this, value);
             }
         }
 
@@ -488,11 +488,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetiDCONVENIO(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetiDCONVENIO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiDCONVENIO(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetiDCONVENIO(this, value);
             }
         }
 
@@ -503,11 +503,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetrESGATEPONTOS(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetrESGATEPONTOS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetrESGATEPONTOS(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetrESGATEPONTOS(this, value);
             }
         }
 
@@ -518,11 +518,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetclinica(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetclinica(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetclinica(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetclinica(this, value);
             }
         }
 
@@ -533,11 +533,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetpACIENTE1(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetpACIENTE1(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetpACIENTE1(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetpACIENTE1(this, value);
             }
         }
 
@@ -548,11 +548,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetiNDICACAO1(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetiNDICACAO1(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiNDICACAO1(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetiNDICACAO1(this, value);
             }
         }
 
@@ -563,11 +563,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetiNDICACAOENDERECO(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetiNDICACAOENDERECO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiNDICACAOENDERECO(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetiNDICACAOENDERECO(this, value);
             }
         }
 
@@ -578,11 +578,11 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetfORMAENTREGAEXAME(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetfORMAENTREGAEXAME(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetfORMAENTREGAEXAME(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetfORMAENTREGAEXAME(this, value);
             }
         }
 
@@ -639,7 +639,7 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetcONTROLEPROCESSOs(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetcONTROLEPROCESSOs(this);
             }
         }
 
@@ -650,7 +650,7 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetcONTA_PAG_RECs(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this);
             }
         }
 
@@ -661,7 +661,7 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetaTENDIMENTO_SMs(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetaTENDIMENTO_SMs(this);
             }
         }
 
@@ -672,7 +672,7 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetsMSses(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetsMSses(this);
             }
         }
 
@@ -683,7 +683,7 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGettEFESTORNOs(this);
+                return ATENDIMENTO.OpenAccessEnhancedGettEFESTORNOs(this);
             }
         }
 
@@ -694,7 +694,7 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetcONTROLE_EMISSAO_RECIBOs(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetcONTROLE_EMISSAO_RECIBOs(this);
             }
         }
 
@@ -705,7 +705,7 @@ namespace QuavaVo
         {
             get
             {
-                return this.OpenAccessEnhancedGetlAUDOs(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetlAUDOs(this);
             }
         }
 

@@ -98,13 +98,13 @@ namespace QuavaVo
                 {
                     // Any failure while reading the referrer gives an empty name instead of an
                     // exception.
-                    if ((this.OpenAccessEnhancedGetiNDICACAO1(this) == null))
+                    if ((ATENDIMENTO.OpenAccessEnhancedGetiNDICACAO1(this) == null))
                     {
                         return "";
                     }
                     // TRATAMENTO is joined to NOME with a single space. A null TRATAMENTO leaves a
                     // leading space.
-                    return (this.OpenAccessEnhancedGetiNDICACAO1(this).TRATAMENTO + (" " + this.OpenAccessEnhancedGetiNDICACAO1(this).NOME));
+                    return (ATENDIMENTO.OpenAccessEnhancedGetiNDICACAO1(this).TRATAMENTO + (" " + ATENDIMENTO.OpenAccessEnhancedGetiNDICACAO1(this).NOME));
                 }
                 catch (System.Exception )
                 {
@@ -119,12 +119,12 @@ namespace QuavaVo
             {
                 try
                 {
-                    if ((this.OpenAccessEnhancedGetiNDICACAO1(this) == null))
+                    if ((ATENDIMENTO.OpenAccessEnhancedGetiNDICACAO1(this) == null))
                     {
                         return "";
                     }
                     // This is the same as NomeIndicacao, but it uses TRATAMENTO2 as the title.
-                    return (this.OpenAccessEnhancedGetiNDICACAO1(this).TRATAMENTO2 + (" " + this.OpenAccessEnhancedGetiNDICACAO1(this).NOME));
+                    return (ATENDIMENTO.OpenAccessEnhancedGetiNDICACAO1(this).TRATAMENTO2 + (" " + ATENDIMENTO.OpenAccessEnhancedGetiNDICACAO1(this).NOME));
                 }
                 catch (System.Exception )
                 {
@@ -137,7 +137,7 @@ namespace QuavaVo
         {
             get
             {
-                System.Nullable<char> val = this.OpenAccessEnhancedGetsTATUS(this);
+                System.Nullable<char> val = ATENDIMENTO.OpenAccessEnhancedGetsTATUS(this);
                 if (val.HasValue)
                 {
                     char c = val.GetValueOrDefault();
@@ -193,7 +193,7 @@ namespace QuavaVo
                 }
                 // Codes B, C and F, and any code without a label, fall through to here and return
                 // the raw character. A null status gives an empty string.
-                return (this.OpenAccessEnhancedGetsTATUS(this).ToString() ?? "");
+                return (ATENDIMENTO.OpenAccessEnhancedGetsTATUS(this).ToString() ?? "");
             }
         }
 
@@ -294,7 +294,7 @@ namespace QuavaVo
                         ret = (ret + ("; " + ats.CONVENIO1.NOME));
                     }
                 }
-                foreach (CONTA_PAG_REC contaPagRec in this.OpenAccessEnhancedGetcONTA_PAG_RECs(this))
+                foreach (CONTA_PAG_REC contaPagRec in ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this))
                 {
                     cc = contaPagRec.IDESPECIE;
                     num = 0;
@@ -369,7 +369,7 @@ namespace QuavaVo
     get {
         // Each total below sums CONTA_PAG_REC.VALOR for a single IDESPECIE code. Rows with a null
         // IDESPECIE never match any of them.
-        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(this.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 0), a => a.VALOR);
+        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 0), a => a.VALOR);
     }
 }
 
@@ -377,7 +377,7 @@ namespace QuavaVo
 
 {
     get {
-        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(this.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 1), a => a.VALOR);
+        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 1), a => a.VALOR);
     }
 }
 
@@ -385,7 +385,7 @@ namespace QuavaVo
 
 {
     get {
-        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(this.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 2), a => a.VALOR);
+        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 2), a => a.VALOR);
     }
 }
 
@@ -393,7 +393,7 @@ namespace QuavaVo
 
 {
     get {
-        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(this.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 3), a => a.VALOR);
+        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 3), a => a.VALOR);
     }
 }
 
@@ -401,7 +401,7 @@ namespace QuavaVo
 
 {
     get {
-        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(this.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 4), a => a.VALOR);
+        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 4), a => a.VALOR);
     }
 }
 
@@ -409,7 +409,7 @@ namespace QuavaVo
 
 {
     get {
-        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(this.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 5), a => a.VALOR);
+        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 5), a => a.VALOR);
     }
 }
 
@@ -417,7 +417,7 @@ namespace QuavaVo
 
 {
     get {
-        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(this.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 6), a => a.VALOR);
+        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 6), a => a.VALOR);
     }
 }
 
@@ -425,7 +425,7 @@ namespace QuavaVo
 
 {
     get {
-        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(this.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 7), a => a.VALOR);
+        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 7), a => a.VALOR);
     }
 }
 
@@ -434,7 +434,7 @@ namespace QuavaVo
 {
     get {
         // This is a count of card rows, not an amount, even though the return type is decimal.
-        return System.Linq.Enumerable.Count(System.Linq.Enumerable.Where(this.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => (a.IDESPECIE == 7)));
+        return System.Linq.Enumerable.Count(System.Linq.Enumerable.Where(ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => (a.IDESPECIE == 7)));
     }
 }
 
@@ -442,7 +442,7 @@ namespace QuavaVo
 
 {
     get {
-        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(this.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 8), a => a.VALOR);
+        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 8), a => a.VALOR);
     }
 }
 
@@ -452,7 +452,7 @@ namespace QuavaVo
     get {
         // TIPO 4 and TIPO 2 split the IDESPECIE 8 rows. Rows of any other TIPO are in
         // TotalCarteira but in neither of these two.
-        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(this.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 8 && a.TIPO == 4), a => a.VALOR);
+        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 8 && a.TIPO == 4), a => a.VALOR);
     }
 }
 
@@ -460,7 +460,7 @@ namespace QuavaVo
 
 {
     get {
-        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(this.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 8 && a.TIPO == 2), a => a.VALOR);
+        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.IDESPECIE == 8 && a.TIPO == 2), a => a.VALOR);
     }
 }
 
@@ -469,7 +469,7 @@ namespace QuavaVo
 {
     get {
         // The sum of every row, including IDESPECIE 0 and null.
-        return System.Linq.Enumerable.Sum(this.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.VALOR);
+        return System.Linq.Enumerable.Sum(ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => a.VALOR);
     }
 }
 
@@ -480,7 +480,7 @@ namespace QuavaVo
         try {
             // Only the first schedule link is used. A null SEQATEND makes the cast throw, and that
             // is caught and returned as 0.
-            return this.OpenAccessEnhancedGetaGENDAMENTOATENDIMENTOs(this).Count == 0 ? 0 : (int) this.OpenAccessEnhancedGetaGENDAMENTOATENDIMENTOs(this)[0].SEQATEND;
+            return ATENDIMENTO.OpenAccessEnhancedGetaGENDAMENTOATENDIMENTOs(this).Count == 0 ? 0 : (int) ATENDIMENTO.OpenAccessEnhancedGetaGENDAMENTOATENDIMENTOs(this)[0].SEQATEND;
         }
         catch {
             return 0;
@@ -513,7 +513,7 @@ namespace QuavaVo
 {
     get {
         // A null IDESPECIE fails the "> 0" test, so only rows with a positive code are summed.
-        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(this.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => ((int?)a.IDESPECIE > 0)), a => a.VALOR);
+        return System.Linq.Enumerable.Sum(System.Linq.Enumerable.Where(ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this), a => ((int?)a.IDESPECIE > 0)), a => a.VALOR);
     }
 }
 
@@ -623,9 +623,9 @@ public string SS
     get {
         // Throws when the visit has no INDICACAO1. Only the address whose ID equals
         // IDENDERECOINDICACAO is used, and it must have a non-empty ENDERECO.
-        foreach (INDICACAO_ENDERECO ie in this.OpenAccessEnhancedGetiNDICACAO1(this).INDICACAO_ENDERECOs) {
+        foreach (INDICACAO_ENDERECO ie in ATENDIMENTO.OpenAccessEnhancedGetiNDICACAO1(this).INDICACAO_ENDERECOs) {
         if (!string.IsNullOrEmpty(ie.ENDERECO)) {
-            if (ie.ID == this.OpenAccessEnhancedGetiDENDERECOINDICACAO(this)) {
+            if (ie.ID == ATENDIMENTO.OpenAccessEnhancedGetiDENDERECOINDICACAO(this)) {
                 string cid = "";
                 // The city is added only when it is positive and loaded, as ", NAME-UF".
                 if (ie.CIDADE > 0 && ie.CIDADE1 != null)
@@ -645,7 +645,7 @@ public string SS
 {
     get {
         string ret = "";
-        foreach (CONTA_PAG_REC cpr in this.OpenAccessEnhancedGetcONTA_PAG_RECs(this)) {
+        foreach (CONTA_PAG_REC cpr in ATENDIMENTO.OpenAccessEnhancedGetcONTA_PAG_RECs(this)) {
             // This is the same rule as FormaPagamento, written with lifted operators. A null
             // IDESPECIE is not equal to 0, so it is included.
             if (cpr.IDESPECIE != 0 && cpr.ESPECIE != null) {
@@ -685,7 +685,7 @@ public string SS
     get {
         try {
             var clt = System.Linq.Enumerable.FirstOrDefault(this.CONTROLE_PROCESSOs, c => (int?) c.PROCESSO1.TIPO == 2);
-            return clt != null ? string.Format("{0}_{1}_ass.jpg", clt.LOTE_ENTREGA, this.OpenAccessEnhancedGetiNDICACAO(this)) : "";
+            return clt != null ? string.Format("{0}_{1}_ass.jpg", clt.LOTE_ENTREGA, ATENDIMENTO.OpenAccessEnhancedGetiNDICACAO(this)) : "";
         }
         catch {
             return "";
@@ -697,11 +697,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetwEB(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetwEB(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetwEB(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetwEB(this, value);
             }
         }
 
@@ -709,11 +709,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetvALORSERVICOS(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetvALORSERVICOS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetvALORSERVICOS(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetvALORSERVICOS(this, value);
             }
         }
 
@@ -721,11 +721,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetvALORPAGOPACGUIA(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetvALORPAGOPACGUIA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetvALORPAGOPACGUIA(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetvALORPAGOPACGUIA(this, value);
             }
         }
 
@@ -733,11 +733,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetvALORMATERIAIS(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetvALORMATERIAIS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetvALORMATERIAIS(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetvALORMATERIAIS(this, value);
             }
         }
 
@@ -745,11 +745,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetvALORDESCONTOS(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetvALORDESCONTOS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetvALORDESCONTOS(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetvALORDESCONTOS(this, value);
             }
         }
 
@@ -757,11 +757,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetvALORCARTAO(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetvALORCARTAO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetvALORCARTAO(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetvALORCARTAO(this, value);
             }
         }
 
@@ -769,11 +769,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetvALORACRESCIMOS(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetvALORACRESCIMOS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetvALORACRESCIMOS(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetvALORACRESCIMOS(this, value);
             }
         }
 
@@ -781,11 +781,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetuRGENTE(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetuRGENTE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetuRGENTE(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetuRGENTE(this, value);
             }
         }
 
@@ -793,11 +793,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGettROCO(this);
+                return ATENDIMENTO.OpenAccessEnhancedGettROCO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSettROCO(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSettROCO(this, value);
             }
         }
 
@@ -805,11 +805,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetsTATUS(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetsTATUS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetsTATUS(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetsTATUS(this, value);
             }
         }
 
@@ -817,11 +817,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetpREVISAOENTREGA(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetpREVISAOENTREGA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetpREVISAOENTREGA(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetpREVISAOENTREGA(this, value);
             }
         }
 
@@ -829,11 +829,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetpACIENTE(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetpACIENTE(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetpACIENTE(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetpACIENTE(this, value);
             }
         }
 
@@ -841,11 +841,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetoBSFINANCEIRA(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetoBSFINANCEIRA(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetoBSFINANCEIRA(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetoBSFINANCEIRA(this, value);
             }
         }
 
@@ -853,11 +853,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetoBSERVACOES(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetoBSERVACOES(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetoBSERVACOES(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetoBSERVACOES(this, value);
             }
         }
 
@@ -865,11 +865,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetmESES(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetmESES(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetmESES(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetmESES(this, value);
             }
         }
 
@@ -877,11 +877,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetjUROS(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetjUROS(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetjUROS(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetjUROS(this, value);
             }
         }
 
@@ -889,11 +889,11 @@ public string SS
         {
             get
             {
-                return this.OpenAccessEnhancedGetiNDICACAO(this);
+                return ATENDIMENTO.OpenAccessEnhancedGetiNDICACAO(this);
             }
             set
             {
-                this.OpenAccessEnhancedSetiNDICACAO(this, value);
+                ATENDIMENTO.OpenAccessEnhancedSetiNDICACAO(this, value);
             }
         }
 
