@@ -360,7 +360,7 @@ namespace QuavaVo
                 {
                     this.dadosClinica = new PARAMETRO();
                 }
-                Funcoes.Mapear(this.dadosClinica, value);
+                GalteVan.Funcoes.Mapear(this.dadosClinica, value);
             }
         }
         public static ConfigSO instancia

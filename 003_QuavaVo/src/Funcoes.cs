@@ -195,6 +195,98 @@ namespace QuavaVo
             return sbReturn.ToString();
         }
 
+        private static readonly string[] unidades = { "", "um", "dois", "três", "quatro", "cinco", "seis", "sete", "oito", "nove", "dez", "onze", "doze", "treze", "quatorze", "quinze", "dezesseis", "dezessete", "dezoito", "dezenove" };
+        private static readonly string[] dezenas = { "", "", "vinte", "trinta", "quarenta", "cinquenta", "sessenta", "setenta", "oitenta", "noventa" };
+        private static readonly string[] centenas = { "", "cento", "duzentos", "trezentos", "quatrocentos", "quinhentos", "seiscentos", "setecentos", "oitocentos", "novecentos" };
+        private static readonly string[] classesSingular = { "", "mil", "milhão", "bilhão", "trilhão", "quatrilhão" };
+        private static readonly string[] classesPlural = { "", "mil", "milhões", "bilhões", "trilhões", "quatrilhões" };
+
+        //valor de 1 a 999 por extenso
+        private static string extensoCentena(int n)
+        {
+            if (n == 100)
+                return "cem";
+            List<string> partes = new List<string>();
+            if (n >= 100)
+                partes.Add(centenas[n / 100]);
+            int resto = n % 100;
+            if (resto >= 20)
+            {
+                partes.Add(dezenas[resto / 10]);
+                if (resto % 10 > 0)
+                    partes.Add(unidades[resto % 10]);
+            }
+            else if (resto > 0)
+                partes.Add(unidades[resto]);
+            return string.Join(" e ", partes);
+        }
+
+        //inteiro por extenso, em grupos de tres digitos (mil, milhão, bilhão...)
+        private static string extensoInteiro(decimal n)
+        {
+            List<int> grupos = new List<int>();
+            while (n > 0)
+            {
+                grupos.Add((int)(n % 1000));
+                n = decimal.Truncate(n / 1000);
+            }
+            if (grupos.Count > classesSingular.Length)
+                throw new ArgumentOutOfRangeException("valor");
+
+            string texto = "";
+            for (int i = grupos.Count - 1; i >= 0; i--)
+            {
+                int g = grupos[i];
+                if (g == 0)
+                    continue;
+                string parte = (i == 1 && g == 1) ? "mil" : extensoCentena(g);
+                if (i > 1)
+                    parte += " " + (g == 1 ? classesSingular[i] : classesPlural[i]);
+                else if (i == 1 && g != 1)
+                    parte += " mil";
+                if (texto != "")
+                {
+                    //"e" antes do ultimo grupo quando ele é menor que cem ou centena redonda
+                    bool ultimo = true;
+                    for (int j = i - 1; j >= 0; j--)
+                        if (grupos[j] != 0) ultimo = false;
+                    texto += (ultimo && (g < 100 || g % 100 == 0)) ? " e " : " ";
+                }
+                texto += parte;
+            }
+            return texto;
+        }
+
+        //valor em reais por extenso, como sai no recibo: 1234,56 = "mil duzentos e trinta e quatro reais e cinquenta e seis centavos"
+        public static string toExtenso(decimal valor)
+        {
+            valor = Math.Round(valor, 2, MidpointRounding.AwayFromZero);
+            string sinal = valor < 0 ? "menos " : "";
+            valor = Math.Abs(valor);
+            decimal inteiro = decimal.Truncate(valor);
+            int centavos = (int)((valor - inteiro) * 100);
+
+            if (inteiro == 0 && centavos == 0)
+                return "zero reais";
+
+            string texto = "";
+            if (inteiro > 0)
+            {
+                texto = extensoInteiro(inteiro);
+                //"um milhão de reais", "dois bilhões de reais"
+                if (inteiro >= 1000000 && inteiro % 1000000 == 0)
+                    texto += " de";
+                texto += inteiro == 1 ? " real" : " reais";
+            }
+            if (centavos > 0)
+            {
+                if (texto != "")
+                    texto += " e ";
+                texto += extensoCentena(centavos) + (centavos == 1 ? " centavo" : " centavos");
+            }
+            return sinal + texto;
+        }
+
         public static decimal GetSaldoContaCorrente(FxEnts db, int idConta, DateTime? dataLimite = null)
         {
             OAParameter p0 = new OAParameter();

@@ -178,6 +178,31 @@ namespace QuavaVo.BLL
             }
             return retorno;
         }
+        /// <summary>
+        /// One page of the query with the total count of rows before paging. pagina counts from 0,
+        /// as in the other paged lists; without pagina or qtdItensPagina every row is returned.
+        /// </summary>
+        private DTO.AgendamentoAtendimentoDto ObterResultadoQueryAgendamentoAtendimento(IQueryable<AGENDAMENTO_ATENDIMENTO> query, int? pagina, int? qtdItensPagina)
+        {
+            int total = query.Count();
+            if (pagina.HasValue && qtdItensPagina.HasValue)
+                query = query.Skip(pagina.Value * qtdItensPagina.Value).Take(qtdItensPagina.Value);
+            return new DTO.AgendamentoAtendimentoDto(query.ToList(), total);
+        }
+
+        /// <summary>
+        /// Appointments whose treatment has an entry for the process (-1 any process) with FECHADO
+        /// equal to situacao (a negative situacao accepts any), filtered by part of the patient's
+        /// name when one is given.
+        /// </summary>
+        public IEnumerable<AGENDAMENTO_ATENDIMENTO> MListaAtendimentosPorProcesso(int processo, int situacao, string nomePaciente)
+        {
+            IQueryable<AGENDAMENTO_ATENDIMENTO> resultado = db.AGENDAMENTO_ATENDIMENTOs.Where(p => p.ATENDIMENTO1.CONTROLE_PROCESSOs.Any(c => (processo == -1 || c.PROCESSO == processo) && (situacao < 0 || c.FECHADO == situacao)));
+            if (!String.IsNullOrEmpty(nomePaciente))
+                resultado = resultado.Where(p => p.ATENDIMENTO1.PACIENTE1.NOME.ToLower().Contains(nomePaciente.ToLower()));
+            return resultado;
+        }
+
         public IEnumerable<AGENDAMENTO_ATENDIMENTO> ListaAtendimentosPorProcesso(int processo, int situacao, string nomePaciente)
         {
             // A search text that starts with a digit is read as a SEQATEND number, and processo
