@@ -560,7 +560,7 @@ namespace DorvaRia
             }
             catch (Exception) { }
 
-            atualizarWebSite(@"c:\inetpub\fotonweb", "fw");
+            atualizarWebSite(@"c:\inetpub\fotonweb\", "fw");
 
         }
 

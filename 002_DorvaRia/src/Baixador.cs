@@ -250,7 +250,7 @@ namespace DorvaRia
             try
             {
                 string basePasta = Path.GetFullPath(pasta);
-                if (!basePasta.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                if (!basePasta.EndsWith(Path.DirectorySeparatorChar.ToString()) && !basePasta.EndsWith("\\"))
                 {
                     basePasta += Path.DirectorySeparatorChar;
                 }
