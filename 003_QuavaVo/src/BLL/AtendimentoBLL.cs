@@ -148,7 +148,7 @@ namespace QuavaVo.BLL
                                      DateTime.Parse(hora_retorno),
                                      int.Parse(fpgto),
                                      int.Parse(formentregexam), estagio_tratamento, envioemail,
-                                     int.Parse(endereco_entrega), endereco_entrega, email_entrega,
+                                     int.Parse(endereco_indicacao), endereco_entrega, email_entrega,
                                      int.Parse(duracao),
                                      DateTime.Parse(dataentrega),
                                      DateTime.Parse(dataatend),
@@ -198,6 +198,7 @@ namespace QuavaVo.BLL
             atendimento.FORMAENTREGEXAM = formentregexam;
             atendimento.ESTAGIO_TRATAMENTO = estagio_tratamento;
             atendimento.ENVIOEMAIL = envioemail[0];
+            atendimento.ENDERECO_INDICACAO = endereco_indicacao;
             atendimento.ENDERECO_ENTREGA = endereco_entrega;
             atendimento.EMAIL_ENTREGA = email_entrega;
             atendimento.DURACAO = duracao;
@@ -245,7 +246,7 @@ namespace QuavaVo.BLL
                                 DateTime.Parse(hora_retorno),
                                 int.Parse(fpgto),
                                 int.Parse(formentregexam), estagio_tratamento, envioemail,
-                                int.Parse(endereco_entrega), endereco_entrega, email_entrega,
+                                int.Parse(endereco_indicacao), endereco_entrega, email_entrega,
                                 int.Parse(duracao),
                                 DateTime.Parse(dataentrega),
                                 DateTime.Parse(dataatend),
@@ -289,6 +290,7 @@ namespace QuavaVo.BLL
             atendimento.FORMAENTREGEXAM = formentregexam;
             atendimento.ESTAGIO_TRATAMENTO = estagio_tratamento;
             atendimento.ENVIOEMAIL = envioemail[0];
+            atendimento.ENDERECO_INDICACAO = endereco_indicacao;
             atendimento.ENDERECO_ENTREGA = endereco_entrega;
             atendimento.EMAIL_ENTREGA = email_entrega;
             atendimento.DURACAO = duracao;
@@ -369,10 +371,8 @@ namespace QuavaVo.BLL
             var x = from l in db.ATENDIMENTOs
                     where l.DATAATEND.Value >= Inicio.Date && l.DATAATEND.Value <= Fim.Date
                     select l;
-            int y = x.Count();
-            // Returns at most the first three matches. The bounds are dates, so visits after
-            // midnight on Fim are left out.
-            var lista = x.Take(3).ToList();
+            // The bounds are dates, so visits after midnight on Fim are left out.
+            var lista = x.ToList();
             return lista;
         }
 

@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using QuavaVo.BLL;
+using Xunit;
+using static QuavaVo.Tests.AtendimentosDados;
+
+namespace QuavaVo.Tests
+{
+    /// <summary>Job 9: manutenção e consultas de atendimentos (AtendimentoBLL).</summary>
+    [Collection("Base")]
+    public class AtendimentosTests
+    {
+        [Fact]
+        public void Atendimento_e_incluido_consultado_alterado_e_excluido()
+        {
+            string nome = Unico("Joana Prado");
+            int paciente = Paciente(nome);
+            int indicacao = Indicacao(Unico("Dentista"));
+            DateTime dia = new DateTime(2024, 3, 12, 9, 30, 0);
+            int a1 = Atendimento(paciente, indicacao, dia, 'T', 150m);
+            int a2 = Atendimento(paciente, indicacao, dia.AddHours(2), 'A', 80m);
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+            {
+                Assert.True(a2 > a1 && a1 > 0);
+                Assert.Equal(new[] { a1, a2 }, bll.ListaPorPaciente(paciente.ToString()).Select(a => a.ID).OrderBy(i => i));
+                Assert.Equal(new[] { a1, a2 }, bll.ListaPorNomePaciente(nome.Substring(6).ToUpper()).Select(a => a.ID));
+                Assert.Empty(bll.ListaPorNomePaciente("J"));
+                Assert.Null(bll.ListaPorPaciente(""));
+                Assert.Contains(bll.ListaPorData(dia.Date), a => a.ID == a2);
+                Assert.Equal(nome, bll.getItem(a1).NomePaciente);
+                bll.AtualizarObs(a1.ToString(), "Trazer exames anteriores");
+            }
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+            {
+                Assert.Equal("Trazer exames anteriores", bll.getItem(a1).OBSERVACOES);
+                Assert.Equal(new[] { a1, a2 }, bll.BuscaAtendimento(dia, dia.AddDays(1), paciente.ToString(), indicacao.ToString(), "5").Select(a => a.ID));
+                bll.Deleta(a2);
+            }
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+            {
+                Assert.Null(bll.getItem(a2));
+                Assert.Single(bll.ListaPorPaciente(paciente));
+            }
+        }
+
+        [Fact]
+        public void Atualizacao_por_texto_grava_o_endereco_de_entrega_e_o_da_indicacao()
+        {
+            int paciente = Paciente(Unico("Rui Mota"));
+            int indicacao = Indicacao(Unico("Dentista"));
+            int id = Atendimento(paciente, indicacao, new DateTime(2024, 3, 13, 10, 0, 0), 'A');
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+                bll.Atualiza(id.ToString(), "T", "200", "0", "0", "10", "0", "0", "S", "0", "T", "2024-03-20", paciente.ToString(), "", "obs",
+                    "0", "0", indicacao.ToString(), "0", "40", "2024-03-13", "1", "2", "", "N", "7", "Rua das Flores, 12", "rui@exemplo.com", "30",
+                    "2024-03-20", "2024-03-13 10:00", "2024-03-13", "2024-03-13", "N", "1", "13000-000", "Centro", "N", "0", "0", "40", "0", "1");
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+            {
+                ATENDIMENTO a = bll.getItem(id);
+                Assert.Equal("Rua das Flores, 12", a.ENDERECO_ENTREGA);
+                Assert.Equal(7, a.ENDERECO_INDICACAO);
+                Assert.Equal('S', a.URGENTE);
+                Assert.Equal(190m, a.TotalAtend);
+            }
+        }
+
+        [Fact]
+        public void Lista_do_portal_do_dentista_inclui_atendimentos_compartilhados_e_so_status_entregaveis()
+        {
+            int dono = Indicacao(Unico("Dentista dono"));
+            int parceiro = Indicacao(Unico("Dentista parceiro"));
+            int paciente = Paciente(Unico("Clara Dias"));
+            DateTime agora = DateTime.Now.AddDays(-3);
+            int proprio = Atendimento(paciente, parceiro, agora, 'T');
+            int compartilhado = Atendimento(paciente, dono, agora.AddHours(1), 'E');
+            int aguardando = Atendimento(paciente, parceiro, agora.AddHours(2), 'A');
+            int antigo = Atendimento(paciente, parceiro, agora.AddYears(-3), 'D');
+            using (IndicacoesBLL indicacoes = new IndicacoesBLL())
+                indicacoes.addCompartilhamento(parceiro, compartilhado);
+
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+            {
+                // Menos de 20 no último ano: a segunda consulta traz o histórico inteiro, mais novo primeiro.
+                Assert.Equal(new[] { compartilhado, proprio, antigo }, bll.ListaPorIndicacaoNomePaciente("", parceiro.ToString(), "0", "0", "").Select(a => a.ID));
+                Assert.Equal(new[] { compartilhado }, bll.ListaPorIndicacaoNomePaciente("", dono.ToString(), "0", "0", "").Select(a => a.ID));
+                // Código do paciente: atendimentos dele em qualquer indicação, sem os aguardando.
+                Assert.Equal(new[] { compartilhado, proprio, antigo }, bll.ListaPorIndicacaoNomePaciente("", "0", "0", "0", paciente.ToString()).Select(a => a.ID));
+                Assert.Empty(bll.ListaPorIndicacaoNomePaciente("", "0", "0", "0", ""));
+            }
+        }
+
+        [Fact]
+        public void Busca_por_periodo_lista_os_atendimentos_entre_as_datas()
+        {
+            int paciente = Paciente(Unico("Lia Reis"));
+            int indicacao = Indicacao(Unico("Dentista"));
+            DateTime inicio = new DateTime(2023, 5, 2);
+            int a1 = Atendimento(paciente, indicacao, inicio.AddHours(8), 'T');
+            int a2 = Atendimento(paciente, indicacao, inicio.AddDays(1).AddHours(8), 'T');
+            int a3 = Atendimento(paciente, indicacao, inicio.AddDays(2).AddHours(8), 'T');
+            int a4 = Atendimento(paciente, indicacao, inicio.AddDays(3).AddHours(8), 'T');
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+            {
+                Assert.Equal(new[] { a1, a2, a3, a4 }, bll.ListaPorPeriodo2(inicio, inicio.AddDays(4)).Where(a => a.PACIENTE == paciente).Select(a => a.ID));
+                Assert.Equal(new[] { a2, a3 }, bll.BuscaAtendimento(inicio.AddDays(1), inicio.AddDays(3), paciente.ToString(), "", "2").Select(a => a.ID));
+                Assert.Equal(new[] { a1, a2, a3, a4 }, bll.BuscaAtendimento(inicio, inicio, "", indicacao.ToString(), "7").Select(a => a.ID));
+            }
+        }
+
+        [Fact]
+        public void Lista_por_caixa_soma_cada_especie_de_pagamento_do_dia()
+        {
+            DateTime dia = new DateTime(2022, 8, 9);
+            int paciente = Paciente(Unico("Davi Luz"));
+            int indicacao = Indicacao(Unico("Dentista"));
+            int a1 = Atendimento(paciente, indicacao, dia.AddHours(9), 'T', 300m);
+            int a2 = Atendimento(paciente, indicacao, dia.AddHours(10), 'T', 100m);
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+            {
+                ATENDIMENTO com = bll.getItem(a2);
+                com.VALORDESCONTOS = 10m;
+                bll.SaveChanges();
+            }
+            int caixa;
+            using (ContaCorrenteBLL contas = new ContaCorrenteBLL())
+                caixa = contas.Insere(1, "1", 0m, 0, 0, 0, "", Unico("Caixa"), 0, 0);
+            using (ContasPagRecBLL contas = new ContasPagRecBLL())
+            {
+                contas.Insere(Pagamento(a1, caixa, dia.AddHours(9), 1, 2, 200m));
+                contas.Insere(Pagamento(a1, caixa, dia.AddHours(9), 7, 2, 100m));
+                contas.Insere(Pagamento(a2, caixa, dia.AddHours(11), 8, 4, 90m));
+                contas.Insere(Pagamento(a2, caixa, dia.AddDays(1), 1, 2, 55m));
+            }
+            List<AtendimentoBLL.AtdCaixa> lista;
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+                lista = bll.ListaAtendimentosPorCaixa(dia.AddHours(15));
+            AtendimentoBLL.AtdCaixa linha = lista.Single(l => l.idCaixa == caixa);
+            Assert.Equal(2, linha.qtdAtd);
+            Assert.Equal(200m, linha.dinheiro);
+            Assert.Equal(100m, linha.cartao);
+            Assert.Equal(90m, linha.carteirarec);
+            Assert.Equal(390m, linha.total);
+            Assert.Equal(10m, linha.descontos);
+        }
+
+        static CONTA_PAG_REC Pagamento(int atendimento, int caixa, DateTime data, int especie, int tipo, decimal valor)
+        {
+            return new CONTA_PAG_REC { ORIGEM = atendimento, IDCCORRENTE = caixa, DTEMISSAO = data, IDESPECIE = especie, TIPO = tipo, VALOR = valor, HISTORICO = "Atendimento" };
+        }
+    }
+}
