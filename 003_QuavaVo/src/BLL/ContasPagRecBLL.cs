@@ -520,8 +520,7 @@ namespace QuavaVo.BLL
 
         public int QtdRegistros()
         {
-            // This counts AGENDA rows, not entries.
-            return db.AGENDAs.Count();
+            return db.CONTA_PAG_RECs.Count();
         }
 
         public List<CONTA_PAG_REC> RelContasPagar(DateTime inicio, DateTime fim)
