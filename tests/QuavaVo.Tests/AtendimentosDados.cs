@@ -31,6 +31,28 @@ namespace QuavaVo.Tests
                 return bll.Insere(new FUNCIONARIO { NOME = nome, CPF = "000", ACESSO = acesso, SENHA = senha, ATIVO = 1 });
         }
 
+        public static int Convenio(string nome, int tipoConvenio)
+        {
+            using (ConveniosBLL bll = new ConveniosBLL())
+            {
+                CONVENIO reg = new CONVENIO { NOME = nome, TIPOCONVENIO = tipoConvenio };
+                bll.Insere(reg);
+                return reg.ID;
+            }
+        }
+
+        /// <summary>Um exame do catálogo com o seu preço na tabela do convênio; devolve o ID da linha da tabela (FXARQ031).</summary>
+        public static int ExameNoConvenio(string nome, int convenio, decimal preco)
+        {
+            SERVICO servico = new SERVICO { NOME = nome, VALOR = preco };
+            using (ServicosBLL bll = new ServicosBLL())
+                bll.Insere(servico);
+            CONVENIOS_SERVICO reg = new CONVENIOS_SERVICO { SERVICO = servico.ID, CONVENIO = convenio, VALOR = preco, QTDEPADRAO = 1, CODSERV = nome.Substring(0, 3) };
+            using (ConveniosExamesBLL bll = new ConveniosExamesBLL())
+                bll.Insere(reg);
+            return reg.ID;
+        }
+
         public static int Atendimento(int paciente, int indicacao, DateTime data, char status, decimal servicos = 0, DateTime? previsao = null)
         {
             using (AtendimentoBLL bll = new AtendimentoBLL())
