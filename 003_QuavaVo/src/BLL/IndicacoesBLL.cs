@@ -315,7 +315,7 @@ namespace QuavaVo.BLL
         {
 
             return (from i in db.INDICACAOs 
-                    where (!aniversario || (aniversario && i.DATANASCIMENTO.Value.Day >= inicio.Day && i.DATANASCIMENTO.Value.Day <= fim.Day && i.DATANASCIMENTO.Value.Month >= inicio.Month && i.DATANASCIMENTO.Value.Month <= fim.Month))
+                    where (!aniversario || (aniversario && i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day >= inicio.Month * 100 + inicio.Day && i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day <= fim.Month * 100 + fim.Day)) && (indicacao == 0 || i.ID == indicacao)
                     orderby i.DATANASCIMENTO.Value.Month, i.DATANASCIMENTO.Value.Day
                     select i).ToList<INDICACAO>();
         }
@@ -430,7 +430,7 @@ namespace QuavaVo.BLL
 
             var lst = (from i in db.INDICACAOs 
                         join e in db.INDICACAO_ENDERECOs on i.ID equals e.IDINDICACAO 
-                        where (!aniversario || (aniversario && i.DATANASCIMENTO.Value.Day >= inicio.Day && i.DATANASCIMENTO.Value.Day <= fim.Day && i.DATANASCIMENTO.Value.Month >= inicio.Month && i.DATANASCIMENTO.Value.Month <= fim.Month)) && 
+                        where (!aniversario || (aniversario && i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day >= inicio.Month * 100 + inicio.Day && i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day <= fim.Month * 100 + fim.Day)) && 
                                 (e.BAIRRO != null && e.BAIRRO != "" && e.ENDERECO != null && e.ENDERECO != "") && (indicacao == 0 || indicacao > 0 && i.ID == indicacao)
                         orderby i.DATANASCIMENTO.Value.Month, i.DATANASCIMENTO.Value.Day
                         select new

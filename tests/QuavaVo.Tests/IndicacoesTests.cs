@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using QuavaVo.BLL;
+using Xunit;
+
+namespace QuavaVo.Tests
+{
+    /// <summary>Jobs 32 and 33: referring dentists, their sub-records, portal login, mailing and direct-mail reports.</summary>
+    [Collection("Base")]
+    public class IndicacoesTests
+    {
+        internal static string Unico()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        internal static int NovaIndicacao(string nome, string email = "", char ativo = 'S', DateTime? nascimento = null, string logon = "", string senha = "", int comissao = 0)
+        {
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+                return bll.Insere(0, DateTime.Today, "Dr.", senha, 'N', "CRO", "", nome, nome, logon, "", 0, "", "", email,
+                    nascimento ?? new DateTime(1980, 1, 1), 'N', comissao, ativo, "", "");
+        }
+
+        [Fact]
+        public void Indicacao_com_endereco_contato_especialidade_particularidade_e_login_do_portal()
+        {
+            string u = Unico();
+            int ana = NovaIndicacao("Ana " + u, "ana" + u + "@x.com");
+            int bia = NovaIndicacao("Bia " + u);
+            int esp;
+            using (EspecialidadesBLL bll = new EspecialidadesBLL())
+            {
+                bll.Insere("0", "Orto " + u);
+                esp = bll.ListaPorDescricao("orto " + u).Single().ID;
+            }
+            using (IndicacoesEnderecosBLL bll = new IndicacoesEnderecosBLL())
+                bll.Insere(0, ana, "Rua A, 1", "Consultório", "", 0, "13000-000", "Centro " + u);
+            using (IndicacoesContatosBLL bll = new IndicacoesContatosBLL())
+                bll.Insere(0, "", ana, "1999-" + u, 1, "Recepção");
+            using (IndicacoesEspecialidadesBLL bll = new IndicacoesEspecialidadesBLL())
+                bll.Insere(0, ana, esp);
+            using (IndicacoesParticularidadesBLL bll = new IndicacoesParticularidadesBLL())
+                bll.Insere(0, 0, "Laudo impresso", ana, 0);
+
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+            {
+                Assert.Equal(new[] { ana, bia }, bll.ListaPorNome(u, "").Select(i => i.ID));
+                using (IndicacoesEnderecosBLL e = new IndicacoesEnderecosBLL())
+                    Assert.Equal("Centro " + u, e.ListaPorIndicacao(ana).Single().BAIRRO);
+                using (IndicacoesContatosBLL c = new IndicacoesContatosBLL())
+                    Assert.Equal("1999-" + u, c.ListaPorContato(ana).Single().FONERAMAL);
+                using (IndicacoesEspecialidadesBLL e = new IndicacoesEspecialidadesBLL())
+                    Assert.Equal("Orto " + u, e.ListaPorIndicacao(ana).Single().ESPECIALIDADE.DESCRICAO);
+                using (IndicacoesParticularidadesBLL p = new IndicacoesParticularidadesBLL())
+                    Assert.Equal("Laudo impresso", p.ListaPorIndicacao(ana.ToString()).Single().PARTICULARIDADE);
+                Assert.Equal("Informe a senha!", Assert.Throws<Exception>(() => bll.AtualizaSenhaIndicacao(ana, "", "ana" + u)).Message);
+                bll.AtualizaSenhaIndicacao(ana, "Segredo1", "ana" + u);
+            }
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+            {
+                Assert.Equal(ana, bll.GetLoginSenha("ANA" + u + "@x.com", "segredo1").ID);
+                Assert.Equal(ana, bll.GetLoginSenha("ana" + u, "Segredo1").ID);
+                Assert.Null(bll.GetLoginSenha("ana" + u, "outra"));
+            }
+        }
+
+        [Fact]
+        public void Busca_por_nome_exige_tres_letras_e_so_ativos()
+        {
+            string u = Unico();
+            int ativo = NovaIndicacao("Caio " + u);
+            NovaIndicacao("Cida " + u, ativo: 'N');
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+            {
+                Assert.Equal(ativo, bll.ListaPorNome(u, "").Single().ID);
+                Assert.Empty(bll.ListaPorNome("ca", ""));
+                Assert.Equal(2, bll.ListaPorDescricao(u, "", "").Count);
+            }
+        }
+
+        [Fact]
+        public void Usuario_do_portal_existe_so_com_logon_de_mais_de_cinco_letras()
+        {
+            string u = Unico();
+            int id = NovaIndicacao("Duda " + u, "duda" + u + "@x.com", logon: "dd" + u);
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+            {
+                Assert.True(bll.ExisteUsuario("DD" + u));
+                Assert.Equal(id, bll.getUsuario("duda" + u + "@x.com").ID);
+                Assert.Equal(id, bll.getUsuario("dd" + u).ID);
+                Assert.Null(bll.getUsuario("dd"));
+            }
+        }
+
+        [Fact]
+        public void Pesquisa_por_bairro_especialidade_e_cadastro_incompleto()
+        {
+            string u = Unico();
+            int comBairro = NovaIndicacao("Edu " + u);
+            int semBairro = NovaIndicacao("Eva " + u);
+            int semNada = NovaIndicacao("Eli " + u);
+            using (IndicacoesEnderecosBLL bll = new IndicacoesEnderecosBLL())
+            {
+                bll.Insere(0, comBairro, "Rua B, 2", "Casa", "", 0, "", "Bairro " + u);
+                bll.Insere(0, semBairro, "Rua C, 3", "Casa", "", 0, "", "");
+            }
+            using (EspecialidadesBLL bll = new EspecialidadesBLL())
+                bll.Insere("0", "Endo " + u);
+            using (EspecialidadesBLL bll = new EspecialidadesBLL())
+            using (IndicacoesEspecialidadesBLL ie = new IndicacoesEspecialidadesBLL())
+                ie.Insere(0, comBairro, bll.ListaPorDescricao("Endo " + u).Single().ID);
+
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+            {
+                Assert.Equal(comBairro, bll.ListaPorDescricaoEBairro("", "", "", "bairro " + u, "", "").Single().ID);
+                Assert.Equal(semBairro, bll.ListaPorDescricaoEBairro(u, "", "", "Sem Bairro", "", "").Single().ID);
+                Assert.Equal(comBairro, bll.ListaPorDescricaoEBairro(u, "", "", "", "endo " + u, "").Single().ID);
+                List<int> semEndereco = bll.ListaPorDescricaoEBairro("", "", "", "", "", "2").Select(i => i.ID).ToList();
+                Assert.Contains(semBairro, semEndereco);
+                Assert.Contains(semNada, semEndereco);
+                Assert.DoesNotContain(comBairro, semEndereco);
+                List<int> semEspecialidade = bll.ListaPorDescricaoEBairro("", "", "", "", "", "3").Select(i => i.ID).ToList();
+                Assert.Contains(semNada, semEspecialidade);
+                Assert.DoesNotContain(comBairro, semEspecialidade);
+            }
+            using (IndicacoesEnderecosBLL bll = new IndicacoesEnderecosBLL())
+            {
+                INDICACAO_ENDERECO e = bll.listaPorBairro("BAIRRO " + u).Single();
+                Assert.Equal(comBairro, e.IDINDICACAO);
+                bll.AtualizaSemCidade(e.ID, "Rua B, 20", "Casa", "fundos", "", "Novo " + u);
+            }
+            using (IndicacoesEnderecosBLL bll = new IndicacoesEnderecosBLL())
+                Assert.Equal("Rua B, 20", bll.listaPorBairro("novo " + u).Single().ENDERECO);
+        }
+
+        [Fact]
+        public void Especialidade_sem_descricao_e_recusada()
+        {
+            using (EspecialidadesBLL bll = new EspecialidadesBLL())
+            {
+                int antes = bll.QtdRegistros();
+                Assert.Equal("A Descrição não pode estar em branco!", Assert.Throws<Exception>(() => bll.Insere("0", "")).Message);
+                Assert.Equal(antes, bll.QtdRegistros());
+            }
+        }
+
+        [Fact(Skip = "ORM stand-in leaves INDICACAO.INDICACAO_CONTATOs empty (orm-issues.md, Indicacoes)")]
+        public void Aniversariantes_do_dia_dao_o_contato_de_email()
+        {
+            string u = Unico();
+            int id = NovaIndicacao("Fabi " + u, nascimento: new DateTime(1976, 2, 29));
+            using (IndicacoesContatosBLL bll = new IndicacoesContatosBLL())
+            {
+                bll.Insere(0, "", id, "fabi" + u + "@x.com", 3, "E-mail");
+                bll.Insere(0, "", id, "1234", 1, "Fone");
+            }
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+                Assert.Equal("fabi" + u + "@x.com", bll.ListaAniversario(2, 29).Single(c => c.IDINDICACAO == id).FONERAMAL);
+        }
+
+        [Fact]
+        public void Lista_para_email_traz_endereco_e_fone()
+        {
+            string u = Unico();
+            int ana = NovaIndicacao("Gil " + u, "gil" + u + "@x.com");
+            int bia = NovaIndicacao("Gui " + u, "gui" + u + "@x.com");
+            NovaIndicacao("Gal " + u, "sem-arroba");
+            int cidade;
+            using (CidadesBLL bll = new CidadesBLL())
+            {
+                bll.Insere("0", "Itu " + u, "SP", "1", "");
+                cidade = bll.GetItemUFNome("Itu " + u, "SP");
+            }
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+            {
+                INDICACAO i = bll.getItem(ana);
+                i.IDCIDADE = cidade;
+                bll.Atualiza(i);
+            }
+            using (IndicacoesEnderecosBLL bll = new IndicacoesEnderecosBLL())
+                bll.Insere(0, ana, "Rua D, 4", "Casa", "ap 1", cidade, "", "Vila");
+            using (IndicacoesContatosBLL bll = new IndicacoesContatosBLL())
+                bll.Insere(0, "", ana, "3333", 1, "Fone");
+
+            List<INDICACAO_RESUME> lista;
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+                lista = bll.listaParaEmail().Where(r => r.Nome.EndsWith(u)).ToList();
+            Assert.Equal(new[] { ana, bia }, lista.Select(r => r.ID));
+            Assert.Equal("Rua D, 4, Vila, ap 1, Itu " + u + "-SP", lista[0].EnderecoCompleto);
+            Assert.Equal("3333", lista[0].Contatos);
+            Assert.Equal("", lista[1].EnderecoCompleto);
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+            {
+                List<int> ids = bll.listaParaEmail_Array().Cast<int>().ToList();
+                Assert.True(ids.IndexOf(ana) >= 0 && ids.IndexOf(ana) < ids.IndexOf(bia));
+            }
+        }
+
+        [Fact]
+        public void Mala_direta_e_aniversariantes_do_periodo()
+        {
+            string u = Unico();
+            int junho = NovaIndicacao("Hugo " + u, nascimento: new DateTime(1970, 6, 28));
+            int julho = NovaIndicacao("Hana " + u, nascimento: new DateTime(1971, 7, 3));
+            int agosto = NovaIndicacao("Hebe " + u, nascimento: new DateTime(1972, 8, 1));
+            using (IndicacoesEnderecosBLL bll = new IndicacoesEnderecosBLL())
+            {
+                bll.Insere(0, junho, "Rua E, 5", "Casa", "", 0, "", "Sul");
+                bll.Insere(0, julho, "Rua F, 6", "Casa", "", 0, "", "Norte");
+                bll.Insere(0, agosto, "Rua G, 7", "Casa", "", 0, "", "Leste");
+            }
+            DateTime ini = new DateTime(2024, 6, 25), fim = new DateTime(2024, 7, 5);
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+            {
+                Assert.Equal(new[] { "Hugo " + u, "Hana " + u }, bll.RelIndicacaoMalaDireta(ini, fim, 0, true).Where(r => r.NOME.EndsWith(u)).Select(r => r.NOME));
+                Assert.Equal("Rua F, 6", bll.RelIndicacaoMalaDireta(ini, fim, julho, false).Single().LOGR);
+                Assert.Equal(new[] { junho, julho }, bll.relIndicacaoAniversario(ini, fim, 0, true).Where(i => i.NOME.EndsWith(u)).Select(i => i.ID));
+                Assert.Equal(julho, bll.relIndicacaoAniversario(ini, fim, julho, true).Single().ID);
+            }
+        }
+    }
+}
