@@ -123,14 +123,14 @@ namespace QuavaVo.BLL
         }
 
         /// <summary>
-        /// Returns programs with no NIVEIS_ACESSO row for this user. desc and ordem do not affect
-        /// the result. A non-numeric usuario throws in int.Parse.
+        /// Returns programs with no NIVEIS_ACESSO row for this user whose description contains desc
+        /// (an empty desc matches all); ordem does not affect the result. A non-numeric usuario throws in int.Parse.
         /// </summary>
         public List<PROGRAMA> ListaPorDescricaoSemAcesso(string desc, string ordem, string usuario)
         {
             desc = desc == null ? "" : desc;
             int user = int.Parse(usuario);
-            return db.PROGRAMAs.Where(p => !(db.NIVEIS_ACESSOs.Any(x => x.PROGRAMA == p.ID && x.USUARIO == user))).ToList();
+            return db.PROGRAMAs.Where(p => !(db.NIVEIS_ACESSOs.Any(x => x.PROGRAMA == p.ID && x.USUARIO == user)) && (desc.Length == 0 || p.DESCRICAO.ToLower().Contains(desc.ToLower()))).ToList();
         }
 
         public void Dispose()
