@@ -59,7 +59,8 @@ namespace QuavaVo.BLL
                 {
                     ATENDIMENTO = item.ID,
                     SEQATEND = item.ID,
-                    ATENDIMENTO1 = item
+                    ATENDIMENTO1 = item,
+                    Orcamento = true
                 });
             }
             return lista;
