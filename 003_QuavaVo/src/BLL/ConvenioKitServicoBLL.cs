@@ -121,21 +121,21 @@ namespace QuavaVo.BLL
             else
             {
                 // Gathers the processes still used by the other services in the kit, so that
-                // Except below keeps those entries.
+                // those entries are kept.
                 List<SERVICOS_PROCESSO> lsp = new List<SERVICOS_PROCESSO>();
                 foreach (CONVENIOS_KITS_SERVICO x in cks.Where(x => x.ID != reg.ID))
                 {
                     lsp.AddRange(x.SERVICO1.SERVICOS_PROCESSOs);
                 }
-                // Except leaves only the processes of this service that no remaining service
-                // shares. If two services share a process, its entry stays.
-                foreach (SERVICOS_PROCESSO item in reg.SERVICO1.SERVICOS_PROCESSOs.Except(lsp))
+                // Only the processes of this service that no remaining service shares are taken
+                // out. If two services share a process, its entry stays.
+                foreach (SERVICOS_PROCESSO item in reg.SERVICO1.SERVICOS_PROCESSOs.Where(p => !lsp.Any(o => o.PROCESSO == p.PROCESSO)))
                 {
-                    // The helper gets the same context, so its deletions are only committed by the
-                    // SaveChanges at the end, together with this row.
+                    // The helper shares this context; only this kit's entry for the process goes.
                     ConvenioKitProcessoBLL sp = new ConvenioKitProcessoBLL(db);
-                    CONVENIOS_KITS_PROCESSO ckp = sp.getPorProcesso(Convert.ToInt32(item.PROCESSO));
-                    sp.Deleta(ckp.ID);
+                    CONVENIOS_KITS_PROCESSO ckp = db.CONVENIOS_KITS_PROCESSOs.FirstOrDefault(k => k.KIT == reg.KIT && k.PROCESSO == item.PROCESSO);
+                    if (ckp != null)
+                        sp.Deleta(ckp.ID);
                 }
             }
             // Runs after the process entries are removed, so all the deletions are saved at once.

@@ -116,11 +116,10 @@ namespace QuavaVo.BLL
         /// <returns></returns>
         public List<CONVENIOS_SERVICO> ListaPorServico(string servico)
         {
-            // An empty servico matches every row. The match is case-sensitive on servico, since
-            // only the stored name is lowered, so "RX" never matches. Only the null branch is
+            // An empty servico matches every row; the match ignores case. Only the null branch is
             // sorted.
             if (servico != null)
-                return (from p in db.CONVENIOS_SERVICOs where (p.SERVICO1.NOME.ToLower().Contains(servico)) || servico.Length == 0 select p).ToList();
+                return (from p in db.CONVENIOS_SERVICOs where (p.SERVICO1.NOME.ToLower().Contains(servico.ToLower())) || servico.Length == 0 select p).ToList();
             else
                 return (from p in db.CONVENIOS_SERVICOs orderby p.CONVENIO select p).ToList();
         }
@@ -163,10 +162,10 @@ namespace QuavaVo.BLL
         /// <returns></returns>
         public List<CONVENIOS_SERVICO> ListaPorExames2(int codigo, string servico)
         {
-            // Same rules as ListaPorServico, limited to one plan: empty text matches all, the text
-            // is not lowered, and only the null branch is sorted by name.
+            // Same rules as ListaPorServico, limited to one plan: empty text matches all, case is
+            // ignored, and only the null branch is sorted by name.
             if (servico != null)
-                return (from p in db.CONVENIOS_SERVICOs where p.CONVENIO == codigo && (p.SERVICO1.NOME.ToLower().Contains(servico) || servico.Length == 0) select p).ToList();
+                return (from p in db.CONVENIOS_SERVICOs where p.CONVENIO == codigo && (p.SERVICO1.NOME.ToLower().Contains(servico.ToLower()) || servico.Length == 0) select p).ToList();
             else
                 return (from p in db.CONVENIOS_SERVICOs where p.CONVENIO == codigo orderby p.SERVICO1.NOME select p).ToList();
         }

@@ -184,6 +184,7 @@ namespace QuavaVo.BLL
 			temp.EXPOSICAO = exposicao;
 			// The exportacao argument is accepted but not written to the entity.
 			db.SaveChanges();
+			AtualizaConvenios(temp);
 		}
 		/// <summary>
 		/// Saves whatever changes the context already tracks; reg is not read, so it must have been
@@ -486,6 +487,7 @@ namespace QuavaVo.BLL
 			temp.ABREVIADO = abreviado;
 			temp.EXPOSICAO = exposicao;
 			db.SaveChanges();
+			AtualizaConvenios(temp);
 		}
 		public List<SERVICO> ListaPorNome(string nome)
 		{
