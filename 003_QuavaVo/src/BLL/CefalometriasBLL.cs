@@ -173,8 +173,7 @@ namespace QuavaVo.BLL
 
         public CEFALOMETRIA getItemPorNome(string nome)
         {            
-            // Only the stored name is lowercased, so nome must already be lowercase to match.
-            return db.CEFALOMETRIAs.Where(p => p.NOME.ToLower() == nome).FirstOrDefault();
+            return db.CEFALOMETRIAs.Where(p => p.NOME.ToLower() == nome.ToLower()).FirstOrDefault();
         }
     }
 }

@@ -44,8 +44,8 @@ namespace QuavaVo.BLL
             atend = atbll.getItem(idAtendimento);
             
             var wc = new WebClient();
-            // Uses the visit's sequence and patient id. The url parameter is not used.
-            String url_server = String.Format("http://203.0.113.10:8089/api/mobile/AgendamentoAtendimento/GetListaImagens/{0}/{1}",atend.SeqAtend,atend.PACIENTE);
+            // Uses the visit's sequence and patient id.
+            String url_server = String.Format("{0}/api/mobile/AgendamentoAtendimento/GetListaImagens/{1}/{2}",url,atend.SeqAtend,atend.PACIENTE);
             wc.Encoding = Encoding.UTF8;
             var res = wc.DownloadString(url_server);
 

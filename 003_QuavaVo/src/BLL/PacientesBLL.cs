@@ -264,7 +264,6 @@ namespace QuavaVo.BLL
             pac.DIAS = dias;
             pac.DENTISTA = dentista;
             pac.DATANASC = datanasc;
-            pac.DATACADASTRO = DateTime.Now;
             pac.CURSO = curso;
             pac.CONJUGE = conjuge;
             pac.CODIGORACA = codigoraca;

@@ -31,7 +31,7 @@ namespace QuavaVo.BLL
 
         public List<PACIENTES_CONTATO> ListaPorPaciente(int CodigoPaciente)
         {
-            return db.PACIENTES_CONTATOs.Where(i => i.ID == CodigoPaciente).ToList();
+            return db.PACIENTES_CONTATOs.Where(i => i.PACIENTE == CodigoPaciente).ToList();
         }
 
         /// <summary>

@@ -1,0 +1,82 @@
+using System;
+using System.CodeDom.Compiler;
+using System.IO;
+using System.Net;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using QuavaVo.BLL;
+using Xunit;
+
+namespace QuavaVo.Tests
+{
+    /// <summary>Pacientes, dentistas e atendimentos criados pelas BLLs, como os chamadores criam.</summary>
+    internal static class PacientesApoio
+    {
+        public static int Paciente(string nome, string logon = null, string senha = null, string email = null)
+        {
+            using (PacientesBLL bll = new PacientesBLL())
+                return bll.Insere(new PACIENTE { NOME = nome, LOGON = logon, SENHA = senha, EMAIL = email, DATACADASTRO = DateTime.Now });
+        }
+
+        public static int Dentista(string nome)
+        {
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+                return bll.Insere(new INDICACAO { NOME = nome });
+        }
+
+        /// <summary>Um atendimento do paciente com o agendamento que lhe dá a sequência (0: sem agendamento).</summary>
+        public static int Atendimento(int paciente, int indicacao, DateTime data, int seqAtend)
+        {
+            int id;
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+                id = bll.Insere(new ATENDIMENTO { PACIENTE = paciente, INDICACAO = indicacao, DATAATEND = data });
+            if (seqAtend != 0)
+                using (AgendamentoAtendimentoBLL bll = new AgendamentoAtendimentoBLL())
+                    bll.Insere(new AGENDAMENTO_ATENDIMENTO { ATENDIMENTO = id, SEQATEND = seqAtend, DATAATEND = data });
+            return id;
+        }
+
+        /// <summary>Uma pasta de imagens nova em ConfigSO (as BLLs a leem de ConfigSO.instancia.CaminhoImagens).</summary>
+        public static string PastaImagens()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), "pacientes-img-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            ConfigSO.instancia.CaminhoImagens = pasta;
+            return pasta;
+        }
+
+        /// <summary>Grava um arquivo na pasta exatamente como o código a monta (com as barras invertidas que usa).</summary>
+        public static void Arquivo(string pasta, string nome, int bytes = 10)
+        {
+            Directory.CreateDirectory(pasta);
+            File.WriteAllBytes(Path.Combine(pasta, nome), new byte[bytes]);
+        }
+
+        private static object servidor;
+
+        /// <summary>
+        /// O servidor do fornecedor (stubs/VendorServer) alcançado como proxy; devolve a pasta nova que ele serve,
+        /// organizada por host e caminho. Este projeto de testes não referencia stubs/VendorServer, então o fonte
+        /// do servidor é compilado aqui.
+        /// </summary>
+        public static string ServidorFornecedor([CallerFilePath] string fonte = "")
+        {
+            if (servidor == null)
+            {
+                string arquivo = Path.Combine(Path.GetDirectoryName(fonte), "..", "..", "stubs", "VendorServer", "ServidorFornecedor.cs");
+                var parametros = new CompilerParameters(new[] { "System.dll", "System.Core.dll", "System.Data.dll", "System.Xml.dll" }) { GenerateInMemory = true };
+                CompilerResults resultado = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromFile(parametros, arquivo);
+                Assert.False(resultado.Errors.HasErrors);
+                Type tipo = resultado.CompiledAssembly.GetType("VendorServer.ServidorFornecedor");
+                servidor = Activator.CreateInstance(tipo, Path.GetTempPath());
+                tipo.GetMethod("Iniciar").Invoke(servidor, new object[] { 0 });
+                Environment.SetEnvironmentVariable("http_proxy", (string)tipo.GetProperty("Proxy").GetValue(servidor));
+                WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
+            }
+            string raiz = Path.Combine(Path.GetTempPath(), "pacientes-servidor-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(raiz);
+            servidor.GetType().GetProperty("Raiz").SetValue(servidor, raiz);
+            return raiz;
+        }
+    }
+}
