@@ -89,6 +89,7 @@ namespace QuavaVo.BLL
             MATERIAL_FORNECEDOR reg = this.getItem(id);
             reg.PRECODOLAR = precodolar;
             reg.PRECO = preco;
+            reg.MATERIAL = material;
             reg.ID = id;
             reg.FORNEC = fornecedor;
             this.db.SaveChanges();
