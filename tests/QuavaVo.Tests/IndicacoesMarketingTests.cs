@@ -119,7 +119,7 @@ namespace QuavaVo.Tests
                 Assert.Equal(indicacao, bll.getItem(evento.ID).INDICAOCAO_SMs.Single().INDICACAO);
         }
 
-        private static int Atendimento(int indicacao, DateTime data, char status, int convenio, int servicoConvenio)
+        internal static int Atendimento(int indicacao, DateTime data, char status, int convenio, int servicoConvenio)
         {
             int id;
             using (AtendimentoBLL bll = new AtendimentoBLL())
@@ -140,18 +140,22 @@ namespace QuavaVo.Tests
                 Assert.Equal("Informe uma descrição para pontuação!", Assert.Throws<Exception>(() => bll.Atualiza("", tabela.ToString())).Message);
             }
             int indicacao = IndicacoesTests.NovaIndicacao("Dario " + u, comissao: tabela);
-            CONVENIOS_SERVICO exame = new CONVENIOS_SERVICO { CONVENIO = 1, NOMEPCONVENIO = "Panorâmica " + u };
+            CONVENIO convenio = new CONVENIO { NOME = "Plano " + u };
+            using (ConveniosBLL bll = new ConveniosBLL())
+                bll.Insere(convenio);
+            int c = convenio.ID;
+            CONVENIOS_SERVICO exame = new CONVENIOS_SERVICO { CONVENIO = c, NOMEPCONVENIO = "Panorâmica " + u };
             using (ConveniosExamesBLL bll = new ConveniosExamesBLL())
                 bll.Insere(exame);
             using (PontuacaoServicosBLL bll = new PontuacaoServicosBLL())
             {
-                bll.Insere(0, 1, exame.ID, 50, tabela, 'S');
-                Assert.Equal(50, bll.getItem_PorServico(exame.ID, 1, tabela).PONTOS);
+                bll.Insere(0, c, exame.ID, 50, tabela, 'S');
+                Assert.Equal(50, bll.getItem_PorServico(exame.ID, c, tabela).PONTOS);
                 Assert.Single(bll.ListaPorPontuacao(tabela));
             }
-            int pago = Atendimento(indicacao, DateTime.Today.AddDays(-10), 'T', 1, exame.ID);
-            Atendimento(indicacao, DateTime.Today.AddDays(-5), 'T', 1, exame.ID);
-            Atendimento(indicacao, DateTime.Today.AddDays(-4), 'X', 1, exame.ID);
+            int pago = Atendimento(indicacao, DateTime.Today.AddDays(-10), 'T', c, exame.ID);
+            Atendimento(indicacao, DateTime.Today.AddDays(-5), 'T', c, exame.ID);
+            Atendimento(indicacao, DateTime.Today.AddDays(-4), 'X', c, exame.ID);
             using (PontuacaoResgateBLL bll = new PontuacaoResgateBLL())
             {
                 Assert.Equal(100, bll.GetPontuacao(indicacao, null, null, false));
@@ -165,6 +169,13 @@ namespace QuavaVo.Tests
                 Assert.Equal(70, bll.GetPontuacao(indicacao, null, null, true));
                 Assert.Equal(20, bll.getItemPorAtendimento(pago).QTDEPONTOS);
                 Assert.Equal(0, bll.GetPontuacao(indicacao, DateTime.Today.AddYears(-3), DateTime.Today.AddYears(-2)));
+            }
+            using (AtendimentoServicoBLL bll = new AtendimentoServicoBLL())
+            {
+                List<PONTUACAO_REL> extrato = bll.RelServicoPorPeriodoIndicacao_Pontuacao(DateTime.Today.AddMonths(-1), DateTime.Today, indicacao);
+                Assert.Equal(new decimal?[] { 50, 50, -30 }, extrato.Select(r => r.VALOR));
+                Assert.Equal("Plano " + u, extrato[0].NomeConvenio);
+                Assert.Equal('X', extrato[2].TIPO);
             }
         }
 

@@ -63,6 +63,8 @@ namespace QuavaVo.Tests
                 Assert.Equal(ana, bll.GetLoginSenha("ana" + u, "Segredo1").ID);
                 Assert.Null(bll.GetLoginSenha("ana" + u, "outra"));
             }
+            using (AgendamentoAtendimentoBLL bll = new AgendamentoAtendimentoBLL())
+                Assert.Equal(ana, bll.GetLoginSenhaIndicacao("Ana" + u, "SEGREDO1").ID);
         }
 
         [Fact]
@@ -179,7 +181,10 @@ namespace QuavaVo.Tests
                 bll.Atualiza(i);
             }
             using (IndicacoesEnderecosBLL bll = new IndicacoesEnderecosBLL())
+            {
                 bll.Insere(0, ana, "Rua D, 4", "Casa", "ap 1", cidade, "", "Vila");
+                bll.Insere(0, bia, "Rua I, 9", "Casa", "", 0, "", "Centro");
+            }
             using (IndicacoesContatosBLL bll = new IndicacoesContatosBLL())
                 bll.Insere(0, "", ana, "3333", 1, "Fone");
 
@@ -189,11 +194,17 @@ namespace QuavaVo.Tests
             Assert.Equal(new[] { ana, bia }, lista.Select(r => r.ID));
             Assert.Equal("Rua D, 4, Vila, ap 1, Itu " + u + "-SP", lista[0].EnderecoCompleto);
             Assert.Equal("3333", lista[0].Contatos);
-            Assert.Equal("", lista[1].EnderecoCompleto);
+            Assert.Equal("Rua I, 9, Centro", lista[1].EnderecoCompleto);
             using (IndicacoesBLL bll = new IndicacoesBLL())
             {
                 List<int> ids = bll.listaParaEmail_Array().Cast<int>().ToList();
                 Assert.True(ids.IndexOf(ana) >= 0 && ids.IndexOf(ana) < ids.IndexOf(bia));
+            }
+            using (IndicacoesEnderecosBLL bll = new IndicacoesEnderecosBLL())
+            {
+                bll.Insere(0, ana, "Rua H, 8", "Consultório", "", cidade, "", "Centro");
+                Assert.Equal(ana, bll.listar().Single(e => e.INDICACAO.NOME.EndsWith(u)).IDINDICACAO);
+                Assert.Equal(3, bll.listaParaBairro().Count(e => e.INDICACAO.NOME.EndsWith(u)));
             }
         }
 
@@ -217,6 +228,91 @@ namespace QuavaVo.Tests
                 Assert.Equal("Rua F, 6", bll.RelIndicacaoMalaDireta(ini, fim, julho, false).Single().LOGR);
                 Assert.Equal(new[] { junho, julho }, bll.relIndicacaoAniversario(ini, fim, 0, true).Where(i => i.NOME.EndsWith(u)).Select(i => i.ID));
                 Assert.Equal(julho, bll.relIndicacaoAniversario(ini, fim, julho, true).Single().ID);
+            }
+        }
+
+        [Fact]
+        public void Mala_direta_por_bairro_so_de_quem_indicou_tres_atendimentos_e_indicacoes_por_convenio()
+        {
+            string u = IndicacoesTests.Unico();
+            int tres = NovaIndicacao("Ivo " + u);
+            int dois = NovaIndicacao("Ian " + u);
+            using (IndicacoesEnderecosBLL bll = new IndicacoesEnderecosBLL())
+            {
+                bll.Insere(0, tres, "Rua J, 10", "Casa", "", 0, "", "Jardim " + u);
+                bll.Insere(0, dois, "Rua K, 11", "Casa", "", 0, "", "Jardim " + u);
+            }
+            CONVENIO convenio = new CONVENIO { NOME = "Plano " + u };
+            using (ConveniosBLL bll = new ConveniosBLL())
+                bll.Insere(convenio);
+            DateTime d = new DateTime(2024, 3, 10);
+            foreach (char status in "TDE")
+                IndicacoesMarketingTests.Atendimento(tres, d, status, convenio.ID, 0);
+            IndicacoesMarketingTests.Atendimento(dois, d, 'T', 0, 0);
+            IndicacoesMarketingTests.Atendimento(dois, d, 'T', 0, 0);
+            IndicacoesMarketingTests.Atendimento(dois, d, 'X', 0, 0);
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+            {
+                IndicacaoMalaDireta etiqueta = bll.RelIndicacaoMalaDiretaPorBairro(d.AddDays(-1), d.AddDays(1)).Single(e => e.BAIRRO == "Jardim " + u);
+                Assert.Equal("Ivo " + u, etiqueta.NOME);
+                Assert.Equal(3, etiqueta.QTDE_ATD);
+            }
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+                Assert.Equal(tres, bll.ListaIndicacao_PorConvenio(u, convenio.ID).Single().ID);
+        }
+
+        [Fact]
+        public void Cadastro_pelos_textos_do_formulario_pendente_e_exclusao()
+        {
+            string u = IndicacoesTests.Unico();
+            int id, pendente;
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+            {
+                id = bll.Insere("0", "01/02/2024", "Dra.", "x1", "S", "CRO 1", "", "Joana " + u, "Joana " + u, "", "", "", "", "", "jo" + u + "@x.com", "15/08/1979", "N", "", "S", "", "");
+                bll.Atualiza(id.ToString(), "2024-03-01", null, "", "N", "CRO 2", "obs", "Joana " + u, "Joana Lima " + u, "jo" + u, "", "1", "", "", "jo" + u + "@x.com", "1979-08-15", "S", "2", "S", "", "");
+            }
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+            {
+                INDICACAO i = bll.getItem(id);
+                Assert.Equal("Joana Lima " + u, i.NOME);
+                Assert.Equal("x1", i.SENHA);
+                Assert.Equal("", i.TRATAMENTO);
+                Assert.Equal(2, i.COMISSAO);
+                Assert.Equal(new DateTime(1979, 8, 15), i.DATANASCIMENTO);
+                Assert.Equal(id, bll.listaEmail(u).Single().ID);
+                Assert.Equal(id, bll.ListaPorNome_SomenteComEmail("joana lima " + u).Single().ID);
+                Assert.Equal(id, bll.listaPorEmail("JO" + u).Single().ID);
+                pendente = bll.InserePendente(new INDICACAO { NOME = "Pendente " + u, ATIVO = 'N' });
+                Assert.Equal((short)1, bll.getItem(pendente).PENDENTE);
+                Assert.Empty(bll.listaEmail("Pendente " + u));
+                bll.addCompartilhamento(id, 77);
+                Assert.Contains(bll.GetInstancia().ATENDIMENTO_COMPARTILHARs, c => c.INDICACAO == id && c.ATENDIMENTO == 77);
+                bll.Deleta(pendente);
+            }
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+                Assert.Null(bll.getItem(pendente));
+        }
+
+        [Fact]
+        public void Uso_do_portal_pelos_dentistas()
+        {
+            string u = IndicacoesTests.Unico();
+            int muito = NovaIndicacao("Lu " + u);
+            int pouco = NovaIndicacao("Leo " + u);
+            int antes;
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+            {
+                antes = bll.qtdUsoFS();
+                INDICACAO a = bll.getItem(muito), b = bll.getItem(pouco);
+                a.USO_FW = DateTime.Now.AddDays(-1); a.QTD_FW = 1000000;
+                b.USO_FW = DateTime.Now.AddDays(1); b.QTD_FW = 999999;
+                bll.Atualiza(a);
+            }
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+            {
+                Assert.Equal(antes + 2, bll.qtdUsoFS());
+                Assert.Equal(new[] { muito, pouco }, bll.ListaUsoFW(2, 1).Select(i => i.ID));
+                Assert.Equal(pouco, bll.ListaUsoFW(1, 0).Single().ID);
             }
         }
     }
