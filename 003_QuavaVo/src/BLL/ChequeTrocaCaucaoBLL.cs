@@ -111,8 +111,8 @@ namespace QuavaVo.BLL
 
             foreach (var g in lista)
             {
-                // The row is looked up again by id and skipped if it is already gone.
-                CHEQUE_TROCA_CAUCAO reg = getItem(g.IDCHEQUE);
+                // The row is looked up again by cheque and batch and skipped if it is already gone.
+                CHEQUE_TROCA_CAUCAO reg = db.CHEQUE_TROCA_CAUCAOs.Where(p => p.IDCHEQUE == g.IDCHEQUE && p.IDTROCACAUCAO == lote).FirstOrDefault();
                 if (reg != null)
                 {
                     db.Delete(reg);
