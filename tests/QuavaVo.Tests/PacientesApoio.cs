@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.IO;
 using System.Net;
-using System.Reflection;
 using System.Runtime.CompilerServices;
 using QuavaVo.BLL;
 using Xunit;
@@ -12,6 +11,22 @@ namespace QuavaVo.Tests
     /// <summary>Pacientes, dentistas e atendimentos criados pelas BLLs, como os chamadores criam.</summary>
     internal static class PacientesApoio
     {
+        private static readonly string raiz = Path.Combine(Path.GetTempPath(), "pacientes-" + Guid.NewGuid().ToString("N"));
+
+        /// <summary>Apaga as pastas criadas por PastaNova (os testes que as usam chamam no fim).</summary>
+        public static void Apagar()
+        {
+            try { Directory.Delete(raiz, true); } catch (Exception) { }
+        }
+
+        /// <summary>Uma pasta nova dentro da pasta destes testes.</summary>
+        public static string PastaNova(string nome)
+        {
+            string pasta = Path.Combine(raiz, nome + "-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            return pasta;
+        }
+
         public static int Paciente(string nome, string logon = null, string senha = null, string email = null)
         {
             using (PacientesBLL bll = new PacientesBLL())
@@ -39,8 +54,7 @@ namespace QuavaVo.Tests
         /// <summary>Uma pasta de imagens nova em ConfigSO (as BLLs a leem de ConfigSO.instancia.CaminhoImagens).</summary>
         public static string PastaImagens()
         {
-            string pasta = Path.Combine(Path.GetTempPath(), "pacientes-img-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(pasta);
+            string pasta = PastaNova("img");
             ConfigSO.instancia.CaminhoImagens = pasta;
             return pasta;
         }
@@ -68,15 +82,14 @@ namespace QuavaVo.Tests
                 CompilerResults resultado = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromFile(parametros, arquivo);
                 Assert.False(resultado.Errors.HasErrors);
                 Type tipo = resultado.CompiledAssembly.GetType("VendorServer.ServidorFornecedor");
-                servidor = Activator.CreateInstance(tipo, Path.GetTempPath());
+                servidor = Activator.CreateInstance(tipo, raiz);
                 tipo.GetMethod("Iniciar").Invoke(servidor, new object[] { 0 });
                 Environment.SetEnvironmentVariable("http_proxy", (string)tipo.GetProperty("Proxy").GetValue(servidor));
                 WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
             }
-            string raiz = Path.Combine(Path.GetTempPath(), "pacientes-servidor-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(raiz);
-            servidor.GetType().GetProperty("Raiz").SetValue(servidor, raiz);
-            return raiz;
+            string pasta = PastaNova("servidor");
+            servidor.GetType().GetProperty("Raiz").SetValue(servidor, pasta);
+            return pasta;
         }
     }
 }

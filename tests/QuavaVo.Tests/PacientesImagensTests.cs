@@ -8,8 +8,17 @@ using Xunit;
 namespace QuavaVo.Tests
 {
     [Collection("Base")]
-    public class PacientesImagensTests
+    public class PacientesImagensTests : IDisposable
     {
+        private readonly string imagens = ConfigSO.instancia.CaminhoImagens, dicom = ConfigSO.instancia.CaminhoDicom;
+
+        public void Dispose()
+        {
+            ConfigSO.instancia.CaminhoImagens = imagens;
+            ConfigSO.instancia.CaminhoDicom = dicom;
+            PacientesApoio.Apagar();
+        }
+
         private static void Complemento(string nome, string extensao, string descricao, string web)
         {
             using (ComplementosBLL bll = new ComplementosBLL())
@@ -67,7 +76,7 @@ namespace QuavaVo.Tests
         public void Com_todos_os_atendimentos_vem_assinatura_dicom_e_imagens_das_outras_datas()
         {
             string pasta = PacientesApoio.PastaImagens();
-            string dicom = Path.Combine(Path.GetTempPath(), "pacientes-dicom-" + Guid.NewGuid().ToString("N"));
+            string dicom = PacientesApoio.PastaNova("dicom");
             ConfigSO.instancia.CaminhoDicom = dicom;
             Complemento("pacpanb", "jpg", "Panoramica B", "S");
             int paciente = PacientesApoio.Paciente("Ana Pacoutras");

@@ -75,10 +75,11 @@ namespace QuavaVo.Tests
                 Assert.Equal("<p>A</p>\r\n<p>B</p>\r\n", bll.formataHMLAutoTexto("<html>\r\n<h1>A</h1>\r\n<p style='x'>B</p></html>"));
                 Assert.Equal("Linha 1<br/>Linha&nbsp;&nbsp;2&nbsp;&nbsp;&nbsp;&nbsp;fim", bll.formataHMLAutoTexto("Linha 1\r\nLinha  2\tfim"));
             }
-            string caminho = Path.Combine(Path.GetTempPath(), "pacientes-margens-" + Guid.NewGuid().ToString("N"));
+            string caminho = Path.Combine(PacientesApoio.PastaNova("margens"), "cdt");
             Assert.Equal("", AutoTextoBLL.getmargens(caminho));
             File.WriteAllText(caminho + @"\laudos\Margens.docy", "2;2;3;3");
             Assert.Equal("2;2;3;3", AutoTextoBLL.getmargens(caminho));
+            PacientesApoio.Apagar();
         }
 
         [Fact]

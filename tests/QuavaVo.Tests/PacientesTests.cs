@@ -7,8 +7,16 @@ using Xunit;
 namespace QuavaVo.Tests
 {
     [Collection("Base")]
-    public class PacientesTests
+    public class PacientesTests : IDisposable
     {
+        private readonly string imagens = ConfigSO.instancia.CaminhoImagens;
+
+        public void Dispose()
+        {
+            ConfigSO.instancia.CaminhoImagens = imagens;
+            PacientesApoio.Apagar();
+        }
+
         private static void InserePaciente(PacientesBLL bll, string nome, string cpf, DateTime nascimento)
         {
             bll.Insere("0", "F", "", "", "12", "", "", "", nome, "SP", "Campinas", "", "", "", "", cpf, "", "", "", "", "",
