@@ -57,6 +57,22 @@ namespace QuavaVo.Tests
         }
 
         [Fact]
+        public void Lista_com_foto_so_dos_ativos_que_tem_foto()
+        {
+            string u = IndicacoesTests.Unico();
+            int comFoto = NovoUsuario("Foto " + u);
+            int semFoto = NovoUsuario("Sem foto " + u);
+            int inativo = NovoUsuario("Inativo " + u, ativo: 0);
+            using (UsuariosBLL bll = new UsuariosBLL())
+            {
+                Assert.DoesNotContain(bll.ListaComFoto(), f => f.NOME.EndsWith(u));
+                foreach (int id in new[] { comFoto, inativo })
+                    System.IO.File.WriteAllBytes(ConfigSO.instancia.CaminhoImagens + @"\func\" + id + ".jpg", new byte[] { 1 });
+                Assert.Equal(comFoto, bll.ListaComFoto().Single(f => f.NOME.EndsWith(u)).ID);
+            }
+        }
+
+        [Fact]
         public void Contatos_do_usuario()
         {
             string u = IndicacoesTests.Unico();

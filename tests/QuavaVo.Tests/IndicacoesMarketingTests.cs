@@ -185,22 +185,26 @@ namespace QuavaVo.Tests
             int quadro;
             using (CrmQuadroBLL bll = new CrmQuadroBLL())
             {
+                int antes = bll.QtdRegistrosAtivos();
                 quadro = bll.Insere(new CRM_QUADRO { ATIVO = 1, INDICE = 2 });
                 int primeiro = bll.Insere(new CRM_QUADRO { ATIVO = 1, INDICE = 1 });
                 int inativo = bll.Insere(new CRM_QUADRO { ATIVO = 0, INDICE = 0 });
                 List<int> ativos = bll.Lista().Select(q => q.ID).ToList();
                 Assert.True(ativos.IndexOf(primeiro) >= 0 && ativos.IndexOf(primeiro) < ativos.IndexOf(quadro));
                 Assert.DoesNotContain(inativo, ativos);
+                Assert.Equal(antes + 2, bll.QtdRegistrosAtivos());
             }
             string u = IndicacoesTests.Unico();
             using (CrmCartaoBLL bll = new CrmCartaoBLL())
             {
+                int antes = bll.QtdRegistrosAtivos();
                 bll.Insere(new CRM_CARTAO { ID_QUADRO = quadro, NOME = "Dra. Lia " + u, ATIVO = 1, INDICE = 2 });
                 bll.Insere(new CRM_CARTAO { ID_QUADRO = quadro, NOME = "Dr. Rui " + u, ATIVO = 1, INDICE = 1 });
                 bll.Insere(new CRM_CARTAO { ID_QUADRO = quadro, NOME = "Dr. Ivo " + u, ATIVO = 0, INDICE = 0 });
                 List<CRM_CARTAO> cartoes = bll.Lista().Where(c => c.ID_QUADRO == quadro).ToList();
                 Assert.Equal(new[] { "Dr. Rui " + u, "Dra. Lia " + u }, cartoes.Select(c => c.NOME));
                 Assert.Equal(2, cartoes[0].CRM_QUADRO.INDICE);
+                Assert.Equal(antes + 2, bll.QtdRegistrosAtivos());
             }
             using (CrmPerfilBLL bll = new CrmPerfilBLL())
             {

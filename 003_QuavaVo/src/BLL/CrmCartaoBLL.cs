@@ -26,11 +26,11 @@ namespace QuavaVo.BLL
         }
 
         /// <summary>
-        /// Counts all cards, including inactive ones, despite the name.
+        /// Counts the active rows only.
         /// </summary>
         public int QtdRegistrosAtivos()
         {
-            return db.CRM_CARTAOs.Count();
+            return db.CRM_CARTAOs.Count(q => q.ATIVO == 1);
         }
         
         public int Insere(CRM_CARTAO reg)

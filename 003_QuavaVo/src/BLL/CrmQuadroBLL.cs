@@ -26,11 +26,11 @@ namespace QuavaVo.BLL
         }
 
         /// <summary>
-        /// Counts every board, active or not.
+        /// Counts the active rows only.
         /// </summary>
         public int QtdRegistrosAtivos()
         {
-            return db.CRM_QUADROs.Count();
+            return db.CRM_QUADROs.Count(q => q.ATIVO == 1);
         }
         
         public int Insere(CRM_QUADRO reg)
