@@ -118,6 +118,112 @@ namespace QuavaVo.Tests
         }
 
         [Fact]
+        public void Lancamentos_do_dia_por_especie_sao_conferidos()
+        {
+            DateTime dia = new DateTime(2031, 11, 12, 9, 0, 0);
+            int paciente, atendimento, conferente;
+            using (PacientesBLL p = new PacientesBLL())
+                paciente = p.Insere(new PACIENTE { NOME = "Ana FinDiaEsp" });
+            using (AtendimentoBLL a = new AtendimentoBLL())
+                atendimento = a.Insere(new ATENDIMENTO { PACIENTE = paciente, DATAATEND = dia });
+            using (AgendamentoAtendimentoBLL a = new AgendamentoAtendimentoBLL())
+                a.Insere(new AGENDAMENTO_ATENDIMENTO { ATENDIMENTO = atendimento, SEQATEND = 4321, DATAATEND = dia });
+            using (UsuariosBLL u = new UsuariosBLL())
+                conferente = u.Insere(new FUNCIONARIO { NOME = "Caixa FinDiaEsp", ATIVO = 1 });
+            int dinheiro = NovaConta(2, dia, dia, 60m, "Dinheiro FinDiaEsp", especie: 1, ccorrente: 8701);
+            int cartao = NovaConta(2, dia, dia, 90m, "Cartao FinDiaEsp", especie: 7, ccorrente: 8702);
+            using (ContasPagRecBLL bll = new ContasPagRecBLL())
+                foreach (int id in new[] { dinheiro, cartao })
+                {
+                    CONTA_PAG_REC c = bll.getItem(id);
+                    c.ORIGEM = atendimento;
+                    bll.Atualiza(c);
+                }
+            using (ContasPagRecBLL bll = new ContasPagRecBLL())
+            {
+                ContasPagRecBLL.LancamentosEspecie l = bll.ListaDiaEspecie(dia, 8701, 1).Single();
+                Assert.Equal(dinheiro, l.ID);
+                Assert.Equal(4321, l.SeqAtend);
+                Assert.Equal("Ana FinDiaEsp", l.Paciente);
+                Assert.Null(l.CONFERIDO);
+                Assert.Empty(bll.ListaDiaEspecie(dia, 8702, 1));
+                Assert.Equal(new[] { cartao }, bll.ListaDiaEspecie(dia, null, 7).Select(x => x.ID));
+                bll.ConferirLancamento(dinheiro.ToString(), conferente.ToString(), 1);
+            }
+            using (ContasPagRecBLL bll = new ContasPagRecBLL())
+            {
+                ContasPagRecBLL.LancamentosEspecie l = bll.ListaDiaEspecie(dia, 8701, 1).Single();
+                Assert.Equal((short)1, l.CONFERIDO);
+                Assert.Equal("Caixa FinDiaEsp", l.Funcionario);
+                Assert.Equal(new[] { dinheiro, cartao }, bll.ListaPorAtendimento(atendimento.ToString()).Select(c => c.ID).OrderBy(i => i));
+            }
+        }
+
+        [Fact]
+        public void Contas_pagas_e_a_pagar_por_vencimento()
+        {
+            DateTime dez = new DateTime(2031, 12, 1);
+            int aberta = NovaConta(1, dez, dez.AddDays(4), 10m, "Pagar FinVenc A", especie: 1);
+            int paga = NovaConta(1, dez, dez.AddDays(2), 20m, "Pagar FinVenc B", especie: 5);
+            NovaConta(2, dez, dez.AddDays(3), 30m, "Receber FinVenc C", especie: 1);
+            using (ContasPagRecBLL bll = new ContasPagRecBLL())
+            {
+                CONTA_PAG_REC c = bll.getItem(paga);
+                c.TIPO = 3;
+                bll.Atualiza(c);
+            }
+            using (ContasPagRecBLL bll = new ContasPagRecBLL())
+            {
+                Assert.Equal(new[] { paga, aberta }, bll.RelContasPagarPorVencimento(dez, dez.AddDays(30), 0, 0).Select(c => c.ID));
+                Assert.Equal(new[] { aberta }, bll.RelContasPagarPorVencimento(dez, dez.AddDays(30), 0, 1).Select(c => c.ID));
+                Assert.Equal(new[] { paga }, bll.RelContasPagarPorVencimento(dez, dez.AddDays(30), 5, 0).Select(c => c.ID));
+                Assert.Equal(new[] { aberta, paga }, bll.DespesasPorCentroCustoRel(dez, dez.AddDays(30)).Select(c => c.ID).OrderBy(i => i));
+            }
+        }
+
+        [Fact]
+        public void Gatilho_da_baixa_pode_ser_desligado()
+        {
+            DateTime dia = new DateTime(2031, 12, 20);
+            int comGatilho = NovaConta(2, dia, dia, 11m, "Guia FinGat A", ccorrente: 8750);
+            int semGatilho = NovaConta(2, dia, dia, 12m, "Guia FinGat B", ccorrente: 8750);
+            using (ContasPagRecBLL bll = new ContasPagRecBLL())
+            {
+                bll.getItem(comGatilho).TIPO = 4;
+                bll.Atualiza(null);
+                bll.DesativaTrigger();
+                bll.getItem(semGatilho).TIPO = 4;
+                bll.Atualiza(null);
+                bll.DesativaTrigger(false);
+            }
+            using (MovimentoBLL mov = new MovimentoBLL())
+            {
+                Assert.Equal(11m, mov.getItemPorConta(comGatilho).VALOR);
+                Assert.Null(mov.getItemPorConta(semGatilho));
+            }
+        }
+
+        [Fact]
+        public void Transacionadores_de_varias_tabelas_numa_lista()
+        {
+            using (FornecedoresBLL f = new FornecedoresBLL())
+                f.Insere(new FORNECEDORE { NOME = "Lab FinTrans", ATIVO = 1 });
+            using (PacientesBLL p = new PacientesBLL())
+                p.Insere(new PACIENTE { NOME = "Rui FinTrans" });
+            using (CartoesBLL c = new CartoesBLL())
+            {
+                c.Insere(new CARTO { NOME = "Visa FinTrans", OPPARALISADO = 'N' });
+                c.Insere(new CARTO { NOME = "Elo FinTrans", OPPARALISADO = 'S' });
+            }
+            using (ContasPagRecBLL bll = new ContasPagRecBLL())
+            {
+                Assert.Equal(new[] { "Lab FinTrans(Fornecedor)", "Visa FinTrans(Cartão)", "Rui FinTrans(Paciente)" },
+                    bll.ListaTransionador("fintrans", 0).Select(t => t.NOME));
+                Assert.Empty(bll.ListaTransionador("", 0));
+            }
+        }
+
+        [Fact]
         public void Contas_a_receber_com_o_pago_e_o_saldo()
         {
             DateTime dia = new DateTime(2031, 10, 4);
