@@ -135,9 +135,12 @@ namespace QuavaVo.Tests
                 Assert.Equal(new DateTime(2033, 2, 3, 19, 30, 0), t.DATAHORAFECHA);
                 Assert.Equal(2, bll.listaPorContaCorrenteDestino(destino).Count);
                 Assert.Equal(2, bll.ListaPorPeriodo(abre.Date, abre.Date).Count(x => x.CXORIGEM == origem));
+                bll.Deleta(t2);
             }
+            using (TransferenciaDinheiroBLL bll = new TransferenciaDinheiroBLL())
+                Assert.Equal(new[] { t1 }, bll.listaPorContaCorrenteOrigem(origem).Select(t => t.ID));
             using (MovimentoBLL mov = new MovimentoBLL())
-                Assert.Equal(350m, mov.getSaldoDiaAnterior(abre, origem));
+                Assert.Equal(300m, mov.getSaldoDiaAnterior(abre, origem));
         }
 
         [Fact]
@@ -240,6 +243,47 @@ namespace QuavaVo.Tests
                 bll.DeletaPorConta(pagRec);
             using (MovimentoBLL bll = new MovimentoBLL())
                 Assert.Empty(bll.listaPorContaPagRec(pagRec));
+        }
+
+        [Fact]
+        public void Listas_de_contas_para_escolha()
+        {
+            int caixa = NovaContaCorrente("Caixa FinCombo", "1");
+            int banco = NovaContaCorrente("Banco FinCombo", "2");
+            using (ContaCorrenteBLL bll = new ContaCorrenteBLL())
+            {
+                CONTA_CORRENTE primeira = bll.ListaComSelecione()[0];
+                Assert.Equal(0, primeira.ID);
+                Assert.Equal("Todos", primeira.CONTACORRENTE);
+                Assert.Equal(new[] { caixa }, bll.ListaPorDescricao_Combo("fincombo", banco, 2).Select(c => c.ID));
+                Assert.Equal(new[] { banco }, bll.ListaPorDescricao_Combo("fincombo", banco, 2, true).Select(c => c.ID));
+                Assert.Equal(new[] { banco }, bll.ListaPorDescricao_Combo("fincombo", caixa, 1, true).Select(c => c.ID));
+                Assert.Equal(new[] { caixa }, bll.ListaPorDescricao_Combo("fincombo", banco).Select(c => c.ID));
+                Assert.Equal(new[] { caixa }, bll.ListaPorDescricao("C-Caixa FinCombo", "").Select(c => c.ID));
+                bll.Deleta(banco);
+            }
+            using (ContaCorrenteBLL bll = new ContaCorrenteBLL())
+                Assert.Equal(new[] { caixa }, bll.ListaPorConta("fincombo").Select(c => c.ID));
+        }
+
+        [Fact]
+        public void Pagamentos_por_lote_e_por_centro_de_custo()
+        {
+            int conta = NovaContaCorrente("Caixa FinLote");
+            DateTime dia = new DateTime(2034, 8, 9);
+            int pagRec = FinanceiroContasTests.NovaConta(2, dia, dia, 70m, "Guia FinLote");
+            using (MovimentoBLL bll = new MovimentoBLL())
+            {
+                bll.Insere(new MOVIMENTO { IDCCORRENTE = conta, DATA = dia, VALOR = 70m, IDTIPOPGTO = 2, IDCPAGREC = pagRec, IDLOTE = 31, IDCCUSTO = 955, HISTORICO = "Lote FinLote" });
+                bll.Insere(new MOVIMENTO { IDCCORRENTE = conta, DATA = dia, VALOR = 5m, IDTIPOPGTO = 2, IDLOTE = 32, IDCCUSTO = 955, HISTORICO = "Avulso FinLote" });
+            }
+            using (MovimentoBLL bll = new MovimentoBLL())
+            {
+                Assert.Equal(new[] { "Lote FinLote" }, bll.RelPagtoPorLote(dia, dia).Select(m => m.HISTORICO));
+                Assert.Equal(2, bll.QtdMovimentoPorCentroCusto(955));
+                Assert.Equal(2, bll.ListaPorDescricao("finlote", "").Count);
+                Assert.Equal(2, bll.ListaPorPeriodo(dia, dia).Count(m => m.IDCCORRENTE == conta));
+            }
         }
 
         [Fact]

@@ -61,13 +61,23 @@ namespace QuavaVo.Tests
         [Fact]
         public void Sem_lancamentos_de_cartao_cada_bandeira_vem_zerada()
         {
-            NovoCartao("Amex FinZero", "N", "0");
+            int id = NovoCartao("Amex FinZero", "N", "0");
             using (ContasPagRecBLL bll = new ContasPagRecBLL())
             {
                 List<ContasPagRecBLL.Bandeira> bandeiras = bll.ListaValoresBandeiras(new DateTime(1990, 1, 1), new DateTime(1990, 1, 2), 0);
                 ContasPagRecBLL.Bandeira amex = bandeiras.Single(b => b.bandeira == "Amex FinZero");
                 Assert.Equal(0m, amex.bruto + amex.areceber);
             }
+            using (CartoesBLL bll = new CartoesBLL())
+                bll.Atualiza(id.ToString(), "15", "2", "28", "S", "", "9", "Amex", "Ag", "Amex FinZero", "100", "E9", "", "4", "2", "02");
+            using (CartoesBLL bll = new CartoesBLL())
+            {
+                Assert.Equal(4m, bll.getItem(id).DESCONTO);
+                Assert.DoesNotContain(bll.Lista("id"), c => c.ID == id);
+                bll.Deleta(id);
+            }
+            using (CartoesBLL bll = new CartoesBLL())
+                Assert.Empty(bll.ListaPorNome("Amex FinZero", ""));
         }
 
         [Fact]
