@@ -63,12 +63,17 @@ namespace QuavaVo.Tests
             int comFoto = NovoUsuario("Foto " + u);
             int semFoto = NovoUsuario("Sem foto " + u);
             int inativo = NovoUsuario("Inativo " + u, ativo: 0);
+            Func<int, string> foto = id => ConfigSO.instancia.CaminhoImagens + @"\func\" + id + ".jpg";
             using (UsuariosBLL bll = new UsuariosBLL())
             {
+                foreach (int id in new[] { comFoto, semFoto, inativo })
+                    System.IO.File.Delete(foto(id));
                 Assert.DoesNotContain(bll.ListaComFoto(), f => f.NOME.EndsWith(u));
                 foreach (int id in new[] { comFoto, inativo })
-                    System.IO.File.WriteAllBytes(ConfigSO.instancia.CaminhoImagens + @"\func\" + id + ".jpg", new byte[] { 1 });
+                    System.IO.File.WriteAllBytes(foto(id), new byte[] { 1 });
                 Assert.Equal(comFoto, bll.ListaComFoto().Single(f => f.NOME.EndsWith(u)).ID);
+                System.IO.File.Delete(foto(comFoto));
+                System.IO.File.Delete(foto(inativo));
             }
         }
 
