@@ -30,6 +30,8 @@ namespace QuavaVo
 
             if (d < 0 && a == 0)
                 a = 11;
+            else if (d < 0)
+                a--;
             return b.ToString() + "a " + a.ToString() + "m";
         }
 
