@@ -168,7 +168,7 @@ namespace QuavaVo.Tests
                 Assert.Equal(new[] { b }, bll.listaPorSituacao_CCorrente_Periodo("").Where(c => c.IDCCORRENTE == conta).Select(c => c.ID));
                 Assert.Equal(2, bll.listaPorContaCorrente(conta).Count);
                 bll.Deleta(b);
-                Assert.Single(bll.ListaPorPeriodo(new DateTime(2033, 3, 1), new DateTime(2033, 3, 2)).Where(c => c.IDCCORRENTE == conta));
+                Assert.Single(bll.ListaPorPeriodo(new DateTime(2033, 3, 1), new DateTime(2033, 3, 2)), c => c.IDCCORRENTE == conta);
             }
         }
 
