@@ -81,6 +81,8 @@ namespace QuavaVo.Tests
             {
                 Assert.True(bll.VerificaCompetenciaProcesso(recepcionista, recepcao));
                 Assert.False(bll.VerificaCompetenciaProcesso(outro, recepcao));
+                Assert.Equal(new[] { etapa }, bll.MListaFuncionario(recepcionista).Select(c => c.ID));
+                Assert.Empty(bll.MListaFuncionario(outro));
                 Assert.False(bll.VerificaAtendimento(atd));
                 bll.FecharAtdRecep(atd);
             }
@@ -174,7 +176,10 @@ namespace QuavaVo.Tests
             Assert.Contains("abreProcesso('" + eExame + "')", celula);
             Assert.Contains("background-color:orange", celula);
             Assert.Contains(" I.N.", celula);
-            Assert.Contains("glyphicon-remove", (string)tipo.GetProperty("Rcp").GetValue(linha, null) == null ? "" : "glyphicon-remove");
+            string celulaRecepcao = (string)tipo.GetProperty("Rcp").GetValue(linha, null);
+            Assert.Contains("background-color:gray", celulaRecepcao);
+            Assert.Contains("glyphicon-edit", celulaRecepcao);
+            Assert.Equal("<h2>1</h2>", tipo.GetProperty("Exm").GetValue(grade[0], null));
         }
     }
 }
