@@ -65,14 +65,20 @@ namespace QuavaVo.Tests
         public void Modelo_de_email_do_atendimento_e_so_o_tipo_um()
         {
             string u = IndicacoesTests.Unico();
+            EMAILPADRAO grupo2 = new EMAILPADRAO { NOME = "Atendimento " + u, EMITIR_ATENDIMENTO = 1, IDGRUPO = 2 };
             using (EmailPadraoBLL bll = new EmailPadraoBLL())
             {
-                bll.Insere(new EMAILPADRAO { NOME = "Atendimento " + u, EMITIR_ATENDIMENTO = 1 });
+                bll.Insere(grupo2);
+                bll.Insere(new EMAILPADRAO { NOME = "Final " + u, IDGRUPO = 1 });
                 Assert.Equal((short)1, bll.getItemPorTipo(1).EMITIR_ATENDIMENTO);
                 EMAILPADRAO outro = bll.getItemPorTipo(2);
                 Assert.Equal(0, outro.ID);
                 Assert.Null(outro.NOME);
+                Assert.Equal(new[] { "Final " + u, "Atendimento " + u }, bll.ListaTreeView().Where(m => (m.NOME ?? "").EndsWith(u)).Select(m => m.NOME));
+                bll.Deleta(grupo2.ID);
             }
+            using (EmailPadraoBLL bll = new EmailPadraoBLL())
+                Assert.Null(bll.getItem(grupo2.ID));
         }
 
         [Fact]

@@ -315,5 +315,24 @@ namespace QuavaVo.Tests
                 Assert.Equal(pouco, bll.ListaUsoFW(1, 0).Single().ID);
             }
         }
+
+        [Fact]
+        public void Controlador_salva_de_uma_vez_o_que_cada_bll_alterou()
+        {
+            string u = IndicacoesTests.Unico();
+            int indicacao = NovaIndicacao("Nina " + u);
+            int usuario = IndicacoesEquipeTests.NovoUsuario("Nico " + u);
+            using (BLLController ctrl = new BLLController())
+            {
+                ctrl.Indicacoes.getItem(indicacao).NOME = "Nina Souza " + u;
+                FUNCIONARIO f = ctrl.Usuarios.getItem(usuario);
+                f.NOME = "Nico Souza " + u;
+                ctrl.Usuarios.Atualiza(f);
+            }
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+                Assert.Equal("Nina Souza " + u, bll.getItem(indicacao).NOME);
+            using (UsuariosBLL bll = new UsuariosBLL())
+                Assert.Equal("Nico Souza " + u, bll.getItem(usuario).NOME);
+        }
     }
 }
