@@ -33,18 +33,19 @@ namespace QuavaVo.Tests
             Complemento("pacint", "jpg", "Uso interno", "N");
             Complemento("pacrx*", "jpg", "Periapical", "S");
             Complemento("pacmod", "stl", "Modelo 3D", "S");
+            Complemento("*pacsuf", "jpg", "Sufixo", "S");
             int dentista = PacientesApoio.Dentista("Dr Pacimg");
             int atendimento = PacientesApoio.Atendimento(PacientesApoio.Paciente("Ana Pacimg"), dentista, new DateTime(2026, 2, 3), 812346);
             string seq = pasta + "\\812\\";
             PacientesApoio.Arquivo(seq, "812346pacpan.jpg", 2048);
-            foreach (string nome in new[] { "812346pacpan_m.jpg", "812346pacint.jpg", "812346pacrx01.jpg", "812346profx.pdf", "812346pacmod.stl", "812346zzz.doc", "812999pacpan.jpg" })
+            foreach (string nome in new[] { "812346pacpan_m.jpg", "812346pacint.jpg", "812346pacrx01.jpg", "812346profx.pdf", "812346pacmod.stl", "812346xpacsuf.jpg", "812346zzz.doc", "812999pacpan.jpg" })
                 PacientesApoio.Arquivo(seq, nome);
 
             using (ImagensPacienteBLL bll = new ImagensPacienteBLL())
             {
                 var lista = bll.listar(atendimento);
-                Assert.Equal(new[] { "pacmod.stl", "pacpan.jpg", "pacrx01.jpg", "profx.pdf" }, lista.Select(i => i.Arquivo).OrderBy(a => a));
-                Assert.Equal(Enumerable.Range(0, 4), lista.Select(i => i.NumImagem));
+                Assert.Equal(new[] { "pacmod.stl", "pacpan.jpg", "pacrx01.jpg", "profx.pdf", "xpacsuf.jpg" }, lista.Select(i => i.Arquivo).OrderBy(a => a));
+                Assert.Equal(Enumerable.Range(0, 5), lista.Select(i => i.NumImagem));
                 ImagensPaciente pan = lista.Single(i => i.Arquivo == "pacpan.jpg");
                 Assert.Equal("pacpan", pan.Tipo);
                 Assert.Equal("Panoramica", pan.Descricao);
@@ -55,6 +56,7 @@ namespace QuavaVo.Tests
                 Assert.Equal("Ana Pacimg", pan.NomePaciente);
                 Assert.Equal("03/02/2026", pan.Data);
                 Assert.Equal("Periapical", lista.Single(i => i.Arquivo == "pacrx01.jpg").Descricao);
+                Assert.Equal("Sufixo", lista.Single(i => i.Arquivo == "xpacsuf.jpg").Descricao);
                 Assert.Equal("Enviado Prof.", lista.Single(i => i.Arquivo == "profx.pdf").Descricao);
 
                 Assert.Equal(string.Format("<a href='/p/getFile.aspx?atd=812346&amp;cmp=pacpan.jpg&th=300&tw=600' rel='lightbox' class='lightbox' title='Panoramica' onclick='numAtual={0};ativarImage();return false;'>Panoramica</a>", pan.NumImagem), pan.tagHTMLArquivo);
