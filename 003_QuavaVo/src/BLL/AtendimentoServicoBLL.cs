@@ -95,17 +95,12 @@ namespace QuavaVo.BLL
             List<ATENDIMENTO_SERVICO> lista = RelConvenioIndicacaoServico(dataIni, DataFim, servico, convenio, indicacao);
             List<ATENDIMENTO_SERVICO> lista2 = new List<ATENDIMENTO_SERVICO>();
 
-            int atend = 0;
-
             foreach (ATENDIMENTO_SERVICO item in lista)
             {
-                // Keeps the first service of each visit, so the result holds one row per visit.
-                // This relies on the input being ordered so that rows of the same visit are
-                // adjacent. Here it is ordered by visit date, so rows from two visits on the same
-                // date can interleave and repeat a visit.
-                if (atend != item.ATENDIMENTO || atend <= 0)
+                // Keeps the first service of each visit, so the result holds one row per visit,
+                // even when services of two visits on the same date come interleaved.
+                if (!lista2.Any(x => x.ATENDIMENTO == item.ATENDIMENTO))
                 {
-                    atend = int.Parse(item.ATENDIMENTO + "");
                     lista2.Add(item);
                 }
             }
@@ -389,13 +384,11 @@ namespace QuavaVo.BLL
                 }
             }
 
-            // Groups by both name and quantity, so visits with the same service but different
-            // counts form separate groups, and the sum adds them only within each group.
+            // One row per service with its quantity summed over the visits.
             var servicosByLaudista = from servicos in listaKitsQnt.Where(o => o.UsuarioLaudo == usuario)
                            group servicos by new
                            {
                                servico = servicos.Servico,
-                               quantidade = servicos.Quantidade,
                            }
                                into _servicos
                                orderby _servicos.Sum(a => a.Quantidade) descending

@@ -86,6 +86,10 @@ namespace QuavaVo.DAL
 
                 return tipoStatus ?? "";
             }
+            set
+            {
+                tipoStatus = value;
+            }
         }
     }
 }
