@@ -26,15 +26,15 @@ namespace QuavaVo.Tests
             }
             using (NotaFiscalBLL bll = new NotaFiscalBLL())
             {
-                bll.Insere(new NOTAFISCAL { RPS = 93001, ID_ATEND = atendimento, EMISSAO = dia, NOMECOMPLETO = "Ana FinNota", CPF = "111", SITUACAO = "Autorizada", VALORTOTAL = 150m });
-                bll.Insere(new NOTAFISCAL { RPS = 93002, EMISSAO = dia.AddHours(1), NOMECOMPLETO = "Bia FinNota", CPF = "222", SITUACAO = "Em processamento", NUMERO = "77" });
-                Assert.Equal("Registro duplicado.", Assert.Throws<Exception>(() => bll.Insere(new NOTAFISCAL { RPS = 93001, NOMECOMPLETO = "Caio FinNota" })).Message);
+                bll.Insere(new NOTAFISCAL { RPS = 96001, ID_ATEND = atendimento, EMISSAO = dia, NOMECOMPLETO = "Ana FinNota", CPF = "111", SITUACAO = "Autorizada", VALORTOTAL = 150m });
+                bll.Insere(new NOTAFISCAL { RPS = 96002, EMISSAO = dia.AddHours(1), NOMECOMPLETO = "Bia FinNota", CPF = "222", SITUACAO = "Em processamento", NUMERO = "77" });
+                Assert.Equal("Registro duplicado.", Assert.Throws<Exception>(() => bll.Insere(new NOTAFISCAL { RPS = 96001, NOMECOMPLETO = "Caio FinNota" })).Message);
             }
             using (NotaFiscalBLL bll = new NotaFiscalBLL())
             {
-                Assert.Equal(93001, bll.getItem(atendimento).RPS);
-                Assert.Equal(93002, bll.getItem_Ultima().RPS);
-                Assert.Equal(93002, bll.getItem_processamento().RPS);
+                Assert.Equal(96001, bll.getItem(atendimento).RPS);
+                Assert.Equal(96002, bll.getItem_Ultima().RPS);
+                Assert.Equal(96002, bll.getItem_processamento().RPS);
                 Assert.Equal(new[] { "Bia FinNota", "Ana FinNota" }, bll.ListaPorData(dia, dia, "", "").Select(n => n.NOMECOMPLETO));
                 Assert.Equal(new[] { "Ana FinNota" }, bll.ListaPorData(dia, dia, "autorizada", null).Select(n => n.NOMECOMPLETO));
                 Assert.Equal(new[] { "Bia FinNota" }, bll.ListaPorData(DateTime.MinValue, DateTime.MinValue, "", "77").Select(n => n.NOMECOMPLETO));
@@ -42,10 +42,10 @@ namespace QuavaVo.Tests
                 List<NotaFiscalBLL.Nota> notas = bll.RelNotasEmitidas_Atd(dia.Date, dia.Date.AddDays(1));
                 Assert.Equal("Dinheiro", notas.Single(n => n.NOMECOMPLETO == "Ana FinNota").FormaPagto);
                 Assert.Equal("", notas.Single(n => n.NOMECOMPLETO == "Bia FinNota").FormaPagto);
-                bll.Deleta(bll.getItemPorRPS(93002).ID);
+                bll.Deleta(bll.getItemPorRPS(96002).ID);
             }
             using (NotaFiscalBLL bll = new NotaFiscalBLL())
-                Assert.Null(bll.getItemPorRPS(93002));
+                Assert.Null(bll.getItemPorRPS(96002));
         }
 
         [Fact]
