@@ -247,17 +247,18 @@ namespace QuavaVo.Tests
         [Fact]
         public void Rentabilidade_do_convenio_por_atendimento_e_por_mes()
         {
-            DateTime jan = new DateTime(2043, 1, 10), fev = new DateTime(2043, 2, 10);
-            DateTime d1 = new DateTime(2043, 1, 1), d2 = new DateTime(2043, 2, 28);
+            DateTime jan = new DateTime(2043, 1, 10), fev = new DateTime(2043, 2, 10), mar = new DateTime(2043, 3, 10);
+            DateTime d1 = new DateTime(2043, 1, 1), d2 = new DateTime(2043, 3, 31);
             int ana = c.Indicacao("Q52 Dr Ana"), pac = c.Paciente("Q52 Paciente");
             int part = c.Convenio("Q52 Particular", 1), guia = c.Convenio("Q52 Guia", 2);
             int pan = c.Exame("Q52 Panorâmica"), tomo = c.Exame("Q52 Tomografia");
             int panGuia = c.Preco(pan, guia, 80), tomoGuia = c.Preco(tomo, guia, 300), panPart = c.Preco(pan, part, 100);
-            int v1 = c.Atendimento(pac, ana, jan), v2 = c.Atendimento(pac, ana, jan), v3 = c.Atendimento(pac, ana, fev), v4 = c.Atendimento(pac, ana, fev, 'X');
+            int v1 = c.Atendimento(pac, ana, jan), v2 = c.Atendimento(pac, ana, jan), v3 = c.Atendimento(pac, ana, fev), v4 = c.Atendimento(pac, ana, fev, 'X'), v5 = c.Atendimento(pac, ana, mar);
             c.Servico(v1, guia, tomoGuia, 300);
             c.Servico(v2, guia, panGuia, 80, 2);
             c.Servico(v3, part, panPart, 100);
             c.Servico(v4, guia, tomoGuia, 300);
+            c.Servico(v5, guia, panGuia, 80);
             c.Conta(1, 400, jan);
             c.Conta(1, 100, fev);
             c.Conta(2, 300, jan, v1, convenio: guia, enviaguia: 1);
@@ -266,18 +267,18 @@ namespace QuavaVo.Tests
 
             using (AtendimentoServicoBLL bll = new AtendimentoServicoBLL())
             {
-                Assert.Equal(new[] { v1, v2 }, bll.RelServicoPorPeriodoConvenioGuia(d1, d2).Select(s => s.ATENDIMENTO.Value).OrderBy(x => x));
+                Assert.Equal(new[] { v1, v2, v5 }, bll.RelServicoPorPeriodoConvenioGuia(d1, d2).Select(s => s.ATENDIMENTO.Value).OrderBy(x => x));
 
                 AtendimentoServicoBLL.TicketMedio ticket = bll.ListaPorPeriodoConvenio(d1, d2, guia);
-                Assert.Equal(125m, ticket.total);              // 500 de custo / 4 atendimentos
-                Assert.Equal(760m / 3, ticket.receita);         // (300 + 2 x 80 + 300) / 3 atendimentos do convênio
-                Assert.Equal(760m / 3 - 125m, ticket.diferenca);
+                Assert.Equal(100m, ticket.total);       // 500 de custo / 5 atendimentos
+                Assert.Equal(210m, ticket.receita);     // (300 + 2 x 80 + 300 + 80) / 4 atendimentos do convênio
+                Assert.Equal(110m, ticket.diferenca);
 
-                Assert.Equal(new[] { "Q52 Panorâmica:1", "Q52 Tomografia:2" },
+                Assert.Equal(new[] { "Q52 Panorâmica:2", "Q52 Tomografia:2" },
                     bll.ListaPorPeriodoConvenioRel(d1, d2, guia).Select(s => s.servico + ":" + s.quantidade).OrderBy(x => x));
 
-                // Janeiro: (460/2 - 400/2) x 2 = 60; fevereiro: (300/1 - 100/2) x 1 = 250.
-                Assert.Equal(new[] { "Janeiro:60", "Fevereiro:250" },
+                // Janeiro: (460/2 - 400/2) x 2 = 60; fevereiro: (300/1 - 100/2) x 1 = 250; março, sem custo: 80.
+                Assert.Equal(new[] { "Janeiro:60", "Fevereiro:250", "Março:80" },
                     bll.RelResultadoConvenio(d1, d2, guia).Select(t => t.Mes + ":" + t.diferenca.ToString("0")));
 
                 AtendimentoServicoBLL.ContasFaturamento contas = bll.RelListaPorConvenioPeriodo(d1, d2, guia);
@@ -286,9 +287,10 @@ namespace QuavaVo.Tests
                 Assert.Equal(460m, contas.areceber);
                 Assert.Equal(50m, contas.recebido);
 
-                Assert.Equal("Março", bll.ConverteMesExtenso(3));
                 Assert.Equal("", bll.ConverteMesExtenso(13));
             }
+            using (ContasPagRecBLL bll = new ContasPagRecBLL())
+                Assert.Equal(500m, bll.RelPosiConvenioCustoTotal(d1, d2));
         }
     }
 }

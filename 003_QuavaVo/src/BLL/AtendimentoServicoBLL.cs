@@ -566,7 +566,7 @@ namespace QuavaVo.BLL
                         {
                             mes = grupo.Key.mes,
                             receitaMedia = grupo.Where(a => a.CONVENIO == convenio).Sum(a => a.VALOR.Value * a.QTD.Value) / VerificaValorZero(grupo.Where(a => a.CONVENIO == convenio).GroupBy(x => x.ATENDIMENTO).Count()),
-                            custoMedio = listaPagRec.Where(p => p.mes == grupo.Key.mes).FirstOrDefault().sumValor / VerificaValorZero(grupo.GroupBy(x => x.ATENDIMENTO).Count()),
+                            custoMedio = listaPagRec.Where(p => p.mes == grupo.Key.mes).Select(p => p.sumValor).FirstOrDefault() / VerificaValorZero(grupo.GroupBy(x => x.ATENDIMENTO).Count()),
                             atds = VerificaValorZero(grupo.Where(a => a.CONVENIO == convenio).GroupBy(x => x.ATENDIMENTO).Count())
                         };
 
