@@ -182,6 +182,15 @@ namespace QuavaVo.Tests
                 Assert.Equal(new[] { "Q50b Panorâmica:100", "Q50b Tomografia:300" }, dia.Select(s => s.Servico + ":" + s.Valor.ToString("0")).OrderBy(x => x));
                 Assert.All(dia, s => Assert.Equal("Q50b Paciente 1", s.Paciente));
             }
+            // Faltas: agendados (G) que não chegaram a ser atendidos.
+            int falta1 = c.Atendimento(p1, ana, d1, 'G'), falta2 = c.Atendimento(p2, ana, d2, 'G');
+            using (AgendamentoAtendimentoBLL bll = new AgendamentoAtendimentoBLL())
+            {
+                bll.Insere(new AGENDAMENTO_ATENDIMENTO { ATENDIMENTO = falta1, DATA = d1, STATUS = 'G' });
+                bll.Insere(new AGENDAMENTO_ATENDIMENTO { ATENDIMENTO = falta2, DATA = d2, STATUS = 'G' });
+            }
+            using (AgendamentoAtendimentoBLL bll = new AgendamentoAtendimentoBLL())
+                Assert.Equal(new[] { falta1, falta2 }, bll.RelAgendamentoFaltas(d1, d2).Select(a => a.ATENDIMENTO.Value));
         }
 
         [Fact]
@@ -242,6 +251,8 @@ namespace QuavaVo.Tests
                 Assert.Equal(s2, linhas[0].Codigo);
                 Assert.All(linhas, l => Assert.Equal("Q51 Laudista", l.UsuarioLaudo));
             }
+            using (AgendamentoAtendimentoBLL bll = new AgendamentoAtendimentoBLL())
+                Assert.Equal(new[] { s1, s2 }, bll.RelAtendimentoUsuarioLaudo(d1, d2, laudista).Select(a => a.SEQATEND.Value));
         }
 
         [Fact]
