@@ -209,5 +209,47 @@ namespace QuavaVo.Tests
                 Assert.Equal(new[] { g3 }, bll.ListaAtendimentosPorProcesso(foto, 1, s3.ToString()).Select(g => g.ID));
             }
         }
+        [Fact]
+        public void Agenda_por_dia_semana_mes_e_quatro_dias_e_as_faltas_e_laudos_do_periodo()
+        {
+            DateTime quarta = new DateTime(2018, 8, 15, 9, 0, 0);
+            Assert.Equal(DayOfWeek.Wednesday, quarta.DayOfWeek);
+            int paciente = Paciente(Unico("Rosa Amaral"));
+            int indicacao = Indicacao(Unico("Dentista"));
+            int laudista = Funcionario(Unico("Dr. Laudo"));
+            int Marca(DateTime data)
+            {
+                int seq;
+                return Agenda(Atendimento(paciente, indicacao, data, 'T'), data, out seq);
+            }
+            int doDia = Marca(quarta);
+            int domingo = Marca(new DateTime(2018, 8, 12, 10, 0, 0));
+            int sabado = Marca(new DateTime(2018, 8, 18, 10, 0, 0));
+            int proximaSemana = Marca(new DateTime(2018, 8, 20, 10, 0, 0));
+            int primeiro = Marca(new DateTime(2018, 8, 1, 10, 0, 0));
+            int falta;
+            using (AgendamentoAtendimentoBLL bll = new AgendamentoAtendimentoBLL())
+            {
+                AGENDAMENTO_ATENDIMENTO f = new AGENDAMENTO_ATENDIMENTO { ATENDIMENTO = Atendimento(paciente, indicacao, quarta, 'G'), DATA = quarta.AddHours(1), STATUS = 'G' };
+                bll.Insere(f);
+                falta = f.ID;
+                AGENDAMENTO_ATENDIMENTO laudado = bll.getItem(sabado);
+                laudado.USUARIOLAUDO = laudista;
+                laudado.LAUDO = 'C';
+                laudado.DATALAUDO = new DateTime(2018, 8, 19, 8, 0, 0);
+                bll.Atualiza(laudado);
+            }
+            using (AgendamentoAtendimentoBLL bll = new AgendamentoAtendimentoBLL())
+            {
+                Assert.Equal(new[] { doDia, falta }, bll.ListaPorDataTipoAgenda(quarta, 0).Select(g => g.ID));
+                Assert.Equal(new[] { domingo, doDia, falta, sabado }, bll.ListaPorDataTipoAgenda(quarta, 1).Select(g => g.ID));
+                Assert.Equal(new[] { primeiro, domingo, doDia, falta, sabado, proximaSemana }, bll.ListaPorDataTipoAgenda(quarta, 2).Select(g => g.ID));
+                Assert.Equal(new[] { doDia, falta, sabado }, bll.ListaPorDataTipoAgenda(quarta, 4).Select(g => g.ID));
+                Assert.Equal(new[] { doDia }, bll.ListaPorData(quarta).Select(g => g.ID));
+                Assert.Equal(new[] { domingo, doDia, sabado }, bll.ListaPorPeriodo(quarta.AddDays(-3), quarta.AddDays(3)).Select(g => g.ID));
+                Assert.Equal(new[] { falta }, bll.RelAgendamentoFaltas(quarta.Date, quarta.Date).Select(g => g.ID));
+                Assert.Equal(new[] { sabado }, bll.RelAtendimentoUsuarioLaudo(quarta, quarta.AddDays(7), laudista).Select(g => g.ID));
+            }
+        }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using QuavaVo.BLL;
+using Telerik.OpenAccess.Data.Common;
 using Xunit;
 using static QuavaVo.Tests.AtendimentosDados;
 
@@ -180,6 +181,35 @@ namespace QuavaVo.Tests
             Assert.Contains("background-color:gray", celulaRecepcao);
             Assert.Contains("glyphicon-edit", celulaRecepcao);
             Assert.Equal("<h2>1</h2>", tipo.GetProperty("Exm").GetValue(grade[0], null));
+        }
+        [Fact]
+        public void Script_do_chamador_grava_as_etapas_e_o_status_do_atendimento_muda()
+        {
+            int funcionario = Funcionario(Unico("Nair Lopes"));
+            int dentista = Indicacao(Unico("Dentista"));
+            int entrega = Processo(Unico("Entrega"), 2);
+            int laudo = Processo(Unico("Laudo"), 3);
+            int atd = Atendimento(Paciente(Unico("Tiago Sá")), dentista, DateTime.Now, 'T');
+            int eEntrega = Etapa(atd, entrega, 2, "Entrega");
+            int eLaudo = Etapa(atd, laudo, 3, "Laudo");
+            using (ControleProcessosBLL bll = new ControleProcessosBLL())
+            {
+                Assert.Equal(new[] { eEntrega }, bll.MListaIndicacao(dentista).Select(c => c.ID));
+                Assert.Equal(new[] { eEntrega, eLaudo }, bll.MListaIndicacao2(dentista).Select(c => c.ID).OrderBy(i => i));
+                OAParameter agora = new OAParameter { ParameterName = "agora", DbType = System.Data.DbType.DateTime, Value = DateTime.Now };
+                OAParameter quem = new OAParameter { ParameterName = "func", DbType = System.Data.DbType.Int32, Value = funcionario };
+                OAParameter etapa = new OAParameter { ParameterName = "etapa", DbType = System.Data.DbType.Int32, Value = eLaudo };
+                bll.AtualizaProcessos("update fxarq088 set fechado = 1, horainicio = @agora, horabaixa = @agora, funcionario = @func where id = @etapa",
+                    new System.Data.Common.DbParameter[] { agora, quem, etapa }, atd, 'D');
+            }
+            using (ControleProcessosBLL bll = new ControleProcessosBLL())
+            {
+                Assert.Equal("Concluído", bll.getItem(eLaudo).StatusProcesso);
+                Assert.Equal(new[] { eLaudo }, bll.listaPeriodoTipo_timeline(DateTime.Today, DateTime.Today, 1, funcionario).Select(c => c.ID));
+                Assert.Equal(new[] { eEntrega }, bll.MListaIndicacao2(dentista).Select(c => c.ID));
+            }
+            using (AtendimentoBLL atendimentos = new AtendimentoBLL())
+                Assert.Equal('D', atendimentos.getItem(atd).STATUS);
         }
     }
 }
