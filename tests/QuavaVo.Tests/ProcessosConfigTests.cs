@@ -205,6 +205,7 @@ namespace QuavaVo.Tests
                     dominio.DoCallBack(LerConfiguracaoGravada);
                     Assert.Equal("smtp.q55.example|False|Q55 Filial", dominio.GetData("config"));
                     Assert.Equal("1|0", dominio.GetData("bases"));
+                    Assert.Equal("1|0", dominio.GetData("indicacoes"));
                     using (ParametrosBLL p = new ParametrosBLL())
                     {
                         PARAMETRO clinica = p.getItem();
@@ -237,6 +238,12 @@ namespace QuavaVo.Tests
             using (ComplementosBLL filial = new ComplementosBLL(1))
             using (ComplementosBLL matriz = new ComplementosBLL(0))
                 d.SetData("bases", filial.ListaPorDescricao("q55 filial", "").Count + "|" + matriz.ListaPorDescricao("q55 filial", "").Count);
+            // BLLBase(banco), a base das BLLs que herdam dela.
+            using (IndicacoesBLL filial = new IndicacoesBLL(1))
+                filial.Insere(new INDICACAO { NOME = "Q55 Dr Filial" });
+            using (IndicacoesBLL filial = new IndicacoesBLL(1))
+            using (IndicacoesBLL matriz = new IndicacoesBLL(0))
+                d.SetData("indicacoes", filial.Lista("id").Count(i => i.NOME == "Q55 Dr Filial") + "|" + matriz.Lista("id").Count(i => i.NOME == "Q55 Dr Filial"));
         }
 
         [Fact]
