@@ -68,10 +68,10 @@ namespace QuavaVo.Tests
             {
                 foreach (int id in new[] { comFoto, semFoto, inativo })
                     System.IO.File.Delete(foto(id));
-                Assert.DoesNotContain(bll.ListaComFoto(), f => f.NOME.EndsWith(u));
+                Assert.DoesNotContain(bll.ListaComFoto(), f => (f.NOME ?? "").EndsWith(u));
                 foreach (int id in new[] { comFoto, inativo })
                     System.IO.File.WriteAllBytes(foto(id), new byte[] { 1 });
-                Assert.Equal(comFoto, bll.ListaComFoto().Single(f => f.NOME.EndsWith(u)).ID);
+                Assert.Equal(comFoto, bll.ListaComFoto().Single(f => (f.NOME ?? "").EndsWith(u)).ID);
                 System.IO.File.Delete(foto(comFoto));
                 System.IO.File.Delete(foto(inativo));
             }
@@ -133,7 +133,7 @@ namespace QuavaVo.Tests
                 Assert.False(bll.podeExecutarEspecial(novo, caixa));
                 Assert.False(bll.podeAcessar(novo, agenda));
                 Assert.False(bll.podeExcluir("", caixa));
-                Assert.Equal(new[] { "Agenda " + u, "Caixa " + u }, bll.ListaPorUsuario(novo).Select(n => n.PROGRAMA1.DESCRICAO).Where(d => d.EndsWith(u)));
+                Assert.Equal(new[] { "Agenda " + u, "Caixa " + u }, bll.ListaPorUsuario(novo).Select(n => n.PROGRAMA1.DESCRICAO).Where(d => (d ?? "").EndsWith(u)));
                 Assert.Equal(caixa, bll.ListaPorUsuarioInt(novo, "CAIXA " + u).Single().PROGRAMA);
             }
             using (ProgramasBLL bll = new ProgramasBLL())
@@ -220,10 +220,10 @@ namespace QuavaVo.Tests
             }
             using (LogBLL bll = new LogBLL())
             {
-                List<LOG> periodo = bll.ListaComFiltro(new DateTime(2023, 3, 10, 23, 0, 0), new DateTime(2023, 3, 11)).Where(l => l.DESCRICAO.EndsWith(u)).ToList();
+                List<LOG> periodo = bll.ListaComFiltro(new DateTime(2023, 3, 10, 23, 0, 0), new DateTime(2023, 3, 11)).Where(l => (l.DESCRICAO ?? "").EndsWith(u)).ToList();
                 Assert.Equal(new[] { "Alterou agenda " + u, "Excluiu conta " + u }, periodo.Select(l => l.DESCRICAO));
                 Assert.Equal("Beto " + u, periodo[0].FUNCIONARIO.NOME);
-                Assert.Equal("Fora " + u, bll.Lista("").First(l => l.DESCRICAO.EndsWith(u)).DESCRICAO);
+                Assert.Equal("Fora " + u, bll.Lista("").First(l => (l.DESCRICAO ?? "").EndsWith(u)).DESCRICAO);
             }
         }
     }

@@ -97,7 +97,7 @@ namespace QuavaVo.Tests
             }
             using (SmsBLL bll = new SmsBLL())
             {
-                List<SMSs> pendentes = bll.ListaPendetes().Where(s => s.DESTINO.EndsWith(u)).ToList();
+                List<SMSs> pendentes = bll.ListaPendetes().Where(s => (s.DESTINO ?? "").EndsWith(u)).ToList();
                 Assert.Equal(new[] { "1" + u, "2" + u }, pendentes.Select(s => s.DESTINO).OrderBy(d => d));
                 SMSs enviado = pendentes[0];
                 enviado.HORA = DateTime.Now;
@@ -106,9 +106,9 @@ namespace QuavaVo.Tests
             }
             using (SmsBLL bll = new SmsBLL())
             {
-                SMSs comErro = bll.ListaPendetes().Single(s => s.DESTINO.EndsWith(u));
+                SMSs comErro = bll.ListaPendetes().Single(s => (s.DESTINO ?? "").EndsWith(u));
                 Assert.Single(comErro.ERROS_SMs);
-                Assert.Equal(3, bll.Lista().Count(s => s.DESTINO.EndsWith(u)));
+                Assert.Equal(3, bll.Lista().Count(s => (s.DESTINO ?? "").EndsWith(u)));
             }
 
             int indicacao = IndicacoesTests.NovaIndicacao("Caio " + u);

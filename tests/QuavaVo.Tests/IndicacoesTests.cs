@@ -203,8 +203,8 @@ namespace QuavaVo.Tests
             using (IndicacoesEnderecosBLL bll = new IndicacoesEnderecosBLL())
             {
                 bll.Insere(0, ana, "Rua H, 8", "Consultório", "", cidade, "", "Centro");
-                Assert.Equal(ana, bll.listar().Single(e => e.INDICACAO.NOME.EndsWith(u)).IDINDICACAO);
-                Assert.Equal(3, bll.listaParaBairro().Count(e => e.INDICACAO.NOME.EndsWith(u)));
+                Assert.Equal(ana, bll.listar().Single(e => (e.INDICACAO.NOME ?? "").EndsWith(u)).IDINDICACAO);
+                Assert.Equal(3, bll.listaParaBairro().Count(e => (e.INDICACAO.NOME ?? "").EndsWith(u)));
             }
         }
 
@@ -226,7 +226,7 @@ namespace QuavaVo.Tests
             {
                 Assert.Equal(new[] { "Hugo " + u, "Hana " + u }, bll.RelIndicacaoMalaDireta(ini, fim, 0, true).Where(r => r.NOME.EndsWith(u)).Select(r => r.NOME));
                 Assert.Equal("Rua F, 6", bll.RelIndicacaoMalaDireta(ini, fim, julho, false).Single().LOGR);
-                Assert.Equal(new[] { junho, julho }, bll.relIndicacaoAniversario(ini, fim, 0, true).Where(i => i.NOME.EndsWith(u)).Select(i => i.ID));
+                Assert.Equal(new[] { junho, julho }, bll.relIndicacaoAniversario(ini, fim, 0, true).Where(i => (i.NOME ?? "").EndsWith(u)).Select(i => i.ID));
                 Assert.Equal(julho, bll.relIndicacaoAniversario(ini, fim, julho, true).Single().ID);
             }
         }
