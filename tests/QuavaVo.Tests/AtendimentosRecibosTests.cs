@@ -108,6 +108,8 @@ namespace QuavaVo.Tests
             {
                 AGENDAMENTO_ATENDIMENTO agendamento = bll.getAtendimento(atd);
                 Assert.Equal(panoramica + "; ", agendamento.getExames().Substring(0, panoramica.Length + 2));
+                agendamento.ATENDENTE = func;
+                Assert.Equal(emitente, agendamento.NomeAtendente);
                 d = agendamento.getDicionario();
             }
             Assert.Equal(nome, d["Nome"]);

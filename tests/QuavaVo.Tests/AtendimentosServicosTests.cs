@@ -43,6 +43,10 @@ namespace QuavaVo.Tests
                 Assert.True(bll.getItemPorIdServico(tomografia));
                 Assert.False(bll.getItemPorIdServico(panoramica));
             }
+            using (AtendimentoBLL atendimentos = new AtendimentoBLL())
+                atendimentos.DeletaServicos(atendimentos.getItem(atd).ATENDIMENTO_SERVICOs.ToList());
+            using (AtendimentoServicoBLL bll = new AtendimentoServicoBLL())
+                Assert.Empty(bll.ListaPorAtendimentoInt(atd));
         }
 
         [Fact]

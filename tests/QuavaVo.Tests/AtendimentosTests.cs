@@ -45,11 +45,22 @@ namespace QuavaVo.Tests
         }
 
         [Fact]
-        public void Atualizacao_por_texto_grava_o_endereco_de_entrega_e_o_da_indicacao()
+        public void Inclusao_e_atualizacao_por_texto_gravam_o_endereco_de_entrega_e_o_da_indicacao()
         {
             int paciente = Paciente(Unico("Rui Mota"));
             int indicacao = Indicacao(Unico("Dentista"));
-            int id = Atendimento(paciente, indicacao, new DateTime(2024, 3, 13, 10, 0, 0), 'A');
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+                bll.Insere("0", "F", "120", "0", "0", "0", "0", "0", "N", "0", "A", "2024-03-15", paciente.ToString(), "", "",
+                    "0", "0", indicacao.ToString(), "0", "40", "2024-03-13", "1", "2", "", "N", "3", "Av. Norte, 90", "", "30",
+                    "2024-03-15", "2024-03-13 10:00", "2024-03-13", "2024-03-13", "N", "1", "", "", "N", "0", "0", "40", "0", "1");
+            int id;
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+            {
+                ATENDIMENTO novo = bll.ListaPorPaciente(paciente).Single();
+                id = novo.ID;
+                Assert.Equal("Av. Norte, 90", novo.ENDERECO_ENTREGA);
+                Assert.Equal(3, novo.ENDERECO_INDICACAO);
+            }
             using (AtendimentoBLL bll = new AtendimentoBLL())
                 bll.Atualiza(id.ToString(), "T", "200", "0", "0", "10", "0", "0", "S", "0", "T", "2024-03-20", paciente.ToString(), "", "obs",
                     "0", "0", indicacao.ToString(), "0", "40", "2024-03-13", "1", "2", "", "N", "7", "Rua das Flores, 12", "rui@exemplo.com", "30",
