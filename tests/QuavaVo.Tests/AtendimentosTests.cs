@@ -152,6 +152,18 @@ namespace QuavaVo.Tests
             Assert.Equal(90m, linha.carteirarec);
             Assert.Equal(390m, linha.total);
             Assert.Equal(10m, linha.descontos);
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+            {
+                ATENDIMENTO primeiro = bll.getItem(a1), segundo = bll.getItem(a2);
+                Assert.Equal(200m, primeiro.TotalDinheiro);
+                Assert.Equal(100m, primeiro.TotalCartao);
+                Assert.Equal(1m, primeiro.TotalAtendimentosCartao);
+                Assert.Equal(300m, primeiro.TotalRecebimento);
+                Assert.Equal(90m, segundo.TotalCarteiraRecebida);
+                Assert.Equal(0m, segundo.TotalCarteiraNaoRecebida);
+                Assert.Equal(145m, segundo.TotalParticular);
+                Assert.Equal(90m, segundo.TotalAtend);
+            }
         }
 
         static CONTA_PAG_REC Pagamento(int atendimento, int caixa, DateTime data, int especie, int tipo, decimal valor)
