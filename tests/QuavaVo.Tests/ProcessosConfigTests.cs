@@ -263,6 +263,29 @@ namespace QuavaVo.Tests
             string senha = Funcoes.nsenhas();
             Assert.Equal(6, senha.Length);
             Assert.True(senha.All(char.IsDigit));
+            Assert.Equal("mil duzentos e trinta e quatro reais e cinquenta e seis centavos", Funcoes.toExtenso(1234.56m));
+            Assert.Equal("um milhão de reais", Funcoes.toExtenso(1000000m));
+            Assert.Equal("dois mil e cem reais e um centavo", Funcoes.toExtenso(2100.01m));
+        }
+
+        [Fact]
+        public void Saldo_da_conta_ate_a_data()
+        {
+            DateTime dia = new DateTime(2044, 6, 10);
+            CONTA_CORRENTE conta = new CONTA_CORRENTE { CONTACORRENTE = "QN2 Banco", TIPO = 2 };
+            using (ContaCorrenteBLL bll = new ContaCorrenteBLL())
+                bll.Insere(conta);
+            using (MovimentoBLL bll = new MovimentoBLL())
+            {
+                bll.Insere(new MOVIMENTO { IDCCORRENTE = conta.ID, IDTIPOPGTO = 2, VALOR = 500, DATA = dia, HISTORICO = "QN2 entrada" });
+                bll.Insere(new MOVIMENTO { IDCCORRENTE = conta.ID, IDTIPOPGTO = 1, VALOR = 120, DATA = dia.AddHours(15), HISTORICO = "QN2 saída" });
+                bll.Insere(new MOVIMENTO { IDCCORRENTE = conta.ID, IDTIPOPGTO = 2, VALOR = 70, DATA = dia.AddDays(1), HISTORICO = "QN2 entrada" });
+            }
+            using (FxEnts db = new FxEnts(ConfigSO.instancia.StringConexao))
+            {
+                Assert.Equal(380m, Funcoes.GetSaldoContaCorrente(db, conta.ID, dia));
+                Assert.Equal(450m, Funcoes.GetSaldoContaCorrente(db, conta.ID));
+            }
         }
 
         [Fact]
