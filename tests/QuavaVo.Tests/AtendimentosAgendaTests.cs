@@ -214,7 +214,8 @@ namespace QuavaVo.Tests
         {
             DateTime quarta = new DateTime(2018, 8, 15, 9, 0, 0);
             Assert.Equal(DayOfWeek.Wednesday, quarta.DayOfWeek);
-            int paciente = Paciente(Unico("Rosa Amaral"));
+            string nome = Unico("Rosa Amaral");
+            int paciente = Paciente(nome);
             int indicacao = Indicacao(Unico("Dentista"));
             int laudista = Funcionario(Unico("Dr. Laudo"));
             int Marca(DateTime data)
@@ -249,6 +250,9 @@ namespace QuavaVo.Tests
                 Assert.Equal(new[] { domingo, doDia, sabado }, bll.ListaPorPeriodo(quarta.AddDays(-3), quarta.AddDays(3)).Select(g => g.ID));
                 Assert.Equal(new[] { falta }, bll.RelAgendamentoFaltas(quarta.Date, quarta.Date).Select(g => g.ID));
                 Assert.Equal(new[] { sabado }, bll.RelAtendimentoUsuarioLaudo(quarta, quarta.AddDays(7), laudista).Select(g => g.ID));
+                // Controle de processos: pela previsão de entrega (dois dias depois), ou só pelo nome quando ele vem.
+                Assert.Equal(new[] { falta, doDia }, bll.ListaControleProcessoComFiltros(quarta.AddDays(2), quarta.AddDays(2), 0, 0, null).Select(g => g.ID));
+                Assert.Equal(6, bll.ListaControleProcessoComFiltros(DateTime.MinValue, DateTime.MinValue, 0, 0, nome.ToUpper()).Count);
             }
         }
     }

@@ -94,6 +94,15 @@ namespace QuavaVo.Tests
                 servicos.Insere(new ATENDIMENTO_SERVICO { ATENDIMENTO = atd, CONVENIO = convenio, SERVICO = exame1, TIPO = 'S', QTD = 1, VALOR = 90m });
                 servicos.Insere(new ATENDIMENTO_SERVICO { ATENDIMENTO = atd, CONVENIO = convenio, SERVICO = exame2, TIPO = 'S', QTD = 1, VALOR = 160m });
             }
+            string nomeKit = Unico("Kit ortodontia");
+            int kit;
+            using (ConvenioKitBLL kits = new ConvenioKitBLL())
+                kit = kits.InsereKit(0, convenio, nomeKit, 300m, 120m, 0m, 0m, 1, 0, "", "KO", 3, null);
+            using (ConvenioKitServicoBLL itensKit = new ConvenioKitServicoBLL())
+                foreach (string item in new[] { "Cefalométrica", "Telerradiografia" })
+                    itensKit.Insere(new CONVENIOS_KITS_SERVICO { KIT = kit, NOMESERV = item });
+            using (AtendimentoServicoBLL servicos = new AtendimentoServicoBLL())
+                servicos.Insere(new ATENDIMENTO_SERVICO { ATENDIMENTO = atd, CONVENIO = convenio, SERVICO = kit, TIPO = 'K', QTD = 1, VALOR = 300m });
             int seq;
             Agenda(atd, dia, out seq);
             string emitente = Unico("Sônia Prado");
@@ -123,8 +132,10 @@ namespace QuavaVo.Tests
             Assert.Equal(seq.ToString(), d["Codigo"]);
             Assert.Equal("11/10/2024", d["PrevEntrega"]);
             Assert.Equal(panoramica + "\n", d["servico"].Substring(0, panoramica.Length + 1));
-            Assert.Equal(90m.ToString("N2") + "\n" + 160m.ToString("N2") + "\n", d["valor"]);
-            Assert.Equal(250m, decimal.Parse(d["TotalServs"]));
+            Assert.EndsWith(nomeKit + "\n", d["servico"]);
+            Assert.Equal(90m.ToString("N2") + "\n" + 160m.ToString("N2") + "\n" + 300m.ToString("N2") + "\n", d["valor"]);
+            Assert.Equal(550m, decimal.Parse(d["TotalServs"]));
+            Assert.Equal(new[] { "Cefalométrica", "Telerradiografia" }, d["ServicosKit"].TrimEnd('\n').Split('\n').OrderBy(x => x));
             Assert.Equal("Recebi(emos) de Marta Campos, no dia 08/10/2024 a quantia de R$ " + 240m.ToString("N2") + " (duzentos e quarenta reais) referente(s) a(os):", d["ReciboTexto"]);
             Assert.Equal("7", d["ReciboNumero"]);
             Assert.Equal(emitente, d["ReciboEmitente"]);
