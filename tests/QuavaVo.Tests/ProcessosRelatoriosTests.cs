@@ -55,10 +55,11 @@ namespace QuavaVo.Tests
                 return bll.Insere(new ATENDIMENTO { PACIENTE = paciente, INDICACAO = indicacao, DATAATEND = data, DATA = data, STATUS = status, VALORDESCONTOS = descontos });
         }
 
-        public void Servico(int atendimento, int convenio, int preco, decimal valor, int qtd = 1)
+        /// <summary>Uma linha do atendimento: tipo 'S' guarda o preço do exame (FXARQ031), tipo 'K' o kit do convênio.</summary>
+        public void Servico(int atendimento, int convenio, int preco, decimal valor, int qtd = 1, char tipo = 'S')
         {
             using (AtendimentoServicoBLL bll = new AtendimentoServicoBLL())
-                bll.Insere(new ATENDIMENTO_SERVICO { ATENDIMENTO = atendimento, CONVENIO = convenio, SERVICO = preco, VALOR = valor, QTD = qtd, TIPO = 'S' });
+                bll.Insere(new ATENDIMENTO_SERVICO { ATENDIMENTO = atendimento, CONVENIO = convenio, SERVICO = preco, VALOR = valor, QTD = qtd, TIPO = tipo });
         }
 
         public int Agenda(int atendimento, DateTime data, int laudista = 0)
@@ -191,6 +192,37 @@ namespace QuavaVo.Tests
             }
             using (AgendamentoAtendimentoBLL bll = new AgendamentoAtendimentoBLL())
                 Assert.Equal(new[] { falta1, falta2 }, bll.RelAgendamentoFaltas(d1, d2).Select(a => a.ATENDIMENTO.Value));
+        }
+
+        [Fact]
+        public void Relatorios_filtram_situacao_e_separam_kits_de_exames()
+        {
+            DateTime d = new DateTime(2045, 8, 20);
+            int ana = c.Indicacao("Q50d Dr Ana"), pac = c.Paciente("Q50d Paciente");
+            int part = c.Convenio("Q50d Particular", 1);
+            int pan = c.Exame("Q50d Panorâmica"), panPart = c.Preco(pan, part, 100);
+            CONVENIOS_KIT kit = new CONVENIOS_KIT { NOME = "Q50d Kit Orto", CONVENIO = part, IDCLASSE = 95043 };
+            using (ConvenioKitBLL bll = new ConvenioKitBLL())
+                bll.InsereKit(kit);
+            int vT = c.Atendimento(pac, ana, d), vA = c.Atendimento(pac, ana, d, 'A'), vX = c.Atendimento(pac, ana, d, 'X');
+            c.Servico(vT, part, panPart, 100);
+            c.Servico(vT, part, kit.ID, 250, tipo: 'K');
+            c.Servico(vA, part, panPart, 100);
+            c.Servico(vX, part, panPart, 100);
+
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+                Assert.Equal(new[] { vT }, bll.RelPacienteMes(d, d).Select(a => a.ID));
+            using (AtendimentoServicoBLL bll = new AtendimentoServicoBLL())
+            {
+                Assert.Equal(new[] { vT, vT }, bll.RelServicoPorPeriodo(d, d).Select(s => s.ATENDIMENTO.Value));
+                Assert.Equal(new[] { "Q50d Kit Orto:1", "Q50d Panorâmica:3" },
+                    bll.relServicosPorPeriodo(d, d).Select(o => ProcessosCenario.Campo(o, "servico") + ":" + ProcessosCenario.Campo(o, "quantidade")));
+                // Kits vêm no filtro como id x 1000.
+                Assert.Equal(4, bll.RelServicosIndicacaoDetalhe(d, d, pan + ";" + kit.ID * 1000 + ";").Count);
+                Assert.Equal(new[] { "Q50d Kit Orto" }, bll.RelServicosIndicacaoDetalhe(d, d, (kit.ID * 1000).ToString()).Select(s => s.NomeServico));
+                Assert.Equal(new[] { 'K' }, bll.RelServicoIndicacaoPeriodo(d, d, kit.ID * 1000, "Q50d Kit Orto (K)").Select(s => s.TIPO.Value));
+                Assert.Equal(3, bll.RelServicoIndicacaoPeriodo(d, d, pan, "Q50d Panorâmica").Count);
+            }
         }
 
         [Fact]

@@ -27,7 +27,7 @@ namespace QuavaVo.Tests
                 Assert.Equal(new[] { laudo, revisao }, bll.ListaPorDescricao("q44").Select(p => p.ID));
                 Assert.Equal(new[] { revisao }, bll.ListaPorDescricaoDepend("q44", laudo.ToString()).Select(p => p.ID));
                 Assert.Equal((short)0, bll.getItem(revisao).ENVIA_EMAIL);
-                bll.Atualiza("2", "4", "45", "Q44Laudo final", laudo.ToString(), "3", "LAU", "1", "", "0");
+                bll.Atualiza("2", "4", "45", "Q44Laudo final", laudo.ToString(), "3", "LAU", "1", "true", "0");
             }
             using (ProcessosDependenciasBLL dep = new ProcessosDependenciasBLL())
             {
@@ -139,7 +139,7 @@ namespace QuavaVo.Tests
             {
                 pf.Insere("F", processo, 0, 20000 + funcionario, 0);
                 pf.Insere("E", processo, 0, 0, 10000 + equipe);
-                PROCESSOS_FUNCIONARIO link = pf.ListaPorProcesso(processo).Single();
+                PROCESSOS_FUNCIONARIO link = pf.ListaPorProcesso(processo).Single(l => l.TIPO == 'F');
                 Assert.Equal(funcionario, link.FUNCIONARIO);
                 pf.Atualiza("E", processo, link.ID, 0, 10000 + equipe);
                 Assert.Equal(equipe, pf.getItem(link.ID).EQUIPE);
