@@ -204,6 +204,10 @@ namespace QuavaVo.Tests
                 // Tipo 0: a etapa aberta cuja dependência já fechou (ou que não tem dependência).
                 Assert.Equal(new[] { pendente }, bll.MListaFuncionarioProcesso("", 0, foto, 0).Select(a => a.ID));
                 Assert.Empty(bll.MListaFuncionarioProcesso("", 0, laudo, 0));
+                Assert.Equal(new[] { pendente }, bll.MListaFuncionarioProcesso(s1.ToString("00"), 0, -1, -1).Select(a => a.ID));
+                Assert.Equal(new[] { concluido, pendente }, bll.MListaFuncionarioProcesso(nome, 0, foto, 0).Select(a => a.ID));
+                Assert.Equal(new[] { semEtapas, concluido }, bll.MListaFuncionarioProcesso("", 0, -1, 1, agora).Where(a => a.PACIENTE == paciente).Select(a => a.ID));
+                Assert.Equal(new[] { concluido }, bll.MListaFuncionarioProcesso("", 0, foto, 1, agora).Select(a => a.ID));
                 Assert.Equal(new[] { g1 }, bll.ListaAtendimentosPorProcesso(laudo, 0, "").Select(g => g.ID));
                 Assert.Equal(new[] { g2 }, bll.ListaAtendimentosPorProcesso(foto, 1, nome).Select(g => g.ID));
                 Assert.Equal(new[] { g3 }, bll.ListaAtendimentosPorProcesso(foto, 1, s3.ToString()).Select(g => g.ID));
