@@ -143,6 +143,8 @@ namespace QuavaVo.Tests
                 Assert.Equal(funcionario, link.FUNCIONARIO);
                 pf.Atualiza("E", processo, link.ID, 0, 10000 + equipe);
                 Assert.Equal(equipe, pf.getItem(link.ID).EQUIPE);
+                pf.Insere_Alternativo("F", processo, 0, funcionario, 0);
+                Assert.Equal(funcionario, pf.ListaPorProcesso(processo).Single(l => l.TIPO == 'F').FUNCIONARIO);
             }
             using (ProcessosMateriaisBLL pm = new ProcessosMateriaisBLL())
             {
@@ -168,7 +170,7 @@ namespace QuavaVo.Tests
             using (ProcessosBLL bll = new ProcessosBLL())
             {
                 PROCESSO p = bll.getItem(processo);
-                Assert.Equal(2, p.PROCESSOS_FUNCIONARIOs.Count);
+                Assert.Equal(3, p.PROCESSOS_FUNCIONARIOs.Count);
                 Assert.Single(p.PROCESSOS_MATERIAIs);
                 Assert.Equal(2, p.PROCESSOS_EQUIPAMENTOs.Count);
             }
