@@ -101,6 +101,41 @@ namespace QuavaVo.Tests
         }
 
         [Fact]
+        public void Lista_do_portal_por_numero_nome_convenio_e_so_publicados()
+        {
+            string nome = Unico("Ícaro Telles");
+            int paciente = Paciente(nome);
+            int dentista = Indicacao(Unico("Dentista"));
+            int convenio = Convenio(Unico("Plano"), 1);
+            int exame = ExameNoConvenio(Unico("Periapical"), convenio, 40m);
+            DateTime recente = DateTime.Now.AddDays(-10);
+            int publicado = Atendimento(paciente, dentista, recente, 'E');
+            int oculto = Atendimento(paciente, dentista, recente.AddHours(1), 'T');
+            int antigo = Atendimento(paciente, dentista, DateTime.Now.AddMonths(-5), 'T');
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+            {
+                bll.getItem(oculto).WEB = 'F';
+                bll.SaveChanges();
+            }
+            int seq;
+            Agenda(oculto, recente, out seq);
+            using (AtendimentoServicoBLL servicos = new AtendimentoServicoBLL())
+                foreach (int atd in new[] { publicado, antigo })
+                    servicos.Insere(new ATENDIMENTO_SERVICO { ATENDIMENTO = atd, CONVENIO = convenio, SERVICO = exame, TIPO = 'S', QTD = 1, VALOR = 40m });
+            using (AtendimentoBLL bll = new AtendimentoBLL())
+            {
+                Assert.Equal(new[] { oculto, publicado, antigo }, bll.ListaPorIndicacaoNomePaciente("", dentista.ToString(), "0", "0", "").Select(a => a.ID));
+                Assert.Equal(new[] { publicado, antigo }, bll.ListaPorIndicacaoNomePaciente("", dentista.ToString(), "0", "0", "", true).Select(a => a.ID));
+                // Funcionário: número do atendimento ou nome do paciente.
+                Assert.Equal(new[] { oculto }, bll.ListaPorIndicacaoNomePaciente(seq.ToString(), "0", "7", "0", "").Select(a => a.ID));
+                Assert.Equal(3, bll.ListaPorIndicacaoNomePaciente(nome.ToLower(), "0", "7", "0", "").Count);
+                // Convênio: sem nome, só os três últimos meses; com nome, qualquer data.
+                Assert.Equal(new[] { publicado }, bll.ListaPorIndicacaoNomePaciente("", "0", "0", convenio.ToString(), "").Select(a => a.ID));
+                Assert.Equal(new[] { publicado, antigo }, bll.ListaPorIndicacaoNomePaciente(nome, "0", "0", convenio.ToString(), "").Select(a => a.ID));
+            }
+        }
+
+        [Fact]
         public void Busca_por_periodo_lista_os_atendimentos_entre_as_datas()
         {
             int paciente = Paciente(Unico("Lia Reis"));
