@@ -113,5 +113,18 @@ namespace QuavaVo.Tests
                 Assert.Empty(bll.ListaPorDataTipoAgendaQ(quarta, 1, 99).Where(a => a.ID != 0));
             }
         }
+        [Fact]
+        public void Feriado_fixo_na_virada_do_ano_cai_no_ano_seguinte()
+        {
+            string nome = Unico("Confraternização");
+            using (FeriadosBLL feriados = new FeriadosBLL())
+                feriados.Insere("0", nome, "1", "1", "1", "01/01/2020");
+            using (AgendamentoAtendimentoBLL bll = new AgendamentoAtendimentoBLL())
+            {
+                AGENDA_RAPIDA feriado = bll.ListaPorDataTipoAgendaQ(new DateTime(2025, 12, 31), 1, -1).Single(a => a.NOME == nome);
+                Assert.Equal(new DateTime(2026, 1, 1, 8, 0, 0), feriado.INICIO);
+                Assert.Equal(new DateTime(2026, 1, 1, 16, 0, 0), feriado.FINAL);
+            }
+        }
     }
 }
