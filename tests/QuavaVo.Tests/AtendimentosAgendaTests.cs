@@ -210,6 +210,7 @@ namespace QuavaVo.Tests
                 Assert.Equal(new[] { concluido }, bll.MListaFuncionarioProcesso("", 0, foto, 1, agora).Select(a => a.ID));
                 Assert.Equal(new[] { g1 }, bll.ListaAtendimentosPorProcesso(laudo, 0, "").Select(g => g.ID));
                 Assert.Equal(new[] { g2 }, bll.ListaAtendimentosPorProcesso(foto, 1, nome).Select(g => g.ID));
+                Assert.Equal(new[] { g2, g1 }, bll.ListaAtendimentosPorProcesso(foto, -1, "").Select(g => g.ID));
                 Assert.Equal(new[] { g3 }, bll.ListaAtendimentosPorProcesso(foto, 1, s3.ToString()).Select(g => g.ID));
             }
         }
