@@ -156,7 +156,11 @@ namespace QuavaVo.Tests
                 Assert.Equal((short)1, l.CONFERIDO);
                 Assert.Equal("Caixa FinDiaEsp", l.Funcionario);
                 Assert.Equal(new[] { dinheiro, cartao }, bll.ListaPorAtendimento(atendimento.ToString()).Select(c => c.ID).OrderBy(i => i));
+                Assert.Equal(new[] { cartao }, bll.ListaPorContaCorrente_Data(8702, dia).Select(c => c.ID));
+                bll.DeletaPorAtendinto(atendimento);
             }
+            using (ContasPagRecBLL bll = new ContasPagRecBLL())
+                Assert.Null(bll.getAtendimento(atendimento));
         }
 
         [Fact]
