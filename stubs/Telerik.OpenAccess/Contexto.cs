@@ -61,11 +61,13 @@ namespace Telerik.OpenAccess
         private FbTransaction tr;
         private Esquema esquema;
         private bool liberado;
+        private bool pendente;   // the transaction holds writes of ExecuteNonQuery/ExecuteScalar not yet saved
 
         private readonly Dictionary<object, Entrada> rastreados = new Dictionary<object, Entrada>(new PorReferencia());
         private readonly Dictionary<TipoEntidade, Dictionary<string, Entrada>> mapa = new Dictionary<TipoEntidade, Dictionary<string, Entrada>>();
         private readonly List<Entrada> novos = new List<Entrada>();
         private readonly List<Entrada> excluidos = new List<Entrada>();
+        private readonly HashSet<object> apagados = new HashSet<object>(new PorReferencia());   // deleted by SaveChanges
 
         public OpenAccessContext(string connectionStringOrName, BackendConfiguration backendConfiguration, MetadataSource metadataSource)
         {
@@ -76,28 +78,7 @@ namespace Telerik.OpenAccess
 
         public IQueryable<T> GetAll<T>()
         {
-            return new EnumerableQuery<T>(new Consulta<T>(this));
-        }
-
-        // Enumerating a GetAll reads the class's table afresh each time.
-        private class Consulta<T> : IEnumerable<T>
-        {
-            private readonly OpenAccessContext ctx;
-
-            public Consulta(OpenAccessContext ctx)
-            {
-                this.ctx = ctx;
-            }
-
-            public IEnumerator<T> GetEnumerator()
-            {
-                return ctx.LerTodos(typeof(T)).Cast<T>().GetEnumerator();
-            }
-
-            IEnumerator IEnumerable.GetEnumerator()
-            {
-                return GetEnumerator();
-            }
+            return new Consulta<T>(this);
         }
 
         public void Add(object entity)
@@ -111,6 +92,7 @@ namespace Telerik.OpenAccess
                 return;
             }
             Acompanhar(entity, true);
+            Soltar();
         }
 
         public void Add(IEnumerable entities)
@@ -137,6 +119,7 @@ namespace Telerik.OpenAccess
                 return;
             }
             Excluir(entity);
+            Soltar();
         }
 
         public void Delete(IEnumerable entities)
@@ -153,6 +136,18 @@ namespace Telerik.OpenAccess
         }
 
         public T GetObjectByKey<T>(ObjectKey key)
+        {
+            try
+            {
+                return PorChave<T>(key);
+            }
+            finally
+            {
+                Soltar();
+            }
+        }
+
+        private T PorChave<T>(ObjectKey key)
         {
             TipoEntidade te = Tipo(typeof(T));
             if (key == null || key.Valores == null || te.Chave == null || key.Valores.Length != te.Chave.Length)
@@ -172,7 +167,7 @@ namespace Telerik.OpenAccess
                 valores.Add(Conversao.ParaBanco(Conversao.ParaTipo(key.Valores[i], te.Chave[i].Tipo), te.Chave[i].Coluna.Booleana));
             }
             Rodada r = new Rodada();
-            List<Entrada> lidos = LerTabela(te, " where " + string.Join(" and ", condicoes), valores);
+            List<Entrada> lidos = LerTabela(r, te, " where " + string.Join(" and ", condicoes), valores);
             r.Ligar[te] = lidos;
             r.Fila.Enqueue(te);
             Fechar(r);
@@ -181,7 +176,20 @@ namespace Telerik.OpenAccess
 
         public IList<T> ExecuteQuery<T>(string commandText, params DbParameter[] parameters)
         {
+            try
+            {
+                return Resultado<T>(commandText, parameters);
+            }
+            finally
+            {
+                Soltar();
+            }
+        }
+
+        private List<T> Resultado<T>(string commandText, DbParameter[] parameters)
+        {
             List<T> resultado = new List<T>();
+            Rodada r = new Rodada();
             using (FbCommand cmd = Comando(commandText, parameters))
             {
                 TipoEntidade te = esquema.Tipo(typeof(T));
@@ -204,7 +212,7 @@ namespace Telerik.OpenAccess
                             object[] valores = new object[ordem.Length];
                             for (int i = 0; i < ordem.Length; i++)
                                 valores[i] = ordem[i] < 0 ? Ausente : Valor(rd, ordem[i], te.Membros[i].Tipo);
-                            Entrada e = Materializar(te, valores);
+                            Entrada e = Materializar(r, te, valores);
                             entradas.Add(e);
                             resultado.Add((T)e.Obj);
                         }
@@ -235,7 +243,6 @@ namespace Telerik.OpenAccess
                 }
                 if (entradas.Count > 0)
                 {
-                    Rodada r = new Rodada();
                     r.Ligar[te] = entradas;
                     r.Fila.Enqueue(te);
                     Fechar(r);
@@ -247,13 +254,17 @@ namespace Telerik.OpenAccess
         public int ExecuteNonQuery(string commandText, params DbParameter[] parameters)
         {
             using (FbCommand cmd = Comando(commandText, parameters))
+            {
+                pendente = true;
                 return cmd.ExecuteNonQuery();
+            }
         }
 
         public T ExecuteScalar<T>(string commandText, params DbParameter[] parameters)
         {
             using (FbCommand cmd = Comando(commandText, parameters))
             {
+                pendente = true;
                 object valor = cmd.ExecuteScalar();
                 if (typeof(T) == typeof(object))
                     return (T)valor;
@@ -269,6 +280,8 @@ namespace Telerik.OpenAccess
                 tr.Dispose();
                 tr = null;
             }
+            pendente = false;
+            Soltar();
             foreach (Entrada e in novos)
                 rastreados.Remove(e.Obj);
             novos.Clear();
@@ -310,6 +323,7 @@ namespace Telerik.OpenAccess
             mapa.Clear();
             novos.Clear();
             excluidos.Clear();
+            apagados.Clear();
         }
 
         // ---- connection, transaction and commands ----
@@ -349,15 +363,44 @@ namespace Telerik.OpenAccess
             return tr;
         }
 
-        // A connection string, or the name of one in the application's configuration.
+        // Ends the transaction and gives the connection back to the pool, unless raw SQL has written
+        // something that only SaveChanges may commit.
+        private void Soltar()
+        {
+            if (pendente || cn == null)
+                return;
+            try
+            {
+                if (tr != null)
+                    tr.Commit();
+            }
+            catch (Exception)
+            {
+            }
+            if (tr != null)
+                tr.Dispose();
+            tr = null;
+            cn.Dispose();
+            cn = null;
+        }
+
+        // A connection string, or the name of one in the application's configuration. Connections come
+        // from the provider's pool (the context's own connection pool), whatever the string says.
         private string StringConexao()
         {
-            if (conexao != null && conexao.IndexOf('=') >= 0)
-                return conexao;
-            System.Configuration.ConnectionStringSettings cs = System.Configuration.ConfigurationManager.ConnectionStrings[conexao ?? ""];
-            if (cs == null)
-                throw new InvalidOperationException("Conexão '" + conexao + "' não encontrada na configuração.");
-            return cs.ConnectionString;
+            string texto = conexao;
+            if (texto == null || texto.IndexOf('=') < 0)
+            {
+                System.Configuration.ConnectionStringSettings cs = System.Configuration.ConfigurationManager.ConnectionStrings[conexao ?? ""];
+                if (cs == null)
+                    throw new InvalidOperationException("Conexão '" + conexao + "' não encontrada na configuração.");
+                texto = cs.ConnectionString;
+            }
+            FbConnectionStringBuilder b = new FbConnectionStringBuilder(texto);
+            b.Pooling = true;
+            if (configuracao.ConnectionPool.MaxActive > 0)
+                b.MaxPoolSize = configuracao.ConnectionPool.MaxActive;
+            return b.ToString();
         }
 
         private FbCommand Comando(string sql, IEnumerable<DbParameter> parametros)
@@ -392,7 +435,8 @@ namespace Telerik.OpenAccess
 
         private FbCommand Comando(string sql, List<object> valores)
         {
-            FbCommand cmd = new FbCommand(sql, cn, Transacao());
+            FbTransaction t = Transacao();
+            FbCommand cmd = new FbCommand(sql, cn, t);
             for (int i = 0; i < valores.Count; i++)
                 cmd.Parameters.Add(new FbParameter("@p" + i, valores[i]));
             return cmd;
@@ -405,7 +449,8 @@ namespace Telerik.OpenAccess
 
         private TipoEntidade Tipo(Type tipo)
         {
-            Transacao();
+            if (esquema == null)
+                Transacao();
             TipoEntidade te = esquema.Tipo(tipo);
             if (te == null)
                 throw new InvalidOperationException("A classe " + tipo.FullName + " não está mapeada para uma tabela existente.");

@@ -34,6 +34,11 @@ namespace Telerik.OpenAccess
             return Propriedade.GetValue(obj, null);
         }
 
+        public bool Gravavel
+        {
+            get { return Campo != null || Propriedade.GetSetMethod(true) != null; }
+        }
+
         public void Gravar(object obj, object valor)
         {
             if (Campo != null)
@@ -131,7 +136,7 @@ namespace Telerik.OpenAccess
                     if (!colunas.TryGetValue(nomeColuna, out c))
                         continue;
                     Membro m = new Membro();
-                    if (!Preparar(m, p, rf))
+                    if (!Preparar(m, p, rf) || !m.Gravavel)
                         continue;
                     m.Coluna = c;
                     m.Indice = t.Membros.Count;
@@ -143,7 +148,7 @@ namespace Telerik.OpenAccess
                 else if (cm.Referencias.TryGetValue(p.Name, out fk))
                 {
                     Navegacao n = new Navegacao();
-                    if (!Preparar(n, p, rf))
+                    if (!Preparar(n, p, rf) || !n.Gravavel)
                         continue;
                     n.Alvo = p.PropertyType;
                     n.NomesChave = fk;
@@ -218,17 +223,30 @@ namespace Telerik.OpenAccess
                 a.Propriedade = p;
                 return true;
             }
-            for (Type t = p.DeclaringType; t != null && t != typeof(object); t = t.BaseType)
+            // The backing field: the compiler's, then one of the same name in other case, then one of the
+            // same name without its underscores (pROCESSOSSALAs for PROCESSOS_SALAs).
+            for (int passo = 0; passo < 2; passo++)
             {
-                foreach (FieldInfo f in t.GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                for (Type t = p.DeclaringType; t != null && t != typeof(object); t = t.BaseType)
                 {
-                    if ((f.Name == "<" + p.Name + ">k__BackingField" || (f.Name != p.Name && string.Equals(f.Name, p.Name, StringComparison.OrdinalIgnoreCase)))
-                        && p.PropertyType.IsAssignableFrom(f.FieldType) && f.FieldType.IsAssignableFrom(p.PropertyType))
+                    foreach (FieldInfo f in t.GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
                     {
-                        a.Campo = f;
-                        return true;
+                        bool nome = passo == 0
+                            ? f.Name == "<" + p.Name + ">k__BackingField" || (f.Name != p.Name && string.Equals(f.Name, p.Name, StringComparison.OrdinalIgnoreCase))
+                            : f.Name != p.Name && string.Equals(f.Name.Replace("_", ""), p.Name.Replace("_", ""), StringComparison.OrdinalIgnoreCase);
+                        if (nome && p.PropertyType.IsAssignableFrom(f.FieldType) && f.FieldType.IsAssignableFrom(p.PropertyType))
+                        {
+                            a.Campo = f;
+                            return true;
+                        }
                     }
                 }
+            }
+            // A collection with no field found is filled in place through its getter.
+            if (p.CanRead && !Conversao.Simples(p.PropertyType))
+            {
+                a.Propriedade = p;
+                return true;
             }
             return false;
         }

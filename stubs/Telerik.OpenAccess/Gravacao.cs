@@ -23,6 +23,9 @@ namespace Telerik.OpenAccess
                 }
                 return e;
             }
+            if (!erroSeNaoMapeado && apagados.Contains(obj))
+                return null;
+            apagados.Remove(obj);
             TipoEntidade te = erroSeNaoMapeado ? Tipo(obj.GetType()) : esquema.Tipo(obj.GetType());
             if (te == null)
                 return null;
@@ -145,14 +148,19 @@ namespace Telerik.OpenAccess
                 t.Rollback();
                 t.Dispose();
                 tr = null;
+                pendente = false;
+                Soltar();
                 throw;
             }
             t.Dispose();
             tr = null;
+            pendente = false;
+            Soltar();
 
             foreach (Entrada e in excluidos)
             {
                 rastreados.Remove(e.Obj);
+                apagados.Add(e.Obj);
                 Dictionary<string, Entrada> porChave;
                 if (e.Chave != null && mapa.TryGetValue(e.Tipo, out porChave) && porChave.ContainsKey(e.Chave) && porChave[e.Chave] == e)
                     porChave.Remove(e.Chave);

@@ -5,6 +5,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using FirebirdSql.Data.FirebirdClient;
 
@@ -17,6 +18,7 @@ namespace Telerik.OpenAccess
         public readonly Dictionary<TipoEntidade, List<Entrada>> Ligar = new Dictionary<TipoEntidade, List<Entrada>>();
         public readonly Queue<TipoEntidade> Fila = new Queue<TipoEntidade>();
         public readonly Dictionary<Navegacao, Dictionary<string, List<Entrada>>> Indices = new Dictionary<Navegacao, Dictionary<string, List<Entrada>>>();
+        public readonly HashSet<Entrada> Frescas = new HashSet<Entrada>();   // objects already filled from a row in this query
     }
 
     public partial class OpenAccessContext
@@ -25,26 +27,39 @@ namespace Telerik.OpenAccess
 
         internal List<object> LerTodos(Type tipo)
         {
+            List<object> objs;
+            if (leiturasDaExecucao != null && leiturasDaExecucao.TryGetValue(tipo, out objs))
+                return objs;
             TipoEntidade te = Tipo(tipo);
             Rodada r = new Rodada();
-            List<Entrada> lidos = Ler(r, te);
-            Fechar(r);
-            List<object> objs = new List<object>(lidos.Count);
+            List<Entrada> lidos;
+            try
+            {
+                lidos = Ler(r, te);
+                Fechar(r);
+            }
+            finally
+            {
+                Soltar();
+            }
+            objs = new List<object>(lidos.Count);
             foreach (Entrada e in lidos)
                 objs.Add(e.Obj);
+            if (leiturasDaExecucao != null)
+                leiturasDaExecucao[tipo] = objs;
             return objs;
         }
 
         private List<Entrada> Ler(Rodada r, TipoEntidade te)
         {
-            List<Entrada> lidos = LerTabela(te, "", new List<object>());
+            List<Entrada> lidos = LerTabela(r, te, "", new List<object>());
             r.Lidas.Add(te);
             r.Ligar[te] = lidos;
             r.Fila.Enqueue(te);
             return lidos;
         }
 
-        private List<Entrada> LerTabela(TipoEntidade te, string onde, List<object> valores)
+        private List<Entrada> LerTabela(Rodada r, TipoEntidade te, string onde, List<object> valores)
         {
             StringBuilder sql = new StringBuilder("select ");
             for (int i = 0; i < te.Membros.Count; i++)
@@ -65,15 +80,15 @@ namespace Telerik.OpenAccess
                             v = ((string)v).TrimEnd(' ');
                         linha[i] = Conversao.ParaTipo(v, m.Tipo);
                     }
-                    lidos.Add(Materializar(te, linha));
+                    lidos.Add(Materializar(r, te, linha));
                 }
             }
             return lidos;
         }
 
-        // The object for a row: the one already in the identity map (refreshed if it holds no pending
+        // The object for a row: the one already in the identity map (refreshed, once per query, if it holds no pending
         // change), or a new one.
-        private Entrada Materializar(TipoEntidade te, object[] linha)
+        private Entrada Materializar(Rodada r, TipoEntidade te, object[] linha)
         {
             string chave = null;
             Dictionary<string, Entrada> porChave = null;
@@ -98,7 +113,7 @@ namespace Telerik.OpenAccess
                         mapa[te] = porChave = new Dictionary<string, Entrada>();
                     if (porChave.TryGetValue(chave, out e))
                     {
-                        if (e.Estado == Estado.Carregado && !Modificado(e))
+                        if (e.Estado == Estado.Carregado && r.Frescas.Add(e) && !Modificado(e))
                         {
                             foreach (Membro m in te.Membros)
                             {
@@ -122,6 +137,7 @@ namespace Telerik.OpenAccess
             e.Foto = Valores(e);
             e.FotoRef = new object[te.Referencias.Count];
             e.Chave = chave;
+            r.Frescas.Add(e);
             if (chave != null)
             {
                 porChave[chave] = e;
@@ -149,6 +165,7 @@ namespace Telerik.OpenAccess
         // Reads every table the navigation properties lead to (once each), then fills them.
         private void Fechar(Rodada r)
         {
+            MarcarVazias(r);
             while (r.Fila.Count > 0)
             {
                 TipoEntidade te = r.Fila.Dequeue();
@@ -197,6 +214,49 @@ namespace Telerik.OpenAccess
             }
         }
 
+        // The tables the navigation properties can lead to that hold no row are found with one statement
+        // and not read at all.
+        private void MarcarVazias(Rodada r)
+        {
+            List<TipoEntidade> candidatas = new List<TipoEntidade>();
+            HashSet<TipoEntidade> vistas = new HashSet<TipoEntidade>(r.Fila);
+            Queue<TipoEntidade> fila = new Queue<TipoEntidade>(r.Fila);
+            while (fila.Count > 0)
+            {
+                TipoEntidade te = fila.Dequeue();
+                foreach (Navegacao n in te.Referencias.Concat(te.Colecoes))
+                {
+                    TipoEntidade alvo = esquema.Tipo(n.Alvo);
+                    if (alvo == null || !vistas.Add(alvo))
+                        continue;
+                    fila.Enqueue(alvo);
+                    if (!r.Lidas.Contains(alvo) && !r.Ligar.ContainsKey(alvo))
+                        candidatas.Add(alvo);
+                }
+            }
+            for (int inicio = 0; inicio < candidatas.Count; inicio += 100)
+            {
+                List<TipoEntidade> grupo = candidatas.GetRange(inicio, Math.Min(100, candidatas.Count - inicio));
+                StringBuilder sql = new StringBuilder("select ");
+                for (int i = 0; i < grupo.Count; i++)
+                    sql.Append(i == 0 ? "" : ", ").Append("case when exists (select 1 from ").Append(Nome(grupo[i].Tabela)).Append(") then 1 else 0 end");
+                sql.Append(" from rdb$database");
+                using (FbCommand cmd = Comando(sql.ToString(), new List<object>()))
+                using (FbDataReader rd = cmd.ExecuteReader())
+                {
+                    if (!rd.Read())
+                        continue;
+                    for (int i = 0; i < grupo.Count; i++)
+                    {
+                        if (Convert.ToInt32(rd.GetValue(i)) != 0)
+                            continue;
+                        r.Lidas.Add(grupo[i]);
+                        r.Ligar[grupo[i]] = new List<Entrada>();
+                    }
+                }
+            }
+        }
+
         private void Garantir(Rodada r, Type tipo)
         {
             TipoEntidade alvo = esquema.Tipo(tipo);
@@ -230,6 +290,8 @@ namespace Telerik.OpenAccess
         }
 
         // Fills a collection with the rows read, keeping objects the caller put there that are not saved yet.
+        // A list that already holds them is left alone; otherwise a new list takes its place, so that a
+        // caller still going through the old one is not disturbed.
         private void Preencher(object dono, Navegacao n, List<Entrada> itens)
         {
             IList atual = n.Ler(dono) as IList;
@@ -245,17 +307,26 @@ namespace Telerik.OpenAccess
                     if (o != null && (!rastreados.TryGetValue(o, out e) || e.Estado == Estado.Novo) && !conteudo.Contains(o))
                         conteudo.Add(o);
                 }
+                if (atual.Count == conteudo.Count)
+                {
+                    bool iguais = true;
+                    for (int i = 0; i < conteudo.Count && iguais; i++)
+                        iguais = ReferenceEquals(atual[i], conteudo[i]);
+                    if (iguais)
+                        return;
+                }
             }
-            if (atual == null || atual.IsReadOnly || atual.IsFixedSize)
-            {
-                atual = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(n.Alvo));
-                if (!n.Tipo.IsInstanceOfType(atual))
-                    return;
-                n.Gravar(dono, atual);
-            }
-            atual.Clear();
+            IList nova = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(n.Alvo));
             foreach (object o in conteudo)
-                atual.Add(o);
+                nova.Add(o);
+            if (n.Tipo.IsInstanceOfType(nova) && n.Gravavel)
+                n.Gravar(dono, nova);
+            else if (atual != null && !atual.IsReadOnly && !atual.IsFixedSize)
+            {
+                atual.Clear();
+                foreach (object o in conteudo)
+                    atual.Add(o);
+            }
         }
     }
 }

@@ -1,0 +1,167 @@
+// Stand-in for the Telerik OpenAccess ORM runtime, written for this project (not the vendor's code).
+// The IQueryable that GetAll returns. Running it reads the class's table (each table once per run) and
+// evaluates the LINQ query over the objects read, the way the database would: a null met on the way
+// (a null column, an empty reference) makes the expression null instead of throwing, and a filter that
+// still fails on it does not take the row.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+
+namespace Telerik.OpenAccess
+{
+    internal interface IConsulta
+    {
+        Expression Carregar();
+    }
+
+    internal class Consulta<T> : IOrderedQueryable<T>, IQueryProvider, IConsulta
+    {
+        private readonly OpenAccessContext ctx;
+        private readonly Expression expressao;
+
+        public Consulta(OpenAccessContext ctx)
+        {
+            this.ctx = ctx;
+            expressao = Expression.Constant(this);
+        }
+
+        private Consulta(OpenAccessContext ctx, Expression expressao)
+        {
+            this.ctx = ctx;
+            this.expressao = expressao;
+        }
+
+        public Type ElementType { get { return typeof(T); } }
+        public Expression Expression { get { return expressao; } }
+        public IQueryProvider Provider { get { return this; } }
+
+        public IEnumerator<T> GetEnumerator()
+        {
+            return ctx.Executar(expressao, e => new EnumerableQuery<T>(e).ToList()).GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+
+        public IQueryable<E> CreateQuery<E>(Expression expression)
+        {
+            return new Consulta<E>(ctx, expression);
+        }
+
+        public IQueryable CreateQuery(Expression expression)
+        {
+            Type elemento = expression.Type.GetInterfaces().Concat(new[] { expression.Type })
+                .First(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>)).GetGenericArguments()[0];
+            return (IQueryable)Activator.CreateInstance(typeof(Consulta<>).MakeGenericType(elemento),
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new object[] { ctx, expression }, null);
+        }
+
+        public R Execute<R>(Expression expression)
+        {
+            return ctx.Executar(expression, e => ((IQueryProvider)new EnumerableQuery<T>(Enumerable.Empty<T>())).Execute<R>(e));
+        }
+
+        public object Execute(Expression expression)
+        {
+            return ctx.Executar(expression, e => ((IQueryProvider)new EnumerableQuery<T>(Enumerable.Empty<T>())).Execute(e));
+        }
+
+        // The rows of T, as a LINQ to Objects source.
+        public Expression Carregar()
+        {
+            List<T> lista = ctx.LerTodos(typeof(T)).Cast<T>().ToList();
+            return Expression.Constant(new EnumerableQuery<T>(lista), typeof(IQueryable<T>));
+        }
+    }
+
+    // Puts the rows read in place of each GetAll, and makes the query's lambdas null-tolerant.
+    internal class Reescrita : ExpressionVisitor
+    {
+        protected override Expression VisitConstant(ConstantExpression node)
+        {
+            IConsulta c = node.Value as IConsulta;
+            return c != null ? c.Carregar() : node;
+        }
+
+        protected override Expression VisitUnary(UnaryExpression node)
+        {
+            LambdaExpression l = node.Operand as LambdaExpression;
+            if (node.NodeType != ExpressionType.Quote || l == null)
+                return base.VisitUnary(node);
+            Expression corpo = new NuloSeguro().Visit(Visit(l.Body));
+            if (corpo.Type != typeof(void))
+            {
+                Expression padrao = Expression.Default(corpo.Type);
+                corpo = Expression.TryCatch(corpo,
+                    Expression.Catch(typeof(NullReferenceException), padrao),
+                    Expression.Catch(typeof(InvalidOperationException), padrao),
+                    Expression.Catch(typeof(ArgumentNullException), padrao));
+            }
+            return Expression.Quote(Expression.Lambda(l.Type, corpo, l.Parameters));
+        }
+    }
+
+    // a.B and a.M(...) give the default value when a is null.
+    internal class NuloSeguro : ExpressionVisitor
+    {
+        private static bool Anulavel(Expression e)
+        {
+            if (e == null || e.Type.IsValueType)
+                return false;
+            ConstantExpression c = e as ConstantExpression;
+            return !(c != null && c.Value != null) && !(e is NewExpression) && !(e is MemberInitExpression) && !(e is NewArrayExpression);
+        }
+
+        private static Expression Guarda(Expression alvo, Expression acesso)
+        {
+            if (acesso.Type == typeof(void))
+                return acesso;
+            return Expression.Condition(Expression.ReferenceEqual(alvo, Expression.Constant(null, alvo.Type)), Expression.Default(acesso.Type), acesso);
+        }
+
+        protected override Expression VisitMember(MemberExpression node)
+        {
+            Expression alvo = Visit(node.Expression);
+            Expression acesso = node.Update(alvo);
+            return Anulavel(alvo) ? Guarda(alvo, acesso) : acesso;
+        }
+
+        protected override Expression VisitMethodCall(MethodCallExpression node)
+        {
+            Expression alvo = Visit(node.Object);
+            System.Collections.ObjectModel.ReadOnlyCollection<Expression> args = Visit(node.Arguments);
+            Expression chamada = node.Update(alvo, args);
+            if (Anulavel(alvo))
+                return Guarda(alvo, chamada);
+            if (node.Method.IsStatic && node.Method.DeclaringType == typeof(Enumerable) && args.Count > 0 && Anulavel(args[0]))
+                return Guarda(args[0], chamada);
+            return chamada;
+        }
+    }
+
+    public partial class OpenAccessContext
+    {
+        // Tables already read in the current run (a query that, while running, enumerates other GetAlls).
+        private Dictionary<Type, List<object>> leiturasDaExecucao;
+
+        internal R Executar<R>(Expression expressao, Func<Expression, R> executar)
+        {
+            bool externa = leiturasDaExecucao == null;
+            if (externa)
+                leiturasDaExecucao = new Dictionary<Type, List<object>>();
+            try
+            {
+                return executar(new Reescrita().Visit(expressao));
+            }
+            finally
+            {
+                if (externa)
+                    leiturasDaExecucao = null;
+            }
+        }
+    }
+}
