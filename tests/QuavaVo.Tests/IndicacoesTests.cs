@@ -147,7 +147,7 @@ namespace QuavaVo.Tests
             }
         }
 
-        [Fact(Skip = "ORM stand-in leaves INDICACAO.INDICACAO_CONTATOs empty (orm-issues.md, Indicacoes)")]
+        [Fact]
         public void Aniversariantes_do_dia_dao_o_contato_de_email()
         {
             string u = Unico();
