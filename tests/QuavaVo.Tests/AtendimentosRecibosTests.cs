@@ -28,7 +28,16 @@ namespace QuavaVo.Tests
         public void Recibos_sao_numerados_por_emitente_e_o_contador_acompanha()
         {
             Clinica();
-            int emitente = Funcionario(Unico("Vera Lúcia"));
+            int emitente;
+            using (UsuariosBLL usuarios = new UsuariosBLL())
+                emitente = usuarios.Insere(new FUNCIONARIO { NOME = Unico("Vera Lúcia"), CPF = "000", ATIVO = 1, EMITERECIBO = 'S' });
+            int semRecibo = Funcionario(Unico("Vera Lúcia"));
+            using (UsuariosBLL usuarios = new UsuariosBLL())
+            {
+                List<int> emitentes = usuarios.ListaEmiteRecibo().Select(f => f.ID).ToList();
+                Assert.Contains(emitente, emitentes);
+                Assert.DoesNotContain(semRecibo, emitentes);
+            }
             int paciente = Paciente(Unico("Caio Brito"));
             int indicacao = Indicacao(Unico("Dentista"));
             int a1 = Atendimento(paciente, indicacao, DateTime.Now, 'T', 100m);
