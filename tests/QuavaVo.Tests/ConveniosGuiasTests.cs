@@ -216,6 +216,23 @@ namespace QuavaVo.Tests
         }
 
         [Fact]
+        public void Guias_pendentes_filtradas_por_paciente_vencimento_ou_emissao()
+        {
+            int conv = ConveniosTests.NovoConvenio("Pendente G23D", "2");
+            int preco = PrecoServico(conv, "Modelo G23D");
+            int eva = Guia(Visita("Eva G23D"), conv, preco, 20, Dia.AddDays(10));
+            int ivo = Guia(Visita("Ivo G23D"), conv, preco, 25, Dia.AddDays(40));
+            using (ContasPagRecBLL bll = new ContasPagRecBLL())
+            {
+                Assert.Equal(new[] { ivo }, bll.ListaEnvioGuiaPendente(conv, "IVO", null, DateTime.Today, false, 1).Select(c => c.ID));
+                Assert.Equal(new[] { eva }, bll.ListaEnvioGuiaPendente(conv, "", Dia, Dia.AddDays(20), true, 1).Select(c => c.ID));
+                Assert.Equal(new[] { eva }, bll.ListaEnvioGuiaPendente(conv, "", null, Dia.AddDays(20), true, 1).Select(c => c.ID));
+                Assert.Equal(new[] { eva, ivo }, bll.ListaEnvioGuiaPendente(conv, "", Dia, Dia, true, 2).Select(c => c.ID));
+                Assert.Empty(bll.ListaEnvioGuiaPendente(conv, "", Dia.AddDays(1), Dia.AddDays(60), true, 2));
+            }
+        }
+
+        [Fact]
         public void Situacao_do_lote_por_periodo_atrasos_e_guias_em_aberto()
         {
             int conv = ConveniosTests.NovoConvenio("Atraso G23C", "2");
