@@ -101,7 +101,7 @@ namespace Telerik.OpenAccess
                 return;
             if (fonte.Mapa.Mapeada(entities.GetType()))
             {
-                Acompanhar(entities, true);
+                Add((object)entities);
                 return;
             }
             foreach (object o in entities.Cast<object>().ToList())
@@ -128,7 +128,7 @@ namespace Telerik.OpenAccess
                 return;
             if (fonte.Mapa.Mapeada(entities.GetType()))
             {
-                Excluir(entities);
+                Delete((object)entities);
                 return;
             }
             foreach (object o in entities.Cast<object>().ToList())

@@ -61,6 +61,8 @@ namespace Telerik.OpenAccess
 
         private List<Entrada> LerTabela(Rodada r, TipoEntidade te, string onde, List<object> valores)
         {
+            if (te.Membros.Count == 0)
+                return new List<Entrada>();
             StringBuilder sql = new StringBuilder("select ");
             for (int i = 0; i < te.Membros.Count; i++)
                 sql.Append(i == 0 ? "" : ", ").Append(Nome(te.Membros[i].Coluna.Nome));
