@@ -51,7 +51,7 @@ namespace QuavaVo.Tests
                 int id = bll.ListaPorDescricao("Sala US", "").Single().ID;
                 Assert.Equal("O CAS não pode estar em branco!", bll.Atualiza(id.ToString(), "Sala US", "15", "160", "8", "22", "1200", "", "12"));
                 using (ProcessosSalasBLL processos = new ProcessosSalasBLL())
-                    processos.Insere(id, 1, 0);
+                    processos.Insere(id, -1, 0); // no real process: keeps clear of the processes other tests create
             }
             using (SalasBLL bll = new SalasBLL())
             {
