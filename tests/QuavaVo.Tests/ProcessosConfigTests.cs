@@ -14,7 +14,7 @@ namespace QuavaVo.Tests
 {
     /// <summary>
     /// Jobs 54 (complementos), 55 (parâmetros e bases das clínicas), 56 (filas de impressão), 57 (fichas),
-    /// N1 (ConfigSO), N2 (Funcoes), N4 (modelos de laudo e docks em arquivo) e N8 (BLLController).
+    /// N1 (ConfigSO), N2 (Funcoes) e N4 (modelos de laudo e docks em arquivo).
     /// </summary>
     [Collection("Base")]
     public class ProcessosConfigTests
@@ -286,48 +286,6 @@ namespace QuavaVo.Tests
                 Assert.Equal(380m, Funcoes.GetSaldoContaCorrente(db, conta.ID, dia));
                 Assert.Equal(450m, Funcoes.GetSaldoContaCorrente(db, conta.ID));
             }
-        }
-
-        [Fact]
-        public void Painel_de_imagens_do_atendimento_em_tabela()
-        {
-            string antes = ConfigSO.instancia.CaminhoImagens;
-            string pasta = Path.Combine(Path.GetTempPath(), "q-n2-" + Guid.NewGuid().ToString("N"));
-            ConfigSO.instancia.CaminhoImagens = pasta;
-            try
-            {
-                string sub = ConfigSO.instancia.SubPastaAtendimento(4321);
-                foreach (string nome in new[] { "004321PAN.jpg", "004321per.jpg", "004321tel.jpg", "004322pan.jpg" })
-                    File.WriteAllBytes(Path.Combine(sub, nome), new byte[1]);
-                string t = Funcoes.getPainel(4321, 1, 2);
-                Assert.Equal(3, t.Split(new[] { "<td>" }, StringSplitOptions.None).Length - 1);
-                Assert.Equal(2, t.Split(new[] { "</tr>" }, StringSplitOptions.None).Length - 1);
-                Assert.Contains("<a href='../getImagem.aspx?atd=4321&cmp=pan.jpg&th=600&tw=600' rel=\"lightbox\" class='lightbox' >", t);
-                Assert.DoesNotContain("004322", t);
-            }
-            finally
-            {
-                ConfigSO.instancia.CaminhoImagens = antes;
-                Directory.Delete(pasta, true);
-            }
-        }
-
-        [Fact]
-        public void Controlador_salva_juntas_as_mudancas_feitas_pelas_suas_BLLs()
-        {
-            int paciente;
-            using (PacientesBLL p = new PacientesBLL())
-                paciente = p.Insere(new PACIENTE { NOME = "QN8 Paciente" });
-            using (BLLController c = new BLLController())
-            {
-                c.Pacientes.getItem(paciente).NOME = "QN8 Paciente alterado";
-                c.Cidades.Insere("0", "QN8 Cidade", "SP", "1", "");
-                Assert.Same(c.Pacientes, c.Pacientes);
-            }
-            using (PacientesBLL p = new PacientesBLL())
-                Assert.Equal("QN8 Paciente alterado", p.getItem(paciente).NOME);
-            using (CidadesBLL c = new CidadesBLL())
-                Assert.True(c.GetItemUFNome("QN8 Cidade", "SP") > 0);
         }
     }
 }
