@@ -1,8 +1,6 @@
 using System;
-using System.CodeDom.Compiler;
 using System.IO;
 using System.Net;
-using System.Runtime.CompilerServices;
 using QuavaVo.BLL;
 using Xunit;
 
@@ -66,29 +64,23 @@ namespace QuavaVo.Tests
             File.WriteAllBytes(Path.Combine(pasta, nome), new byte[bytes]);
         }
 
-        private static object servidor;
+        private static VendorServer.ServidorFornecedor servidor;
 
         /// <summary>
         /// O servidor do fornecedor (stubs/VendorServer) alcançado como proxy; devolve a pasta nova que ele serve,
-        /// organizada por host e caminho. Este projeto de testes não referencia stubs/VendorServer, então o fonte
-        /// do servidor é compilado aqui.
+        /// organizada por host e caminho.
         /// </summary>
-        public static string ServidorFornecedor([CallerFilePath] string fonte = "")
+        public static string ServidorFornecedor()
         {
             if (servidor == null)
             {
-                string arquivo = Path.Combine(Path.GetDirectoryName(fonte), "..", "..", "stubs", "VendorServer", "ServidorFornecedor.cs");
-                var parametros = new CompilerParameters(new[] { "System.dll", "System.Core.dll", "System.Data.dll", "System.Xml.dll" }) { GenerateInMemory = true };
-                CompilerResults resultado = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromFile(parametros, arquivo);
-                Assert.False(resultado.Errors.HasErrors);
-                Type tipo = resultado.CompiledAssembly.GetType("VendorServer.ServidorFornecedor");
-                servidor = Activator.CreateInstance(tipo, raiz);
-                tipo.GetMethod("Iniciar").Invoke(servidor, new object[] { 0 });
-                Environment.SetEnvironmentVariable("http_proxy", (string)tipo.GetProperty("Proxy").GetValue(servidor));
+                servidor = new VendorServer.ServidorFornecedor(raiz);
+                servidor.Iniciar();
+                Environment.SetEnvironmentVariable("http_proxy", servidor.Proxy);
                 WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
             }
             string pasta = PastaNova("servidor");
-            servidor.GetType().GetProperty("Raiz").SetValue(servidor, pasta);
+            servidor.Raiz = pasta;
             return pasta;
         }
     }
