@@ -1,8 +1,8 @@
 using System;
-using System.CodeDom.Compiler;
 using System.IO;
 using System.Net;
 using GalteVan.dmp;
+using VendorServer;
 using Xunit;
 
 // Os testes mudam a pasta de trabalho (Funcoes.pastaTORTEZA é relativa a ela): um de cada vez.
@@ -11,10 +11,10 @@ using Xunit;
 namespace GalteVan.Tests
 {
     // Downloads de GalteVan (www.vendor.example, gd.vendor.example) pelo servidor do fornecedor de stubs/VendorServer,
-    // alcançado como proxy (http_proxy). Este projeto não referencia o servidor: o teste o compila do código-fonte.
+    // alcançado como proxy (http_proxy).
     public class DownloadTests : IDisposable
     {
-        private static object servidor;
+        private static ServidorFornecedor servidor;
         private readonly string anterior = Directory.GetCurrentDirectory();
         private readonly string tmp = Path.Combine(Path.GetTempPath(), "galtevan-dl-" + Guid.NewGuid().ToString("N"));
         private readonly string site;
@@ -25,22 +25,13 @@ namespace GalteVan.Tests
             Directory.SetCurrentDirectory(Path.Combine(tmp, "trabalho"));
             if (servidor == null)
             {
-                string pasta = AppDomain.CurrentDomain.BaseDirectory;
-                while (pasta != null && !File.Exists(Path.Combine(pasta, "stubs/VendorServer/ServidorFornecedor.cs")))
-                    pasta = Path.GetDirectoryName(pasta);
-                Assert.NotNull(pasta);
-                var parametros = new CompilerParameters(new[] { "System.dll", "System.Core.dll", "System.Data.dll", "System.Xml.dll" })
-                { GenerateInMemory = true };
-                CompilerResults resultado = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromFile(parametros,
-                    Path.Combine(pasta, "stubs/VendorServer/ServidorFornecedor.cs"));
-                Assert.False(resultado.Errors.HasErrors);
-                servidor = Activator.CreateInstance(resultado.CompiledAssembly.GetType("VendorServer.ServidorFornecedor"), tmp);
-                servidor.GetType().GetMethod("Iniciar").Invoke(servidor, new object[] { 0 });
-                Environment.SetEnvironmentVariable("http_proxy", (string)servidor.GetType().GetProperty("Proxy").GetValue(servidor));
+                servidor = new ServidorFornecedor(tmp);
+                servidor.Iniciar();
+                Environment.SetEnvironmentVariable("http_proxy", servidor.Proxy);
                 WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
             }
             site = Path.Combine(tmp, "servidor");
-            servidor.GetType().GetProperty("Raiz").SetValue(servidor, site);
+            servidor.Raiz = site;
         }
 
         public void Dispose()
