@@ -1,5 +1,5 @@
 // Stand-in for the Telerik OpenAccess ORM runtime, written for this project (not the vendor's code).
-// Mapping attributes found on a few entity classes.
+// Mapping attributes found on a few entity classes; the mapping itself is read from FxEnts.rlinq, so their values are not kept.
 using System;
 
 namespace Telerik.OpenAccess
@@ -17,10 +17,7 @@ namespace Telerik.OpenAccess
     {
         public FieldAliasAttribute(string fieldName)
         {
-            FieldName = fieldName;
         }
-
-        internal string FieldName { get; private set; }
     }
 
     [AttributeUsage(AttributeTargets.Property)]
@@ -28,10 +25,7 @@ namespace Telerik.OpenAccess
     {
         public FieldForeignKeyAttribute(string name)
         {
-            Name = name;
         }
-
-        internal string Name { get; private set; }
     }
 
     [AttributeUsage(AttributeTargets.Property)]
@@ -39,10 +33,7 @@ namespace Telerik.OpenAccess
     {
         public FieldAssociationAttribute(string name)
         {
-            Name = name;
         }
-
-        internal string Name { get; private set; }
     }
 
     [AttributeUsage(AttributeTargets.Property)]
@@ -50,9 +41,6 @@ namespace Telerik.OpenAccess
     {
         public FieldPrimaryKeyAttribute(string name)
         {
-            Name = name;
         }
-
-        internal string Name { get; private set; }
     }
 }
