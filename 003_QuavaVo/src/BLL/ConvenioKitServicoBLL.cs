@@ -134,8 +134,7 @@ namespace QuavaVo.BLL
                     // The helper shares this context; only this kit's entry for the process goes.
                     ConvenioKitProcessoBLL sp = new ConvenioKitProcessoBLL(db);
                     CONVENIOS_KITS_PROCESSO ckp = db.CONVENIOS_KITS_PROCESSOs.FirstOrDefault(k => k.KIT == reg.KIT && k.PROCESSO == item.PROCESSO);
-                    if (ckp != null)
-                        sp.Deleta(ckp.ID);
+                    sp.Deleta(ckp.ID);
                 }
             }
             // Runs after the process entries are removed, so all the deletions are saved at once.
