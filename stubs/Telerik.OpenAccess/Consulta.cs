@@ -1,8 +1,8 @@
 // Stand-in for the Telerik OpenAccess ORM runtime, written for this project (not the vendor's code).
 // The IQueryable that GetAll returns. Running it reads the class's table (each table once per run) and
 // evaluates the LINQ query over the objects read, the way the database would: a null met on the way
-// (a null column, an empty reference) makes the expression null instead of throwing, and a filter that
-// still fails on it does not take the row.
+// (a null column, an empty reference) makes the expression null instead of throwing, a comparison that
+// still fails on it is UNKNOWN, and a filter that is not TRUE does not take the row.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -93,7 +93,9 @@ namespace Telerik.OpenAccess
             if (node.NodeType != ExpressionType.Quote || l == null)
                 return base.VisitUnary(node);
             Expression corpo = new NuloSeguro().Visit(Visit(l.Body));
-            if (corpo.Type != typeof(void))
+            if (corpo.Type == typeof(bool))
+                corpo = Expression.Equal(TresValores(corpo), Expression.Constant(true, typeof(bool?)));
+            else if (corpo.Type != typeof(void))
             {
                 Expression padrao = Expression.Default(corpo.Type);
                 corpo = Expression.TryCatch(corpo,
@@ -102,6 +104,42 @@ namespace Telerik.OpenAccess
                     Expression.Catch(typeof(ArgumentNullException), padrao));
             }
             return Expression.Quote(Expression.Lambda(l.Type, corpo, l.Parameters));
+        }
+
+        // A condition as SQL weighs it: each comparison that fails on a null is UNKNOWN (a null bool?),
+        // and AND, OR and NOT combine TRUE, FALSE and UNKNOWN as the database does.
+        private static Expression TresValores(Expression e)
+        {
+            Expression nulo = Expression.Constant(null, typeof(bool?));
+            Expression falso = Expression.Constant(false, typeof(bool?));
+            Expression verdadeiro = Expression.Constant(true, typeof(bool?));
+            if (e.NodeType == ExpressionType.Not && e.Type == typeof(bool))
+            {
+                ParameterExpression x = Expression.Variable(typeof(bool?));
+                return Expression.Block(typeof(bool?), new[] { x }, Expression.Assign(x, TresValores(((UnaryExpression)e).Operand)),
+                    Expression.Condition(Expression.Equal(x, nulo), nulo, Expression.Convert(Expression.Not(Expression.Convert(x, typeof(bool))), typeof(bool?))));
+            }
+            BinaryExpression b = e as BinaryExpression;
+            bool conjuncao = b != null && (e.NodeType == ExpressionType.AndAlso || e.NodeType == ExpressionType.And);
+            bool disjuncao = b != null && (e.NodeType == ExpressionType.OrElse || e.NodeType == ExpressionType.Or);
+            if ((conjuncao || disjuncao) && b.Method == null && b.Left.Type == typeof(bool) && b.Right.Type == typeof(bool))
+            {
+                // AND: FALSE decides, else UNKNOWN wins over TRUE; OR the other way round.
+                Expression decide = conjuncao ? falso : verdadeiro;
+                ParameterExpression x = Expression.Variable(typeof(bool?));
+                ParameterExpression y = Expression.Variable(typeof(bool?));
+                return Expression.Block(typeof(bool?), new[] { x, y },
+                    Expression.Assign(x, TresValores(b.Left)),
+                    Expression.Condition(Expression.Equal(x, decide), decide,
+                        Expression.Block(typeof(bool?),
+                            Expression.Assign(y, TresValores(b.Right)),
+                            Expression.Condition(Expression.Equal(x, nulo),
+                                Expression.Condition(Expression.Equal(y, decide), decide, nulo), y))));
+            }
+            return Expression.TryCatch(Expression.Convert(e, typeof(bool?)),
+                Expression.Catch(typeof(NullReferenceException), nulo),
+                Expression.Catch(typeof(InvalidOperationException), nulo),
+                Expression.Catch(typeof(ArgumentNullException), nulo));
         }
     }
 

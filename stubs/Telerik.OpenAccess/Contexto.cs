@@ -159,15 +159,11 @@ namespace Telerik.OpenAccess
             Entrada e;
             if (mapa.TryGetValue(te, out porChave) && porChave.TryGetValue(string.Join("\u0001", partes), out e))
                 return (T)e.Obj;
-            List<string> condicoes = new List<string>();
-            List<object> valores = new List<object>();
-            for (int i = 0; i < te.Chave.Length; i++)
-            {
-                condicoes.Add(Nome(te.Chave[i].Coluna.Nome) + " = @p" + i);
-                valores.Add(Conversao.ParaBanco(Conversao.ParaTipo(key.Valores[i], te.Chave[i].Tipo), te.Chave[i].Coluna.Booleana));
-            }
+            object[] valores = new object[te.Chave.Length];
+            for (int i = 0; i < valores.Length; i++)
+                valores[i] = Conversao.ParaTipo(key.Valores[i], te.Chave[i].Tipo);
             Rodada r = new Rodada();
-            List<Entrada> lidos = LerTabela(r, te, " where " + string.Join(" and ", condicoes), valores);
+            List<Entrada> lidos = LerPorChave(r, te, valores);
             r.Ligar[te] = lidos;
             r.Fila.Enqueue(te);
             Fechar(r);

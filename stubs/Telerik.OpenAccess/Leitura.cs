@@ -129,6 +129,26 @@ namespace Telerik.OpenAccess
                     }
                 }
             }
+            if (chave != null && linha.Any(v => v == Ausente))
+            {
+                // A query that returned only some of the columns: the others hold the row's stored values.
+                object[] valoresChave = new object[te.Chave.Length];
+                for (int i = 0; i < valoresChave.Length; i++)
+                    valoresChave[i] = linha[te.Chave[i].Indice];
+                List<Entrada> guardada = LerPorChave(r, te, valoresChave);
+                if (guardada.Count > 0)
+                {
+                    e = guardada[0];
+                    foreach (Membro m in te.Membros)
+                    {
+                        if (linha[m.Indice] == Ausente)
+                            continue;
+                        m.Gravar(e.Obj, linha[m.Indice]);
+                        e.Foto[m.Indice] = linha[m.Indice];
+                    }
+                    return e;
+                }
+            }
             e = new Entrada();
             e.Obj = Activator.CreateInstance(te.Tipo, true);
             e.Tipo = te;
@@ -146,6 +166,18 @@ namespace Telerik.OpenAccess
                 rastreados[e.Obj] = e;
             }
             return e;
+        }
+
+        private List<Entrada> LerPorChave(Rodada r, TipoEntidade te, object[] valoresChave)
+        {
+            List<string> condicoes = new List<string>();
+            List<object> valores = new List<object>();
+            for (int i = 0; i < te.Chave.Length; i++)
+            {
+                condicoes.Add(Nome(te.Chave[i].Coluna.Nome) + " = @p" + i);
+                valores.Add(Conversao.ParaBanco(valoresChave[i], te.Chave[i].Coluna.Booleana));
+            }
+            return LerTabela(r, te, " where " + string.Join(" and ", condicoes), valores);
         }
 
         private static object[] Valores(Entrada e)

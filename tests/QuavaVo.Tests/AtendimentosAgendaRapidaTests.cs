@@ -46,11 +46,12 @@ namespace QuavaVo.Tests
                 ana = todas[0].ID; beto = todas[1].ID; davi = todas[2].ID; caio = todas[3].ID;
                 Assert.Equal(new[] { ana, beto, davi }, bll.ListaPorData(amanha).Where(a => a.SALA == sala).Select(a => a.ID));
                 Assert.Equal(4, bll.ListaPorNome(sobrenome.ToUpper(), "").Count);
-                // Quem foi marcado hoje e já recebeu SMS fica de fora da lista de confirmação.
+                // Quem foi marcado hoje e já recebeu SMS fica de fora da lista de confirmação; Caio, sem data de cadastro, entra.
                 var sms = bll.listaSMS().Select(a => a.ID).ToList();
                 Assert.DoesNotContain(ana, sms);
                 Assert.Contains(beto, sms);
                 Assert.Contains(davi, sms);
+                Assert.Contains(caio, sms);
                 Assert.Equal(new[] { ana, beto, davi, caio }, bll.ListaPorDataTipoAgenda(amanha, 4).Where(a => a.SALA == sala).Select(a => a.ID));
 
                 AGENDA_RAPIDA repetida = new AGENDA_RAPIDA { ID = ana, NOME = "Repetida", SALA = sala };
