@@ -182,6 +182,29 @@ namespace QuavaVo.Tests
             Assert.Contains("glyphicon-edit", celulaRecepcao);
             Assert.Equal("<h2>1</h2>", tipo.GetProperty("Exm").GetValue(grade[0], null));
         }
+
+        [Fact]
+        public void Grade_dinamica_nomeia_pelo_inicio_do_nome_o_processo_sem_abreviatura()
+        {
+            int funcionario = Funcionario(Unico("Otto Paes"));
+            int panoramica;
+            using (ProcessosBLL processos = new ProcessosBLL())
+                panoramica = processos.Insere(0, 4, 0, "Pnx" + Unico("Panorâmica"), 0, 0);
+            using (ProcessosFuncionariosBLL competencias = new ProcessosFuncionariosBLL())
+                competencias.Insere("F", panoramica, 0, 20000 + funcionario, 0);
+            int atd = Atendimento(Paciente(Unico("Rui Melo")), Indicacao(Unico("Dentista")), DateTime.Now, 'T');
+            int seq;
+            Agenda(atd, DateTime.Now, out seq);
+            int etapa = Etapa(atd, panoramica, 4, "Panorâmica");
+
+            List<object> grade;
+            using (ControleProcessosBLL bll = new ControleProcessosBLL())
+                grade = (List<object>)bll.MListaDinamica(funcionario);
+            Type tipo = grade[0].GetType();
+            object linha = grade.Single(o => (int)tipo.GetProperty("ID").GetValue(o, null) == atd);
+            Assert.Contains("abreProcesso('" + etapa + "')", (string)tipo.GetProperty("Pnx").GetValue(linha, null));
+            Assert.Equal("<h2>1</h2>", tipo.GetProperty("Pnx").GetValue(grade[0], null));
+        }
         [Fact]
         public void Script_do_chamador_grava_as_etapas_e_o_status_do_atendimento_muda()
         {

@@ -550,6 +550,7 @@ namespace QuavaVo.BLL
                 tipo.GetProperty("Paciente").SetValue(o, string.Format("<a class='btn btn-link btn-lg' href=\"javascript:abreFoto('{0}')\"><i aria-hidden='true'></i>{1}</a>", atendimento.seqAtend, WebUtility.HtmlEncode(atendimento.seqAtend + " - " + atendimento.NomePaciente + ((atendimento.Obs??"") != ""? "(Obs:"+atendimento.Obs+")" : ""))), null);
                 foreach (var p in proc)
                 {
+                    string campo = camposNomes[(camposNomes.Length - proc.Count) + proc.IndexOf(p)];
                     string id = string.Format("<a class='btn btn-danger btn-md' style='color:white'><i aria-hidden='true' class='glyphicon glyphicon-remove'></i></a>");
 
                     OAParameter parAtd = new OAParameter();
@@ -583,21 +584,18 @@ namespace QuavaVo.BLL
 
                         if (cpr.CorStatus != "green")
                         {
-                            if (!totalAbertos.ContainsKey(p.ABREVIADO))
+                            if (!totalAbertos.ContainsKey(campo))
                             {
-                                totalAbertos.Add(p.ABREVIADO, 1);
+                                totalAbertos.Add(campo, 1);
                             }
                             else
                             {
-                                totalAbertos[p.ABREVIADO]++;
+                                totalAbertos[campo]++;
                             }
                         }
                     }
 
-                    // The property is looked up by ABREVIADO, while the column was named from NOME
-                    // when ABREVIADO is null. In that case the lookup returns null and SetValue
-                    // throws.
-                    tipo.GetProperty(p.ABREVIADO).SetValue(o, id, null);
+                    tipo.GetProperty(campo).SetValue(o, id, null);
                 }
                 lsta.Add(o);
             }
