@@ -824,9 +824,11 @@ namespace GalteVan
             {
                 System.Xml.Serialization.XmlSerializer reader =
                        new System.Xml.Serialization.XmlSerializer(typeof(D));
-                System.IO.StreamReader file =
-                   new System.IO.StreamReader(Funcoes.pastaTORTEZA + this.prefixoAPP + ".xml");
-                return (D)reader.Deserialize(file);
+                using (System.IO.StreamReader file =
+                   new System.IO.StreamReader(Funcoes.pastaTORTEZA + this.prefixoAPP + ".xml"))
+                {
+                    return (D)reader.Deserialize(file);
+                }
             }
             catch (Exception e)
             {

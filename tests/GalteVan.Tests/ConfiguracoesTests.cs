@@ -120,6 +120,11 @@ namespace GalteVan.Tests
             Preferencias lido = (Preferencias)cfg.AbrirXml<Preferencias>();
             Assert.Equal("Sala 1", lido.Nome);
             Assert.Equal(150, lido.Zoom);
+
+            // Carregar, mudar e salvar de novo: AbrirXml não deixa o arquivo aberto.
+            lido.Zoom = 200;
+            cfg.SalvarXml<Preferencias>(lido);
+            Assert.Equal(200, ((Preferencias)cfg.AbrirXml<Preferencias>()).Zoom);
         }
 
         [Fact]
