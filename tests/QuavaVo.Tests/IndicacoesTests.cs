@@ -229,6 +229,18 @@ namespace QuavaVo.Tests
                 Assert.Equal(new[] { junho, julho }, bll.relIndicacaoAniversario(ini, fim, 0, true).Where(i => (i.NOME ?? "").EndsWith(u)).Select(i => i.ID));
                 Assert.Equal(julho, bll.relIndicacaoAniversario(ini, fim, julho, true).Single().ID);
             }
+            // Um período que atravessa o ano novo.
+            int dezembro = NovaIndicacao("Iris " + u, nascimento: new DateTime(1973, 12, 28));
+            int janeiro = NovaIndicacao("Igor " + u, nascimento: new DateTime(1974, 1, 5));
+            using (IndicacoesEnderecosBLL bll = new IndicacoesEnderecosBLL())
+                bll.Insere(0, dezembro, "Rua J, 9", "Casa", "", 0, "", "Oeste");
+            ini = new DateTime(2024, 12, 20);
+            fim = new DateTime(2025, 1, 10);
+            using (IndicacoesBLL bll = new IndicacoesBLL())
+            {
+                Assert.Equal(new[] { janeiro, dezembro }, bll.relIndicacaoAniversario(ini, fim, 0, true).Where(i => (i.NOME ?? "").EndsWith(u)).Select(i => i.ID));
+                Assert.Equal(new[] { "Iris " + u }, bll.RelIndicacaoMalaDireta(ini, fim, 0, true).Where(r => r.NOME.EndsWith(u)).Select(r => r.NOME));
+            }
         }
 
         [Fact]

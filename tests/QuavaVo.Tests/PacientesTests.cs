@@ -62,6 +62,24 @@ namespace QuavaVo.Tests
         }
 
         [Fact]
+        public void Aniversariantes_do_periodo_como_no_calendario()
+        {
+            string u = AtendimentosDados.Unico("Aniv");
+            int dentista = PacientesApoio.Dentista("Dr. " + u);
+            foreach (DateTime nascimento in new[] { new DateTime(1980, 5, 21), new DateTime(1981, 6, 30), new DateTime(1982, 12, 28), new DateTime(1983, 1, 5) })
+                using (PacientesBLL bll = new PacientesBLL())
+                    PacientesApoio.Atendimento(bll.Insere(new PACIENTE { NOME = nascimento.ToString("dd/MM ") + u, DATANASC = nascimento }), dentista, DateTime.Now, 0);
+            using (PacientesBLL bll = new PacientesBLL())
+            {
+                Func<DateTime, DateTime, string[]> nomes = (inicio, fim) =>
+                    bll.relPacienteAniversario(inicio, fim).Select(r => r.NomePaciente).Where(n => n.EndsWith(u)).ToArray();
+                Assert.Equal(new[] { "21/05 " + u }, nomes(new DateTime(2025, 5, 15), new DateTime(2025, 6, 10)));
+                Assert.Equal(new[] { "30/06 " + u }, nomes(new DateTime(2025, 5, 25), new DateTime(2025, 7, 5)));
+                Assert.Equal(new[] { "05/01 " + u, "28/12 " + u }, nomes(new DateTime(2024, 12, 20), new DateTime(2025, 1, 10)));
+            }
+        }
+
+        [Fact]
         public void Nome_em_branco_e_busca_curta_sao_recusados()
         {
             using (PacientesBLL bll = new PacientesBLL())

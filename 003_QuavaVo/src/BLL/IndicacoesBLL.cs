@@ -313,9 +313,12 @@ namespace QuavaVo.BLL
 
         public List<INDICACAO> relIndicacaoAniversario(DateTime inicio, DateTime fim, int indicacao, bool aniversario)
         {
+            // Birthdays compared as month * 100 + day; a range that crosses New Year runs to the end of one year and on from the start of the next (a longer one takes every day).
+            int de = inicio.Month * 100 + inicio.Day, ate = fim.Year - inicio.Year > 1 ? 1231 : fim.Month * 100 + fim.Day;
+            bool virada = fim.Year > inicio.Year;
 
             return (from i in db.INDICACAOs 
-                    where (!aniversario || (aniversario && i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day >= inicio.Month * 100 + inicio.Day && i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day <= fim.Month * 100 + fim.Day)) && (indicacao == 0 || i.ID == indicacao)
+                    where (!aniversario || (aniversario && (i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day >= de && i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day <= ate || virada && (i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day >= de || i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day <= ate)))) && (indicacao == 0 || i.ID == indicacao)
                     orderby i.DATANASCIMENTO.Value.Month, i.DATANASCIMENTO.Value.Day
                     select i).ToList<INDICACAO>();
         }
@@ -427,10 +430,13 @@ namespace QuavaVo.BLL
 
         public List<IndicacaoMalaDireta> RelIndicacaoMalaDireta(DateTime inicio, DateTime fim, int indicacao, bool aniversario)
         {
+            // Birthdays compared as month * 100 + day; a range that crosses New Year runs to the end of one year and on from the start of the next (a longer one takes every day).
+            int de = inicio.Month * 100 + inicio.Day, ate = fim.Year - inicio.Year > 1 ? 1231 : fim.Month * 100 + fim.Day;
+            bool virada = fim.Year > inicio.Year;
 
             var lst = (from i in db.INDICACAOs 
                         join e in db.INDICACAO_ENDERECOs on i.ID equals e.IDINDICACAO 
-                        where (!aniversario || (aniversario && i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day >= inicio.Month * 100 + inicio.Day && i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day <= fim.Month * 100 + fim.Day)) && 
+                        where (!aniversario || (aniversario && (i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day >= de && i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day <= ate || virada && (i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day >= de || i.DATANASCIMENTO.Value.Month * 100 + i.DATANASCIMENTO.Value.Day <= ate)))) && 
                                 (e.BAIRRO != null && e.BAIRRO != "" && e.ENDERECO != null && e.ENDERECO != "") && (indicacao == 0 || indicacao > 0 && i.ID == indicacao)
                         orderby i.DATANASCIMENTO.Value.Month, i.DATANASCIMENTO.Value.Day
                         select new

@@ -602,7 +602,10 @@ namespace QuavaVo.BLL
 
         public List<REL_PACIENTE_ANIVERSARIO> relPacienteAniversario(DateTime inicio, DateTime fim)
         {
-            List<PACIENTE> pacientes = db.PACIENTEs.Where(p => p.DATANASC.Value.Day >= inicio.Day && p.DATANASC.Value.Day <= fim.Day && p.DATANASC.Value.Month >= inicio.Month && p.DATANASC.Value.Month <= fim.Month).OrderBy(p => p.DATANASC.Value.Month).ThenBy(p => p.DATANASC.Value.Day).ToList();
+            // Birthdays compared as month * 100 + day; a range that crosses New Year runs to the end of one year and on from the start of the next (a longer one takes every day).
+            int de = inicio.Month * 100 + inicio.Day, ate = fim.Year - inicio.Year > 1 ? 1231 : fim.Month * 100 + fim.Day;
+            bool virada = fim.Year > inicio.Year;
+            List<PACIENTE> pacientes = db.PACIENTEs.Where(p => (p.DATANASC.Value.Month * 100 + p.DATANASC.Value.Day >= de && p.DATANASC.Value.Month * 100 + p.DATANASC.Value.Day <= ate || virada && (p.DATANASC.Value.Month * 100 + p.DATANASC.Value.Day >= de || p.DATANASC.Value.Month * 100 + p.DATANASC.Value.Day <= ate))).OrderBy(p => p.DATANASC.Value.Month).ThenBy(p => p.DATANASC.Value.Day).ToList();
 
             List<REL_PACIENTE_ANIVERSARIO> lstretorno = new List<REL_PACIENTE_ANIVERSARIO>();
 
@@ -643,7 +646,10 @@ namespace QuavaVo.BLL
 
         public List<REL_PACIENTE_ANIVERSARIO> relPacienteAniversarioPorSexo(DateTime inicio, DateTime fim, char? sexo = null)
         {
-            List<PACIENTE> pacientes = db.PACIENTEs.Where(p => p.DATANASC.Value.Day >= inicio.Day && p.DATANASC.Value.Day <= fim.Day && p.DATANASC.Value.Month >= inicio.Month && p.DATANASC.Value.Month <= fim.Month && ((sexo != null && p.SEXO == sexo)||sexo == null)).OrderBy(p => p.DATANASC.Value.Month).ThenBy(p => p.DATANASC.Value.Day).ToList();
+            // Birthdays compared as month * 100 + day; a range that crosses New Year runs to the end of one year and on from the start of the next (a longer one takes every day).
+            int de = inicio.Month * 100 + inicio.Day, ate = fim.Year - inicio.Year > 1 ? 1231 : fim.Month * 100 + fim.Day;
+            bool virada = fim.Year > inicio.Year;
+            List<PACIENTE> pacientes = db.PACIENTEs.Where(p => (p.DATANASC.Value.Month * 100 + p.DATANASC.Value.Day >= de && p.DATANASC.Value.Month * 100 + p.DATANASC.Value.Day <= ate || virada && (p.DATANASC.Value.Month * 100 + p.DATANASC.Value.Day >= de || p.DATANASC.Value.Month * 100 + p.DATANASC.Value.Day <= ate)) && ((sexo != null && p.SEXO == sexo)||sexo == null)).OrderBy(p => p.DATANASC.Value.Month).ThenBy(p => p.DATANASC.Value.Day).ToList();
 
             List<REL_PACIENTE_ANIVERSARIO> lstretorno = new List<REL_PACIENTE_ANIVERSARIO>();
 
