@@ -196,6 +196,11 @@ namespace QuavaVo.Tests
             int seq;
             Agenda(atd, DateTime.Now, out seq);
             int etapa = Etapa(atd, panoramica, 4, "Panorâmica");
+            // Abreviatura vazia e nome de menos de três letras: a coluna leva o nome inteiro.
+            int rx;
+            using (ProcessosBLL processos = new ProcessosBLL())
+                rx = processos.Insere(0, 4, 0, "RX", 0, 0, "", 1, false, 0);
+            int etapaRx = Etapa(atd, rx, 4, "RX");
 
             List<object> grade;
             using (ControleProcessosBLL bll = new ControleProcessosBLL())
@@ -204,6 +209,7 @@ namespace QuavaVo.Tests
             object linha = grade.Single(o => (int)tipo.GetProperty("ID").GetValue(o, null) == atd);
             Assert.Contains("abreProcesso('" + etapa + "')", (string)tipo.GetProperty("Pnx").GetValue(linha, null));
             Assert.Equal("<h2>1</h2>", tipo.GetProperty("Pnx").GetValue(grade[0], null));
+            Assert.Contains("abreProcesso('" + etapaRx + "')", (string)tipo.GetProperty("RX").GetValue(linha, null));
         }
         [Fact]
         public void Script_do_chamador_grava_as_etapas_e_o_status_do_atendimento_muda()

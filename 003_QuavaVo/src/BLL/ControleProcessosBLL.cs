@@ -521,20 +521,19 @@ namespace QuavaVo.BLL
 
             foreach (var p in proc)
             {
-                if (p.ABREVIADO != null)
+                if (!string.IsNullOrEmpty(p.ABREVIADO))
                 {
                     if (p.ABREVIADO.Length > 0)
                     {
                         // Column slots start at index 2, so the first process fills slot 2. A
-                        // process whose ABREVIADO is empty leaves its slot null, and a null
-                        // ABREVIADO falls back to the first three characters of NOME, which throws
-                        // on a name shorter than three.
+                        // process without ABREVIADO falls back to the first three characters of NOME
+                        // (the whole name when shorter).
                         camposNomes[(camposNomes.Length - proc.Count) + proc.IndexOf(p)] = p.ABREVIADO;
                     }
                 }
                 else
                 {
-                    camposNomes[(camposNomes.Length - proc.Count) + proc.IndexOf(p)] = p.NOME.Substring(0, 3);
+                    camposNomes[(camposNomes.Length - proc.Count) + proc.IndexOf(p)] = p.NOME.Substring(0, Math.Min(3, p.NOME.Length));
                 }
                 camposTipos[(camposNomes.Length - proc.Count) + proc.IndexOf(p)] = typeof(string);
             }
