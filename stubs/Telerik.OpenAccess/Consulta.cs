@@ -2,7 +2,8 @@
 // The IQueryable that GetAll returns. Running it reads the class's table (each table once per run) and
 // evaluates the LINQ query over the objects read, the way the database would: a null met on the way
 // (a null column, an empty reference) makes the expression null instead of throwing, a comparison that
-// still fails on it is UNKNOWN, and a filter that is not TRUE does not take the row.
+// still fails on it is UNKNOWN, and a filter that is not TRUE does not take the row. What does not depend
+// on the rows is evaluated first, as ordinary C#.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -143,6 +144,85 @@ namespace Telerik.OpenAccess
         }
     }
 
+    // The parts of a query that do not depend on its rows (captured variables and what is read through them)
+    // are evaluated once, as ordinary C#, before the query runs: an exception there reaches the caller.
+    internal class Avaliacao : ExpressionVisitor
+    {
+        private readonly HashSet<Expression> independentes = new HashSet<Expression>();
+
+        public static Expression Avaliar(Expression e)
+        {
+            Avaliacao a = new Avaliacao();
+            new Marcacao(a.independentes).Visit(e);
+            return a.Visit(e);
+        }
+
+        public override Expression Visit(Expression node)
+        {
+            if (node == null || !independentes.Contains(node) || node.NodeType == ExpressionType.Constant)
+                return base.Visit(node);
+            object valor = Valor(node);
+            return valor is IQueryable ? node : Expression.Constant(valor, node.Type);
+        }
+
+        private static object Valor(Expression e)
+        {
+            MemberExpression m = e as MemberExpression;
+            if (m != null && (m.Expression == null || Nullable.GetUnderlyingType(m.Expression.Type) == null))
+            {
+                object alvo = m.Expression == null ? null : Valor(m.Expression);
+                if (m.Expression != null && alvo == null)
+                    throw new NullReferenceException();
+                try
+                {
+                    System.Reflection.FieldInfo f = m.Member as System.Reflection.FieldInfo;
+                    return f != null ? f.GetValue(alvo) : ((System.Reflection.PropertyInfo)m.Member).GetValue(alvo, null);
+                }
+                catch (System.Reflection.TargetInvocationException x)
+                {
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(x.InnerException).Throw();
+                    throw;
+                }
+            }
+            ConstantExpression c = e as ConstantExpression;
+            if (c != null)
+                return c.Value;
+            return Expression.Lambda<Func<object>>(Expression.Convert(e, typeof(object))).Compile()();
+        }
+
+        // Finds the nodes that use no row: no lambda parameter, no table, no query and no new object below them.
+        private class Marcacao : ExpressionVisitor
+        {
+            private readonly HashSet<Expression> independentes;
+            private bool dependente;
+
+            public Marcacao(HashSet<Expression> independentes)
+            {
+                this.independentes = independentes;
+            }
+
+            public override Expression Visit(Expression node)
+            {
+                if (node == null)
+                    return null;
+                bool antes = dependente;
+                dependente = false;
+                base.Visit(node);
+                if (!dependente)
+                {
+                    ConstantExpression c = node as ConstantExpression;
+                    if (node is ParameterExpression || node is LambdaExpression || (c != null && c.Value is IConsulta) || typeof(IQueryable).IsAssignableFrom(node.Type)
+                        || node is NewExpression || node is MemberInitExpression || node is NewArrayExpression || node is ListInitExpression)
+                        dependente = true;
+                    else
+                        independentes.Add(node);
+                }
+                dependente |= antes;
+                return node;
+            }
+        }
+    }
+
     // a.B and a.M(...) give the default value when a is null.
     internal class NuloSeguro : ExpressionVisitor
     {
@@ -193,7 +273,7 @@ namespace Telerik.OpenAccess
                 leiturasDaExecucao = new Dictionary<Type, List<object>>();
             try
             {
-                return executar(new Reescrita().Visit(expressao));
+                return executar(new Reescrita().Visit(Avaliacao.Avaliar(expressao)));
             }
             finally
             {

@@ -43,6 +43,7 @@ namespace Telerik.OpenAccess
         public Estado Estado;
         public object[] Foto;
         public object[] FotoRef;
+        public object[][] FotoCol;   // the objects read into each collection
         public string Chave;
     }
 

@@ -69,6 +69,7 @@ namespace Telerik.OpenAccess
         public void SaveChanges()
         {
             FbTransaction t = Transacao();
+            List<Entrada> desligados = Desligar();
 
             // New objects reachable through the navigation properties of the known ones are added too;
             // a new object held in a collection takes its owner's key in its foreign key.
@@ -169,6 +170,10 @@ namespace Telerik.OpenAccess
             novos.Clear();
             foreach (Entrada e in inseridos)
                 e.Estado = Estado.Carregado;
+            foreach (Entrada e in desligados)
+                for (int i = 0; i < e.Tipo.Colecoes.Count; i++)
+                    if (e.FotoCol[i] != null)
+                        e.FotoCol[i] = Persistidos(e.Tipo.Colecoes[i].Ler(e.Obj) as IEnumerable);
             inseridos.AddRange(alterados);
             foreach (Entrada e in inseridos)
             {
@@ -186,6 +191,60 @@ namespace Telerik.OpenAccess
                     mapa[e.Tipo] = porChave = new Dictionary<string, Entrada>();
                 porChave[e.Chave] = e;
             }
+        }
+
+        // An object taken out of a collection read from the database no longer belongs to the collection's owner:
+        // its foreign key to the owner (and its reference to it) is emptied. Gives the owners found.
+        private List<Entrada> Desligar()
+        {
+            List<Entrada> donos = new List<Entrada>();
+            foreach (Entrada e in rastreados.Values)
+            {
+                if (e.FotoCol == null || e.Tipo.Chave == null)
+                    continue;
+                for (int i = 0; i < e.Tipo.Colecoes.Count; i++)
+                {
+                    Navegacao n = e.Tipo.Colecoes[i];
+                    if (e.FotoCol[i] == null || e.FotoCol[i].Length == 0)
+                        continue;
+                    HashSet<object> ficam = new HashSet<object>(new PorReferencia());
+                    IEnumerable atual = n.Ler(e.Obj) as IEnumerable;
+                    if (atual != null)
+                        foreach (object o in atual)
+                            ficam.Add(o);
+                    foreach (object item in e.FotoCol[i])
+                    {
+                        Entrada ei;
+                        if (ficam.Contains(item) || !rastreados.TryGetValue(item, out ei) || ei.Estado != Estado.Carregado)
+                            continue;
+                        Membro[] fk = ei.Tipo.MembrosPorNome(n.NomesChave);
+                        if (fk == null || ei.Tipo.TextoChave(item, fk) != e.Tipo.TextoChave(e.Obj, e.Tipo.Chave))
+                            continue;
+                        foreach (Membro m in fk)
+                            if (!m.Tipo.IsValueType || Nullable.GetUnderlyingType(m.Tipo) != null)
+                                m.Gravar(item, null);
+                        foreach (Navegacao r in ei.Tipo.Referencias)
+                            if (ReferenceEquals(r.Ler(item), e.Obj))
+                                r.Gravar(item, null);
+                        if (!donos.Contains(e))
+                            donos.Add(e);
+                    }
+                }
+            }
+            return donos;
+        }
+
+        private object[] Persistidos(IEnumerable itens)
+        {
+            List<object> lista = new List<object>();
+            if (itens != null)
+                foreach (object o in itens)
+                {
+                    Entrada e;
+                    if (o != null && rastreados.TryGetValue(o, out e) && e.Estado == Estado.Carregado)
+                        lista.Add(o);
+                }
+            return lista.ToArray();
         }
 
         // A new object is inserted after the new objects it points to or belongs to.

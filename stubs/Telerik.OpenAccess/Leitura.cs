@@ -42,9 +42,14 @@ namespace Telerik.OpenAccess
             {
                 Soltar();
             }
+            // The context's own pending changes are seen: objects it deletes are left out, objects it adds come in.
             objs = new List<object>(lidos.Count);
             foreach (Entrada e in lidos)
-                objs.Add(e.Obj);
+                if (e.Estado != Estado.Excluido)
+                    objs.Add(e.Obj);
+            foreach (Entrada e in novos)
+                if (tipo.IsInstanceOfType(e.Obj))
+                    objs.Add(e.Obj);
             if (leiturasDaExecucao != null)
                 leiturasDaExecucao[tipo] = objs;
             return objs;
@@ -233,8 +238,9 @@ namespace Telerik.OpenAccess
                         e.FotoRef[i] = obj;
                     }
                 }
-                foreach (Navegacao n in te.Colecoes)
+                for (int i = 0; i < te.Colecoes.Count; i++)
                 {
+                    Navegacao n = te.Colecoes[i];
                     Dictionary<string, List<Entrada>> indice = Indice(r, n);
                     if (indice == null || te.Chave == null)
                         continue;
@@ -243,6 +249,9 @@ namespace Telerik.OpenAccess
                         List<Entrada> itens;
                         indice.TryGetValue(te.TextoChave(e.Obj, te.Chave), out itens);
                         Preencher(e.Obj, n, itens);
+                        if (e.FotoCol == null)
+                            e.FotoCol = new object[te.Colecoes.Count][];
+                        e.FotoCol[i] = itens == null ? new object[0] : itens.Select(x => x.Obj).ToArray();
                     }
                 }
             }

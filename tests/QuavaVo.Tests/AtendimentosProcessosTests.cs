@@ -69,6 +69,18 @@ namespace QuavaVo.Tests
         }
 
         [Fact]
+        public void Baixa_e_inicio_por_tipo_sem_agendamento_do_atendimento_dao_falso()
+        {
+            int atd = Atendimento(Paciente(Unico("Noa Lima")), Indicacao(Unico("Dentista")), DateTime.Now, 'T');
+            Etapa(atd, Processo(Unico("Laudo"), 3), 3, "Laudo");
+            using (ControleProcessosBLL bll = new ControleProcessosBLL())
+            {
+                Assert.False(bll.BaixaTipo(3, atd, 0));
+                Assert.False(bll.IniciaTipo(3, atd, 0));
+            }
+        }
+
+        [Fact]
         public void Recepcao_abre_e_fecha_a_etapa_de_atendimento_e_a_competencia_vem_do_processo()
         {
             int recepcionista = Funcionario(Unico("Sara Lins"));

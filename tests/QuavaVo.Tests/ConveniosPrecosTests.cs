@@ -145,6 +145,34 @@ namespace QuavaVo.Tests
         }
 
         [Fact]
+        public void Etapa_comum_a_dois_servicos_do_kit_entra_uma_vez()
+        {
+            int conv = ConveniosTests.NovoConvenio("Kits K21C", "2");
+            int pan = NovoServico("Panoramica K21C"), tomo = NovoServico("Tomografia K21C");
+            int recepcao, aquisicao;
+            using (ProcessosBLL processos = new ProcessosBLL())
+            {
+                recepcao = processos.Insere("1", "1", "10", "Recepção K21C", "0", "0");
+                aquisicao = processos.Insere("1", "1", "10", "Aquisição K21C", "0", "0");
+            }
+            int kit = NovoKit(conv, "Kit Imagem K21C", "300");
+            foreach (int servico in new[] { pan, tomo })
+            {
+                using (ServicosProcessosBLL etapas = new ServicosProcessosBLL())
+                {
+                    etapas.Insere(0, servico, recepcao, 1, 'S');
+                    etapas.Insere(0, servico, aquisicao, 1, 'S');
+                }
+                using (ConvenioKitServicoBLL servicos = new ConvenioKitServicoBLL())
+                    servicos.Insere(new CONVENIOS_KITS_SERVICO { KIT = kit, SERVICO = servico, QUANTIDADE = 1, VALOR_UNITARIO = 150, DESCONTO = 0 });
+            }
+            using (ConveniosBLL bll = new ConveniosBLL())
+                bll.AtribuirProcessosKits();
+            using (ConvenioKitProcessoBLL etapas = new ConvenioKitProcessoBLL())
+                Assert.Equal(new[] { "Aquisição K21C", "Recepção K21C" }, etapas.ListaPorKit(kit).Select(p => p.PROCESSO1.NOME).OrderBy(n => n));
+        }
+
+        [Fact]
         public void Kit_usado_em_atendimento_nao_e_excluido()
         {
             int conv = ConveniosTests.NovoConvenio("Kits K21B", "1");

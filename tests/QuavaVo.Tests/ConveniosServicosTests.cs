@@ -47,6 +47,24 @@ namespace QuavaVo.Tests
         }
 
         [Fact]
+        public void Servico_excluido_solta_seus_materiais_e_etapas()
+        {
+            int id;
+            using (ServicosBLL bll = new ServicosBLL())
+                id = bll.Insere("0", "60", "1", "5", "1", "1", "Interproximal CS17C", "N", "", "", "BW", 'N');
+            using (servicosMateriaisBLL materiais = new servicosMateriaisBLL())
+                materiais.Insere(0, id, 1, 2, 'S');
+            using (ServicosProcessosBLL etapas = new ServicosProcessosBLL())
+                etapas.Insere(0, id, 1, 1, 'S');
+            using (ServicosBLL bll = new ServicosBLL())
+                Assert.True(bll.Deleta(id));
+            using (servicosMateriaisBLL materiais = new servicosMateriaisBLL())
+                Assert.Empty(materiais.ListaPorServico(id));
+            using (ServicosProcessosBLL etapas = new ServicosProcessosBLL())
+                Assert.Empty(etapas.ListaporServico(id));
+        }
+
+        [Fact]
         public void Servico_com_preco_de_convenio_nao_e_excluido_e_classe_livre_e()
         {
             int id;
