@@ -251,7 +251,7 @@ namespace Telerik.OpenAccess
                         Preencher(e.Obj, n, itens);
                         if (e.FotoCol == null)
                             e.FotoCol = new object[te.Colecoes.Count][];
-                        e.FotoCol[i] = itens == null ? new object[0] : itens.Select(x => x.Obj).ToArray();
+                        e.FotoCol[i] = itens == null ? Array.Empty<object>() : itens.Select(x => x.Obj).ToArray();
                     }
                 }
             }

@@ -523,13 +523,10 @@ namespace QuavaVo.BLL
             {
                 if (!string.IsNullOrEmpty(p.ABREVIADO))
                 {
-                    if (p.ABREVIADO.Length > 0)
-                    {
-                        // Column slots start at index 2, so the first process fills slot 2. A
-                        // process without ABREVIADO falls back to the first three characters of NOME
-                        // (the whole name when shorter).
-                        camposNomes[(camposNomes.Length - proc.Count) + proc.IndexOf(p)] = p.ABREVIADO;
-                    }
+                    // Column slots start at index 2, so the first process fills slot 2. A
+                    // process without ABREVIADO falls back to the first three characters of NOME
+                    // (the whole name when shorter).
+                    camposNomes[(camposNomes.Length - proc.Count) + proc.IndexOf(p)] = p.ABREVIADO;
                 }
                 else
                 {
