@@ -3,7 +3,7 @@
 // evaluates the LINQ query over the objects read, the way the database would: a null met on the way
 // (a null column, an empty reference) makes the expression null instead of throwing, a comparison that
 // still fails on it is UNKNOWN, and a filter that is not TRUE does not take the row. What does not depend
-// on the rows is evaluated first, as ordinary C#.
+// on the rows is evaluated first, as ordinary C#, with a null captured string or Nullable as SQL's NULL.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -146,9 +146,14 @@ namespace Telerik.OpenAccess
 
     // The parts of a query that do not depend on its rows (captured variables and what is read through them)
     // are evaluated once, as ordinary C#, before the query runs: an exception there reaches the caller.
+    // A captured string or Nullable (a number, a date) goes to the database as a parameter: where it is null,
+    // what the query does with it gives SQL's NULL instead of an exception. Reading a member through a null
+    // object of any other class still throws.
     internal class Avaliacao : ExpressionVisitor
     {
         private readonly HashSet<Expression> independentes = new HashSet<Expression>();
+        // Whether one of the parts evaluated so far under the current node is a parameter's NULL.
+        private bool parametroNulo;
 
         public static Expression Avaliar(Expression e)
         {
@@ -157,12 +162,53 @@ namespace Telerik.OpenAccess
             return a.Visit(e);
         }
 
+        // Evaluates the parts below first, so that a parameter's NULL met there makes this part NULL.
         public override Expression Visit(Expression node)
         {
-            if (node == null || !independentes.Contains(node) || node.NodeType == ExpressionType.Constant)
+            if (node == null || !independentes.Contains(node))
                 return base.Visit(node);
-            object valor = Valor(node);
-            return valor is IQueryable ? node : Expression.Constant(valor, node.Type);
+            bool antes = parametroNulo;
+            parametroNulo = false;
+            Expression e = node;
+            try
+            {
+                if (node.NodeType != ExpressionType.Constant)
+                    e = base.Visit(node);
+            }
+            catch (Exception)
+            {
+                // A part that C# does not reach (a branch of ?:, &&, ||, ??) failed: the whole, as C# runs it.
+                e = node;
+                parametroNulo = false;
+            }
+            Expression r;
+            try
+            {
+                object valor = Valor(e);
+                r = valor is IQueryable ? e : Expression.Constant(valor, node.Type);
+            }
+            catch (Exception x) when (parametroNulo && (x is NullReferenceException || x is InvalidOperationException || x is ArgumentNullException))
+            {
+                r = Nulo(node.Type);
+            }
+            parametroNulo = antes || EhNulo(r);
+            return r;
+        }
+
+        // SQL's NULL as a part of type t: a null where t holds one, else a value that throws when the row's
+        // condition reads it, which the condition weighs as UNKNOWN.
+        private static Expression Nulo(Type t)
+        {
+            if (!t.IsValueType || Nullable.GetUnderlyingType(t) != null)
+                return Expression.Constant(null, t);
+            return Expression.Convert(Expression.Constant(null, typeof(Nullable<>).MakeGenericType(t)), t);
+        }
+
+        private static bool EhNulo(Expression e)
+        {
+            UnaryExpression u = e as UnaryExpression;
+            ConstantExpression c = (u != null && u.NodeType == ExpressionType.Convert ? u.Operand : e) as ConstantExpression;
+            return c != null && c.Value == null && (c.Type == typeof(string) || Nullable.GetUnderlyingType(c.Type) != null);
         }
 
         private static object Valor(Expression e)

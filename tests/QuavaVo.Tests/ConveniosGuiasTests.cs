@@ -101,7 +101,10 @@ namespace QuavaVo.Tests
                 bll.Insere(atdAna, conv, preco, "Ana G23A", "M-ANA", "AUT-ANA");
 
             using (ContasPagRecBLL bll = new ContasPagRecBLL())
+            {
                 Assert.Equal(new[] { ana, bia }, bll.ListaEnvioGuiaPendente(conv, "", null, DateTime.Today, false, 1).Select(c => c.ID));
+                Assert.Equal(new[] { ana, bia }, bll.ListaEnvioGuiaPendente(conv, null, null, DateTime.Today, false, 1).Select(c => c.ID));
+            }
             int lote = NovoLote(conv);
             PorNoLote(lote, ana, bia);
             using (ContasPagRecBLL bll = new ContasPagRecBLL())

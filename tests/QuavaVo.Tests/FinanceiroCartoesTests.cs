@@ -59,6 +59,17 @@ namespace QuavaVo.Tests
         }
 
         [Fact]
+        public void Sem_inicio_a_bandeira_soma_todos_os_lancamentos_ate_o_fim()
+        {
+            int elo = NovoCartao("Elo FinSemInicio", "N", "0");
+            DateTime dia = new DateTime(2033, 5, 20);
+            FinanceiroContasTests.NovaConta(2, dia.AddYears(-3), dia, 70m, "Elo FinSemInicio 1", especie: 7, transac: elo, cartao: elo);
+            FinanceiroContasTests.NovaConta(2, dia, dia, 30m, "Elo FinSemInicio 2", especie: 7, transac: elo, cartao: elo);
+            using (ContasPagRecBLL bll = new ContasPagRecBLL())
+                Assert.Equal(100m, bll.ListaValoresBandeiras(null, dia, 0).Single(b => b.bandeira == "Elo FinSemInicio").bruto);
+        }
+
+        [Fact]
         public void Sem_lancamentos_de_cartao_cada_bandeira_vem_zerada()
         {
             int id = NovoCartao("Amex FinZero", "N", "0");
