@@ -227,6 +227,7 @@ namespace DorvaRia
                 }
                 else
                 {
+                    Directory.CreateDirectory(Path.GetDirectoryName(nome));
                     wc.DownloadFile(site + "/" + appAtz + arq.Subpasta + arq.Nome, nome + ".tmp");
 
                     FileInfo fiLocal = new FileInfo(nome + ".tmp");
@@ -235,7 +236,12 @@ namespace DorvaRia
                         File.Copy(nome + ".tmp", nome, true);
                         File.Delete(nome + ".tmp");
                         File.SetLastWriteTime(nome, arq.Data); // seta a data do servidor
-                    }                
+                    }
+                    else
+                    {
+                        File.Delete(nome + ".tmp");
+                        return false;
+                    }
                 }
                 
             } catch (Exception)
