@@ -12,7 +12,6 @@ namespace QuavaVo
 {
     public class AGENDAMENTO_ATENDIMENTO
     {
-        FxEnts db;
         private int? uSUARIOLAUDO;
         private char? sTATUS;
         private int? sEQATEND;
@@ -30,9 +29,7 @@ namespace QuavaVo
         private FUNCIONARIO fUNCIONARIO;
         public AGENDAMENTO_ATENDIMENTO()
         {
-            // Every instance opens its own context from the configured connection string. It is
-            // used only by NomeAtendente.
-            db = new FxEnts(ConfigSO.instancia.StringConexao);
+            // No context is opened here. NomeAtendente opens a short-lived one for each read.
         }
         /// <summary>
         /// Any failure along the navigation chain, such as a missing appointment or patient, yields
@@ -184,7 +181,7 @@ namespace QuavaVo
             var result = new Dictionary<string, string>();
             result.Add("Nome", aTENDIMENTO1.PACIENTE1.NOME);
             result.Add("Paciente.ID", aTENDIMENTO1.PACIENTE + "");
-            result.Add("Indicacao", aTENDIMENTO1.INDICACAO1.TRATAMENTO + " " + aTENDIMENTO1.INDICACAO1.NOME);
+            result.Add("Indicacao", aTENDIMENTO1.INDICACAO1 != null ? aTENDIMENTO1.INDICACAO1.TRATAMENTO + " " + aTENDIMENTO1.INDICACAO1.NOME : "");
             result.Add("Idade", aTENDIMENTO1.IDADE);
 
             if (aTENDIMENTO1.PACIENTE1.DATANASC != null)
@@ -216,8 +213,8 @@ namespace QuavaVo
             result.Add("Iniciais", aTENDIMENTO1.PACIENTE1.INICIAISNOME + "");
 
             #region odontologos
-            // When INDICACAO1 is missing, the key is skipped. The unguarded "Indicacao" line above
-            // would already have thrown in that case.
+            // When INDICACAO1 is missing, the key is skipped. The "Indicacao" line above gives ""
+            // in that case.
             try
             {
                 result.Add("EnderecoIndicacao", aTENDIMENTO1.INDICACAO1.ENDERECO + " " + aTENDIMENTO1.INDICACAO1.BAIRRO);
@@ -487,7 +484,7 @@ namespace QuavaVo
             return result;
         }
         /// <summary>
-        /// Queried through this entity's own context on every read. Gives null when no employee
+        /// Queried through a short-lived context on every read. Gives null when no employee
         /// matches ATENDENTE, and "" only when the query fails.
         /// </summary>
         public string NomeAtendente
@@ -496,7 +493,10 @@ namespace QuavaVo
             {
                 try
                 {
-                    return this.db.FUNCIONARIOs.Where(x => x.ID == this.aTENDENTE).Select(x => x.NOME).FirstOrDefault();
+                    using (var dbtmp = new FxEnts(ConfigSO.instancia.StringConexao))
+                    {
+                        return dbtmp.FUNCIONARIOs.Where(x => x.ID == this.aTENDENTE).Select(x => x.NOME).FirstOrDefault();
+                    }
 
                 }
                 catch (Exception)
