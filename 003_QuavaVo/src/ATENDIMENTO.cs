@@ -352,13 +352,13 @@ namespace QuavaVo
 {
     get {
         decimal ret = 0;
-        // Change given is added and discounts are subtracted. Null parts count as 0. For example,
+        // Surcharges are added and discounts are subtracted. Null parts count as 0. For example,
         // 100 + 10 - 5 gives 105.
-        var x = this.vALORSERVICOS.HasValue ? this.vALORSERVICOS.Value : 0;
+        var x = ATENDIMENTO.OpenAccessEnhancedGetvALORSERVICOS(this) ?? 0;
         ret += x;
-        x = this.tROCO.HasValue ? this.tROCO.Value : 0;
+        x = ATENDIMENTO.OpenAccessEnhancedGetvALORACRESCIMOS(this) ?? 0;
         ret += x;
-        x = this.vALORDESCONTOS.HasValue ? this.vALORDESCONTOS.Value : 0;
+        x = ATENDIMENTO.OpenAccessEnhancedGetvALORDESCONTOS(this) ?? 0;
         return ret - x;
     }
 }
