@@ -45,7 +45,7 @@ namespace QuavaVo.BLL
                              select a).Skip(20 * pagina).Take(20).ToList();
                     // The page offset applies within each window, so a later page can be empty in
                     // a narrow window yet filled by a wider one.
-                    if (lista.Count > 0)
+                    if (lista.Count == 20)
                         break;
                 }
                 return lista;
