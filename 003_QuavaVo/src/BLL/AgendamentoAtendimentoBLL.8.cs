@@ -12,16 +12,17 @@ namespace QuavaVo.BLL
             // date-window path; an empty term lands there too, a null term throws here.
             if (nomePaciente.Length > 1)
             {
-                // Only the first character is checked, so a term such as "12ab" reaches int.Parse
-                // and throws FormatException; a digit string over int range throws
-                // OverflowException.
+                // Only the first character is checked; a term such as "12ab", or a digit string
+                // over int range, does not parse and returns no rows.
                 if (char.IsDigit(nomePaciente[0]))
                 {
                     // A booking number yields its visits all at once, so any page after the first
                     // returns null rather than an empty list.
                     if (pagina > 0)
                         return null;
-                    int seqAtend = int.Parse(nomePaciente);
+                    int seqAtend;
+                    if (!int.TryParse(nomePaciente, out seqAtend))
+                        return new List<ATENDIMENTO>();
                     var resultado_ = from a in db.AGENDAMENTO_ATENDIMENTOs
                                      where a.SEQATEND == seqAtend
                                      select a.ATENDIMENTO1;
@@ -78,7 +79,9 @@ namespace QuavaVo.BLL
             {
                 if (char.IsDigit(nomePaciente[0]))
                 {
-                    int seqAtend = int.Parse(nomePaciente);
+                    int seqAtend;
+                    if (!int.TryParse(nomePaciente, out seqAtend))
+                        return new List<ATENDIMENTO>();
                     var resultado_ = from a in db.AGENDAMENTO_ATENDIMENTOs
                                      where a.SEQATEND == seqAtend
                                      select a.ATENDIMENTO1;
@@ -129,7 +132,9 @@ namespace QuavaVo.BLL
             {
                 if (char.IsDigit(nomePaciente[0]))
                 {
-                    int seqAtend = int.Parse(nomePaciente);
+                    int seqAtend;
+                    if (!int.TryParse(nomePaciente, out seqAtend))
+                        return new List<ATENDIMENTO>();
                     var resultado_ = from a in db.AGENDAMENTO_ATENDIMENTOs
                                      where a.SEQATEND == seqAtend
                                      select a.ATENDIMENTO1;
