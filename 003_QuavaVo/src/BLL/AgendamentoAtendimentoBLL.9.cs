@@ -117,19 +117,19 @@ namespace QuavaVo.BLL
             if (tipo == 1)
             {
                 // DayOfWeek counts Sunday as 0, so the week starts on Sunday. For a Wednesday (3),
-                // dataIni is 3 days earlier and datafim is 7 days after that.
+                // dataIni is 3 days earlier and datafim is 6 days after that.
                 int semana = (int)data.DayOfWeek;
                dataIni = data.AddDays(semana*-1);
-                datafim = dataIni.AddDays(7);
+                datafim = dataIni.AddDays(6);
             }
 
             if (tipo == 2)
             {
-                // On day 15, subtracting 14 days gives the first of the month. datafim is 31 days
-                // after the first.
+                // On day 15, subtracting 14 days gives the first of the month. datafim is the last
+                // day of the month.
                 int mes = data.Day;
                 dataIni = data.AddDays(1+mes*-1);
-                datafim = dataIni.AddDays(31);
+                datafim = dataIni.AddMonths(1).AddDays(-1);
             }
 
             // tipo 4 spans the given day plus three more. Any tipo other than 1, 2 or 4 keeps a
