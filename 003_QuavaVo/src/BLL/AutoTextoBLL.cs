@@ -174,9 +174,8 @@ namespace QuavaVo.BLL
                 {
                     textcontend = autotext;
                 }
-                // A paragraph at index 0 stops the loop, as does a missing "</p>"; inside the html
-                // document the first "<p" is always later.
-                while (start > 0)
+                // The loop stops when no further "<p" is found or a "</p>" is missing.
+                while (start >= 0)
                 {
                     int end = autotext.IndexOf("</p>");
                     if (end > 0)
