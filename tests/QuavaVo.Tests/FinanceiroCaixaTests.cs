@@ -95,7 +95,7 @@ namespace QuavaVo.Tests
             {
                 int antes = bll.QtdRegistros();
                 Assert.Equal(0, bll.Insere("1", "C-x", "0", "0", "", "0", "", "Caixa FinInval", "0", "0"));
-                bll.Atualiza("1", "C-x", "0", "0", "987654", "0", "", "Caixa FinInval", "0", "0");
+                Assert.Throws<NullReferenceException>(() => bll.Atualiza("1", "C-x", "0", "0", "987654", "0", "", "Caixa FinInval", "0", "0"));
                 Assert.Equal(antes, bll.QtdRegistros());
             }
         }

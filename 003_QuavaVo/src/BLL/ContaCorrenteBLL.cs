@@ -102,8 +102,8 @@ namespace QuavaVo.BLL
         #region "Atualizadores"
         /// <summary>
         /// Prefixing "0" lets empty or null text parse as zero, so "" becomes 0 and "15" becomes
-        /// 015, which is 15. Any failure, including a missing record, is swallowed and nothing is
-        /// saved.
+        /// 015, which is 15. Any failure, including a missing record, is passed on to the caller
+        /// and nothing is saved.
         /// </summary>
         public void Atualiza(String tipo, String nconta, String limite, String idbanco, String id, String garantida, String formato, String contacorrente, String conferencia, String codcontabil)
         {
@@ -113,6 +113,7 @@ namespace QuavaVo.BLL
             }
             catch
             {
+                throw;
             }
         }
 
