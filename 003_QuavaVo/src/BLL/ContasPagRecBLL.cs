@@ -921,6 +921,8 @@ namespace QuavaVo.BLL
             // back on after the lot row is updated. Every call with true needs a later call with
             // false.
             DesativaTrigger(true);
+            try
+            {
 
             // This moves every open or sent entry of the lot to received (tipo 4, enviaguia 3) and
             // clears any denial date. Its filter matches the insert above, so each entry that got
@@ -934,10 +936,20 @@ namespace QuavaVo.BLL
             // the payment rows.
             db.ExecuteNonQuery("UPDATE FXARQ079 set SITUACAO = 'R', DTRECEBIMENTO = @baixa, IDCCORRENTE = @conta, USUARIO = @user where id = " + lote.ToString(), contaCorrente, user, baixa, idlote);
             db.SaveChanges();
-            DesativaTrigger(false);
-            // The context is disposed here, so this instance cannot run further queries after the
-            // call.
-            db.Dispose();
+            }
+            finally
+            {
+                try
+                {
+                    DesativaTrigger(false);
+                }
+                finally
+                {
+                    // The context is disposed here, so this instance cannot run further queries after the
+                    // call.
+                    db.Dispose();
+                }
+            }
         }
 
         public List<ContsReceber> RelContasReceber(DateTime inicio, DateTime fim, int especie, int indicacao = 0, int convenio = 0)
