@@ -137,8 +137,8 @@ namespace QuavaVo.BLL
         /// </summary>
         public void AtualizaKit(int id, int convenio, string nome, decimal valor_total, decimal valordecusto, decimal valorpago, decimal desconto, int quantidade, int duracao, string nomepconv, string codkit, int previsaoentrega , int?classe )
         {
-            // Every exception is swallowed, including an unknown id, where getItem1 returns null,
-            // and a failed save. Callers get no signal that nothing changed.
+            // Every exception is passed on to the caller, including an unknown id, where getItem1
+            // returns null, and a failed save.
             try
             {
                 CONVENIOS_KIT item = getItem1(id);
@@ -161,6 +161,7 @@ namespace QuavaVo.BLL
             }
             catch
             {
+                throw;
                 
                 
             }
