@@ -153,13 +153,19 @@ namespace QuavaVo.BLL
 
         public DateTime Vencimento(int lote)
         {
+            // Throws when the batch has no linked accounts or the account has no due date.
+            return VencimentoLote(lote).Value;
+        }
+
+        private DateTime? VencimentoLote(int lote)
+        {
             // Takes the latest due date among the accounts linked to the batch through fxarq080.
             CONTA_PAG_REC c = db.ExecuteQuery<CONTA_PAG_REC>("select first 1 * from fxarq068 as a inner join fxarq080 as b on a.id = b.idconta and b.idenvioguia = "+lote.ToString()+" order by a.dtvencimento desc").FirstOrDefault();
             // This disposes the shared context, so the instance cannot run further queries after
             // Vencimento, including from EnviaLote.
             db.Dispose();
-            // Throws when the batch has no linked accounts, because c is then null.
-            return Convert.ToDateTime(c.DTVENCIMENTO.ToString());
+            // Null when the batch has no linked accounts or the account has no due date.
+            return c == null ? null : (DateTime?)c.DTVENCIMENTO;
         }
 
         public void EnviaLote(string id)
@@ -176,14 +182,14 @@ namespace QuavaVo.BLL
             var parVencimento = new Telerik.OpenAccess.Data.Common.OAParameter();
             parVencimento.ParameterName = "vencimento";
             parVencimento.DbType = DbType.DateTime;
-            // Vencimento disposes db, so after EnviaLote this instance cannot be used for further
+            // VencimentoLote disposes db, so after EnviaLote this instance cannot be used for further
             // queries.
-            parVencimento.Value = Vencimento(id);
+            parVencimento.Value = (object)VencimentoLote(id) ?? DBNull.Value;
 
             DbParameter[] arServicos = { parFechamento2, parVencimento };
 
 
-            // A new context is used because Vencimento has already disposed db.
+            // A new context is used because VencimentoLote has already disposed db.
             using (FxEnts ent = new FxEnts(ConfigSO.instancia.StringConexao))
             {
                 // Closes the batch with status 'E', the current time as closing date and the
