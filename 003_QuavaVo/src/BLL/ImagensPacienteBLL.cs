@@ -129,10 +129,10 @@ namespace QuavaVo.BLL
                         try
                         {
                             /* processa assinaturas */
-                            String arqass = atendItem.ArquivoAssinatura;
+                            String arqass = atendItem.ArquivoAssinatura ?? "";
                             // Signatures live under CaminhoImagens\RecebedorEntrega. When
-                            // ArquivoAssinatura is null, Path.Combine throws, and the catch below
-                            // discards every row for this visit, not only the signature.
+                            // ArquivoAssinatura is null, the path names the folder itself, so no
+                            // signature row is added.
                             string cArquivo = Path.Combine(Path.GetFullPath(ConfigSO.instancia.CaminhoImagens + @"\RecebedorEntrega\"), arqass);
                             if (File.Exists(cArquivo))
                             {
@@ -146,7 +146,7 @@ namespace QuavaVo.BLL
                                     Arquivo = "ass.jpg",
                                     IdAtendimento = idAtendimento,
                                     SeqAtendimento = atendItem.SeqAtend,
-                                    IdIndicacao = (Int32)atendItem.INDICACAO,
+                                    IdIndicacao = atendItem.INDICACAO.GetValueOrDefault(),
                                     NomePaciente = atendItem.PACIENTE1.NOME == null ? "" : atendItem.PACIENTE1.NOME
                                 };
                                 try
@@ -283,7 +283,7 @@ namespace QuavaVo.BLL
                                                 i.Arquivo = finalarq;
                                                 i.IdAtendimento = idAtendimento;
                                                 i.SeqAtendimento = iSeqAtend;
-                                                i.IdIndicacao = (Int32)atendItem.INDICACAO;
+                                                i.IdIndicacao = atendItem.INDICACAO.GetValueOrDefault();
                                                 i.NomePaciente = atendItem.PACIENTE1.NOME == null ? "" : atendItem.PACIENTE1.NOME;
                                                 try
                                                 {
@@ -360,7 +360,7 @@ namespace QuavaVo.BLL
                                                     f.Name;
                                                 i.IdAtendimento = idAtendimento;
                                                 i.SeqAtendimento = iSeqAtend;
-                                                i.IdIndicacao = (Int32)atendItem.INDICACAO;
+                                                i.IdIndicacao = atendItem.INDICACAO.GetValueOrDefault();
                                                 i.NomePaciente = atendItem.PACIENTE1.NOME == null ? "" : atendItem.PACIENTE1.NOME;
                                                 try
                                                 {
@@ -415,7 +415,7 @@ namespace QuavaVo.BLL
                                 i.Arquivo = "";
                                 i.IdAtendimento = idAtendimento;
                                 i.SeqAtendimento = iSeqAtend;
-                                i.IdIndicacao = (Int32)atendItem.INDICACAO;
+                                i.IdIndicacao = atendItem.INDICACAO.GetValueOrDefault();
                                 i.NomePaciente = atendItem.PACIENTE1.NOME == null ? "" : atendItem.PACIENTE1.NOME;
                                 try
                                 {
