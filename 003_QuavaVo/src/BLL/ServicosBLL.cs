@@ -321,7 +321,7 @@ namespace QuavaVo.BLL
 			{
 				return (from p in db.SERVICOs
 						where p.NOME.ToLower().Contains(desc.ToLower()) || desc.Length == 0
-						orderby ordem
+						orderby (ordem.ToLower().Contains("id") ? p.ID : 0), p.NOME
 						select p).ToList();
 			}
 		}
