@@ -94,12 +94,14 @@ namespace QuavaVo.BLL
         }
 
         /// <summary>
-        /// Deletes just one receipt per call; when no receipt exists for idReceber, a null is
-        /// passed to Delete.
+        /// Deletes just one receipt per call; when no receipt exists for idReceber, nothing
+        /// is deleted.
         /// </summary>
         public void DeletaPorContasReceber(int idReceber)
         {
             TEFCUPOM cupom = getItemPorContasReceber(idReceber);
+            if (cupom == null)
+                return;
             db.Delete(cupom);
             db.SaveChanges();
         }
