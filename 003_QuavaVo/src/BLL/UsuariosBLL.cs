@@ -218,7 +218,7 @@ namespace QuavaVo.BLL
             reg.EMITERECIBO = emiterecibo[0];
             reg.DEPARTAMENTO = departamento;
             reg.DATANASCIMENTO = datanascimento;
-            reg.DATADEMISSAO = datademissao;
+            reg.DATADEMISSAO = datademissao == DateTime.MinValue ? (DateTime?)null : datademissao;
             reg.DATACADASTRO = datacadastro;
             reg.DATAADMISSAO = dataadmissao;
             reg.CPF = cpf;
@@ -304,7 +304,7 @@ namespace QuavaVo.BLL
      reg.EMITERECIBO = emiterecibo[0];
      reg.DEPARTAMENTO = departamento;
      reg.DATANASCIMENTO =datanascimento;
-     reg.DATADEMISSAO = datademissao;
+     reg.DATADEMISSAO = datademissao == DateTime.MinValue ? (DateTime?)null : datademissao;
      reg.DATACADASTRO = datacadastro;
      reg.DATAADMISSAO = dataadmissao;
      reg.CPF = cpf;
