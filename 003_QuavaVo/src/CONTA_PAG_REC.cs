@@ -13,7 +13,6 @@ namespace QuavaVo
     /// </summary>
     public partial class CONTA_PAG_REC
     {
-        private FxEnts db;
         private decimal vALOR;
         private string tITULARCARTAO;
         private int? tIPO;
@@ -83,9 +82,7 @@ namespace QuavaVo
 
         public CONTA_PAG_REC()
         {
-            // Each instance opens its own FxEnts context from the configured connection string.
-            // NomeGrupo uses this context for its query.
-            db = new FxEnts(ConfigSO.instancia.StringConexao);
+            // No FxEnts context is held by the instance; NomeGrupo opens and disposes its own.
         }
 
         #region Get Acessories
@@ -109,10 +106,15 @@ namespace QuavaVo
             get
             {
                 // The group is the cost-centre record whose ID equals IDGRUPO. It is queried
-                // through this entity's own FxEnts context, and a null or 0 IDGRUPO means no
+                // through a short-lived FxEnts context, and a null or 0 IDGRUPO means no
                 // group.
                 if (cONTASCENTROCUSTO != null && cONTASCENTROCUSTO.IDGRUPO != null && cONTASCENTROCUSTO.IDGRUPO !=0)
-                    return db.CONTAS_CENTRO_CUSTOs.Where(x => x.ID == cONTASCENTROCUSTO.IDGRUPO).Select(x => x.CCUSTO).FirstOrDefault();
+                {
+                    using (FxEnts ctx = new FxEnts(ConfigSO.instancia.StringConexao))
+                    {
+                        return ctx.CONTAS_CENTRO_CUSTOs.Where(x => x.ID == cONTASCENTROCUSTO.IDGRUPO).Select(x => x.CCUSTO).FirstOrDefault();
+                    }
+                }
                 else
                     return "";
             }
