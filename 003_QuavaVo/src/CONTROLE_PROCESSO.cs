@@ -290,11 +290,15 @@ namespace QuavaVo
 
                 string retorno = "";
 
-                // Only the Hours component of the TimeSpan is used, so whole days do not appear.
-                // For example, 26h30m shows as "02:30:00". A negative part, which happens when
-                // HORABAIXA is earlier than HORAINICIO, fails the "> 0" test and prints as "00".
-                if (duracao.Value.Hours > 0)
-                    retorno += duracao.Value.Hours.ToString("00") + ":";
+                // Whole days are folded into the hours, so 26h30m shows as "26:30:00". When
+                // HORABAIXA is earlier than HORAINICIO, the elapsed time is shown with a leading "-".
+                if (duracao.Value < TimeSpan.Zero)
+                {
+                    retorno = "-";
+                    duracao = duracao.Value.Negate();
+                }
+                if (duracao.Value.Days * 24 + duracao.Value.Hours > 0)
+                    retorno += (duracao.Value.Days * 24 + duracao.Value.Hours).ToString("00") + ":";
                 else
                     retorno += "00" + ":";
 
