@@ -42,9 +42,9 @@ namespace QuavaVo
                 if (SERVICO1 == null && CONVENIOS_KIT == null)
                     return "";
                 else if (SERVICO.HasValue)
-                    return SERVICO1.NOME + " (S)";
+                    return (SERVICO1 == null ? "" : SERVICO1.NOME) + " (S)";
                 else
-                    return CONVENIOS_KIT.NOME + " (K)";
+                    return (CONVENIOS_KIT == null ? "" : CONVENIOS_KIT.NOME) + " (K)";
             }
         }
 
