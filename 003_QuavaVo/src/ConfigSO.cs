@@ -188,6 +188,10 @@ namespace QuavaVo
             iniFile.SalvaString("Config", "ExportaEvolCloud", this.exportaEvolCloud);
             iniFile.SalvaString("Config", "TokenEvolCloud", this.tokenEvolCloud);
             iniFile.SalvaString("Config", "Serodonto", this.serodonto);
+            iniFile.SalvaString("Config", "TokenUniodonto", this.tokenUniodonto);
+            iniFile.SalvaString("Config", "UsuarioUniodonto", this.usuarioUniodonto);
+            iniFile.SalvaString("Config", "SenhaUniodonto", this.senhaUniodonto);
+            iniFile.SalvaString("Config", "UrlUniodonto", this.urlUniodonto);
         }
         public static string CaminhoDadosClinica(object clinica, string sufixo)
         {
