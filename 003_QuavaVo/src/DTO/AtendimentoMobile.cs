@@ -15,7 +15,7 @@ namespace QuavaVo.DTO
         {
             get
             {
-                return DataAtend.Value.ToString("dd/MM/yyyy");
+                return DataAtend.HasValue ? DataAtend.Value.ToString("dd/MM/yyyy") : null;
             }
         }
 
@@ -23,7 +23,7 @@ namespace QuavaVo.DTO
         {
             get
             {
-                return DataAtend.Value.ToString("MM/dd/yyyy");
+                return DataAtend.HasValue ? DataAtend.Value.ToString("MM/dd/yyyy") : null;
             }
         } 
         
