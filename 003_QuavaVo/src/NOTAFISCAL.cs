@@ -60,7 +60,7 @@ namespace QuavaVo
         /// </summary>
         public virtual System.Nullable<Int32> ID_ATEND
         {
-            // Also the fallback source for seqatend_novo, which throws when this and SEQATEND are
+            // Also the fallback source for seqatend_novo, which gives 0 when this and SEQATEND are
             // both empty.
             get;
             set;
@@ -80,11 +80,9 @@ namespace QuavaVo
                 // SEQATEND = 37 gives 37 whatever ID_ATEND holds.
                 if( SEQATEND == null || SEQATEND == 0)
                 {
-                    // A null Nullable<Int32> turns into an empty string through ToString, and
-                    // int.Parse throws FormatException on it. So when SEQATEND is null or 0 and
-                    // ID_ATEND is also null, reading this property throws instead of returning a
-                    // default.
-                    return int.Parse(ID_ATEND.ToString());
+                    // When SEQATEND is null or 0 and ID_ATEND is also null, reading this property
+                    // returns the default Int32 value.
+                    return ID_ATEND.GetValueOrDefault();
                 }
                 // Only reached when SEQATEND has a non-zero value, so the text is always a valid
                 // Int32 and the parse cannot fail here.
