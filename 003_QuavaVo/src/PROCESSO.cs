@@ -174,7 +174,7 @@ namespace QuavaVo
             get
             {
                 // Links without SALA1 are left out. An empty list gives 0.
-                return Convert.ToDouble(PROCESSOS_SALAs.Where(p => p.SALA1 != null)
+                return Convert.ToDouble(PROCESSOS_SALAs.Where(p => p.SALA1 != null && p.SALA1.CUSTO != null)
                     .Sum(sala => sala.SALA1.CUSTO.Value));
             }
         }
