@@ -31,7 +31,7 @@ namespace QuavaVo
                     {
                         double valor = Convert.ToDouble(QUANTIDADE) * MATERIAI.valorUnitario;
                         // Cuts off to cents rather than rounding: 3 × 2.499 = 7.497 becomes 7.49.
-                        valor = Math.Truncate(Convert.ToDouble(valor) * 100.0) / 100.0;
+                        valor = Convert.ToDouble(Math.Truncate(Convert.ToDecimal(valor) * 100m) / 100m);
                         return Convert.ToDouble(valor.ToString());
                     }
                 }
