@@ -43,6 +43,7 @@ namespace QuavaVo
 			{
                 int num = 10;
                 int num2 = 5;
+                decimal? nOTA = NOTA;
 				// The null test is needed because a lifted comparison of a null decimal with 0 is
 				// false; without it a null score would fall through every branch anyway, but the
 				// intent that null yields 0 stays explicit.
