@@ -103,9 +103,9 @@ namespace QuavaVo.Tests
                 Assert.Contains(semana, a => a.NOME == "Gil " + sobrenome && a.INICIO == new DateTime(2025, 6, 12, 9, 0, 0));
                 Assert.Contains(semana, a => a.NOME == "Hugo " + sobrenome && a.TIPO == 2 && a.SALA == 2 && a.INICIO == quarta.AddHours(10));
                 Assert.Contains(semana, a => a.NOME == "Feriado " + sobrenome && a.INICIO == new DateTime(2025, 6, 10, 8, 0, 0) && a.FINAL == new DateTime(2025, 6, 10, 16, 0, 0));
-                // Domingo 8 a domingo 15: um bloqueio por dia, o próprio domingo inteiro e o sábado só de manhã.
+                // Domingo 8 a sábado 14: um bloqueio por dia, o domingo inteiro e o sábado só de manhã.
                 var bloqueios = semana.Where(a => a.ID == 0 && !a.NOME.StartsWith("Feriado")).ToList();
-                Assert.Equal(8, bloqueios.Count);
+                Assert.Equal(7, bloqueios.Count);
                 Assert.Contains(bloqueios, a => a.NOME == "Domingo" && a.INICIO == new DateTime(2025, 6, 8, 8, 0, 0) && a.FINAL == new DateTime(2025, 6, 8, 18, 0, 0));
                 Assert.Contains(bloqueios, a => a.NOME == "Almoço" && a.INICIO == quarta.AddHours(12) && a.FINAL == quarta.AddHours(13));
                 Assert.Contains(bloqueios, a => a.NOME == "Sábado pela manhã" && a.INICIO == new DateTime(2025, 6, 14, 8, 0, 0) && a.FINAL == new DateTime(2025, 6, 14, 13, 0, 0));

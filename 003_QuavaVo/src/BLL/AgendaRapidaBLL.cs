@@ -118,20 +118,20 @@ namespace QuavaVo.BLL
             if (tempo == 1)
             {
                 // DayOfWeek counts from Sunday as 0, so the week starts on Sunday. For a Wednesday
-                // the 10th, dataIni is Sunday the 7th and datafim is Sunday the 14th, giving eight
+                // the 10th, dataIni is Sunday the 7th and datafim is Saturday the 13th, giving seven
                 // days inclusive.
                 int diaSemana = (int)data.DayOfWeek;
                 dataIni = data.AddDays(diaSemana * -1);
-                datafim = dataIni.AddDays(7);
+                datafim = dataIni.AddDays(6);
             }
 
             if (tempo == 2)
             {
-                // Goes back to day 1 of the month, then 31 days ahead. From the 15th of a 30-day
-                // month, the range runs from the 1st to the 1st of the next month, inclusive.
+                // Goes back to day 1 of the month, and ends on the month's last day. From the 15th
+                // of a 30-day month, the range runs from the 1st to the 30th, inclusive.
                 int dia = data.Day;
                 dataIni = data.AddDays(1 + (dia * -1));
-                datafim = dataIni.AddDays(31);
+                datafim = dataIni.AddMonths(1).AddDays(-1);
             }
 
             if (tempo == 4)

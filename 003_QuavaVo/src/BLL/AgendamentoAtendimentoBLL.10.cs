@@ -24,17 +24,17 @@ namespace QuavaVo.BLL
                 {
                     var dow = (int)data.DayOfWeek;
                     // Weeks start on Sunday, since Sunday is 0. For example, a Wednesday the 10th
-                    // (3) goes back to Sunday the 7th, and the range ends on the 14th.
+                    // (3) goes back to Sunday the 7th, and the range ends on Saturday the 13th.
                     dataIni = data.AddDays(dow * (-1));
-                    datafim = dataIni.AddDays(7);
+                    datafim = dataIni.AddDays(6);
                 }
                 if (tempo == 2)
                 {
                     var dom = data.Day;
                     // Goes back to the first of the month. For example, the 15th adds -14 days,
-                    // and the range ends 31 days later.
+                    // and the range ends on the last day of the month.
                     dataIni = data.AddDays(1 + dom * (-1));
-                    datafim = dataIni.AddDays(31);
+                    datafim = dataIni.AddMonths(1).AddDays(-1);
                 }
                 if (tempo == 4)
                 {
