@@ -70,12 +70,14 @@ namespace DorvaRia.Tests
             string arq = Ambiente.Escrever(srv + "/beta.updates.example/install/app4/bin/a.txt", "conteudo");
             var baixador = new Baixador("app4", true, "destino/");
             File.AppendAllText(arq, " mudou depois da lista");
+            Directory.CreateDirectory("destino");
 
             Assert.False(baixador.baixar(new ArquivosWeb { Nome = "/bin/../../fora.txt", Subpasta = "", Tamanho = 8 }));
-            baixador.baixar(baixador.lista.Single());
+            Assert.False(baixador.baixar(baixador.lista.Single()));
 
             Assert.False(File.Exists("../fora.txt"));
             Assert.False(File.Exists("destino/a.txt"));
+            Assert.False(File.Exists("destino/a.txt.tmp"));
         }
 
         [Fact]

@@ -169,6 +169,24 @@ namespace QuavaVo.Tests
         }
 
         [Fact]
+        public void Pagina_sem_nome_alarga_os_anos_ate_se_completar()
+        {
+            DateTime agora = DateTime.Now.AddDays(-2);
+            int paciente = Paciente(Unico("Caio Lima"));
+            int dentista = Indicacao(Unico("Dentista"));
+            int foto = Processo(Unico("Fotografia"), 6, 1);
+            int recente = Atendimento(paciente, dentista, agora, 'T');
+            int antigo = Atendimento(paciente, dentista, agora.AddYears(-2), 'T');
+            int s1, s2;
+            int g1 = Agenda(recente, agora, out s1);
+            int g2 = Agenda(antigo, agora.AddYears(-2), out s2);
+            Etapa(recente, foto, 6, "Fotografia");
+            Etapa(antigo, foto, 6, "Fotografia");
+            using (AgendamentoAtendimentoBLL bll = new AgendamentoAtendimentoBLL())
+                Assert.Equal(new[] { g1, g2 }, bll.MListaIndicacaoProcesso(dentista, "", 0, foto, 0).Select(g => g.ID));
+        }
+
+        [Fact]
         public void Listas_por_etapa_separam_pendentes_concluidos_e_a_etapa_liberada()
         {
             DateTime agora = DateTime.Now.AddDays(-2);

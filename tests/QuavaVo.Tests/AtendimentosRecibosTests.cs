@@ -151,6 +151,13 @@ namespace QuavaVo.Tests
             Assert.Equal("123.456.789-00", d["ReciboCPFCNPJ"]);
             Assert.Equal("12.345.678-9", d["ReciboRGIE"]);
             Assert.Equal(clinica.ENDERECO + "", d["ReciboEndereco"]);
+
+            int semIndicacao;
+            using (AtendimentoBLL atendimentos = new AtendimentoBLL())
+                semIndicacao = atendimentos.Insere(new ATENDIMENTO { PACIENTE = paciente, DATAATEND = dia, STATUS = 'T', PREVISAOENTREGA = dia.AddDays(3) });
+            Agenda(semIndicacao, dia, out seq);
+            using (AgendamentoAtendimentoBLL bll = new AgendamentoAtendimentoBLL())
+                Assert.Equal("", bll.getAtendimento(semIndicacao).getDicionario()["Indicacao"]);
         }
 
         [Fact]

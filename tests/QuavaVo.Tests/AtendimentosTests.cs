@@ -62,7 +62,7 @@ namespace QuavaVo.Tests
                 Assert.Equal(3, novo.ENDERECO_INDICACAO);
             }
             using (AtendimentoBLL bll = new AtendimentoBLL())
-                bll.Atualiza(id.ToString(), "T", "200", "0", "0", "10", "0", "0", "S", "0", "T", "2024-03-20", paciente.ToString(), "", "obs",
+                bll.Atualiza(id.ToString(), "T", "200", "0", "0", "10", "0", "5", "S", "20", "T", "2024-03-20", paciente.ToString(), "", "obs",
                     "0", "0", indicacao.ToString(), "0", "40", "2024-03-13", "1", "2", "", "N", "7", "Rua das Flores, 12", "rui@exemplo.com", "30",
                     "2024-03-20", "2024-03-13 10:00", "2024-03-13", "2024-03-13", "N", "1", "13000-000", "Centro", "N", "0", "0", "40", "0", "1");
             using (AtendimentoBLL bll = new AtendimentoBLL())
@@ -71,7 +71,7 @@ namespace QuavaVo.Tests
                 Assert.Equal("Rua das Flores, 12", a.ENDERECO_ENTREGA);
                 Assert.Equal(7, a.ENDERECO_INDICACAO);
                 Assert.Equal('S', a.URGENTE);
-                Assert.Equal(190m, a.TotalAtend);
+                Assert.Equal(195m, a.TotalAtend);
             }
         }
 

@@ -256,6 +256,8 @@ namespace QuavaVo.Tests
                 Assert.Equal(new[] { aberta }, bll.ListaGuiasConvenioTipo(conv, "AF", 0).Select(g => g.IDCONTA));
             using (ContasPagRecBLL bll = new ContasPagRecBLL())
                 Assert.Empty(bll.ListaGuiasConvenioTipo(conv, "FA", 0));
+            using (EnvioGuiaBLL bll = new EnvioGuiaBLL())
+                bll.EnviaLote(vazio);
 
             using (EnvioGuiaBLL bll = new EnvioGuiaBLL())
             {
@@ -269,6 +271,7 @@ namespace QuavaVo.Tests
                 bll.AtualizaEnviado(lote);
                 Assert.Null(bll.getItem(lote).DTRECEBIMENTO);
                 Assert.Equal(1, bll.getItem(lote).ENVIO_IMG);
+                Assert.Equal('E', bll.getItem(vazio).SITUACAO);
                 bll.Deleta(vazio);
                 Assert.Null(bll.getItem(vazio));
             }

@@ -41,6 +41,11 @@ namespace QuavaVo.Tests
                 f.DATADEMISSAO = DateTime.Today;
                 bll.Atualiza(f);
                 Assert.Null(bll.validaUsuario("ze" + u, "nova"));
+
+                DateTime hora = new DateTime(2000, 1, 1, 8, 0, 0);
+                bll.Insere(0, "", 0m, 0m, 0, "", 0, "", "", "lia1", "N", "N", "N", 0m, 0m, "", "", 0m, "", "", 0, "", "", "", "", "Lia " + u, "", "", 0, 0,
+                    hora, hora, 0, hora, hora, "", "", 0m, "N", "", new DateTime(1990, 1, 1), DateTime.MinValue, DateTime.Today, DateTime.Today, "000", 0, "", "", "", "", 0, 0, 1, "li" + u);
+                Assert.Equal("Lia " + u, bll.validaUsuario("li" + u, "lia1").NOME);
             }
         }
 

@@ -193,10 +193,12 @@ namespace QuavaVo.Tests
                 cfg.listaServers.Add("localhost");
                 cfg.listaBases.Add(outra);
                 cfg.listaNomeServers.Add("Q55 Filial");
+                cfg.TokenUniodonto = "token-q55";
                 cfg.salvar();
                 GalteVan.IniFile arquivo = new GalteVan.IniFile("c:\\cdt\\ConfigSO.ini");
                 Assert.Equal("N", arquivo.LerString("Config", "iniciarProximoProcesso", ""));
                 Assert.Equal(outra, arquivo.LerString("Config", "baseIB1", ""));
+                Assert.Equal("token-q55", arquivo.LerString("Config", "TokenUniodonto", ""));
 
                 // Outro processo (aqui, outro AppDomain) lê o ini gravado e alcança as duas bases.
                 AppDomain dominio = AppDomain.CreateDomain("q55", null, AppDomain.CurrentDomain.SetupInformation);

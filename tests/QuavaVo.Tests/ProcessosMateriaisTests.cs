@@ -77,6 +77,13 @@ namespace QuavaVo.Tests
         }
 
         [Fact]
+        public void Custo_do_material_no_processo_e_cortado_nos_centavos_sem_perder_um()
+        {
+            PROCESSOS_MATERIAI item = new PROCESSOS_MATERIAI { QUANTIDADE = 1, MATERIAI = new MATERIAI { ULTCOMPRA = 0.29m, PERMEST = 0m, QTDUNIDCOMPRA = 1 } };
+            Assert.Equal(0.29, item.totalCustoMaterial);
+        }
+
+        [Fact]
         public void Campos_em_branco_e_material_em_processo_sao_recusados()
         {
             using (MateriaisBLL m = new MateriaisBLL())
