@@ -6,7 +6,7 @@ using static QuavaVo.Tests.AtendimentosDados;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Job 12: marcações rápidas por telefone e a lista de SMS de amanhã (AgendaRapidaBLL), e a semana da agenda que as junta aos exames.</summary>
+    /// <summary>Marcações rápidas por telefone e a lista de SMS de amanhã (AgendaRapidaBLL), e a semana da agenda que as junta aos exames.</summary>
     [Collection("Base")]
     public class AtendimentosAgendaRapidaTests
     {

@@ -7,7 +7,7 @@ using static QuavaVo.Tests.AtendimentosDados;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Job 11: agenda de exames, números SEQATEND, orçamentos, listas paginadas, listas do app e logins (AgendamentoAtendimentoBLL).</summary>
+    /// <summary>Agenda de exames, números SEQATEND, orçamentos, listas paginadas, listas do app e logins (AgendamentoAtendimentoBLL).</summary>
     [Collection("Base")]
     public class AtendimentosAgendaTests
     {

@@ -6,7 +6,7 @@ using static QuavaVo.Tests.AtendimentosDados;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Job 13: cadastro das agendas e dos feriados (AgendasBLL, FeriadosBLL).</summary>
+    /// <summary>Cadastro das agendas e dos feriados (AgendasBLL, FeriadosBLL).</summary>
     [Collection("Base")]
     public class AtendimentosCalendarioTests
     {

@@ -6,7 +6,7 @@ using static QuavaVo.Tests.AtendimentosDados;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Job 15: entrega de exames: formas de entrega e lotes do motoboy (ControleProcessosBLL, LoteEntregaExameBLL, FormaEntregaBLL).</summary>
+    /// <summary>Entrega de exames: formas de entrega e lotes do motoboy (ControleProcessosBLL, LoteEntregaExameBLL, FormaEntregaBLL).</summary>
     [Collection("Base")]
     public class AtendimentosEntregasTests
     {

@@ -8,7 +8,7 @@ using static QuavaVo.Tests.AtendimentosDados;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Job 14: controle das etapas de cada atendimento (ControleProcessosBLL, MBaixaPorLoginFuncionario) e o painel.</summary>
+    /// <summary>Controle das etapas de cada atendimento (ControleProcessosBLL, MBaixaPorLoginFuncionario) e o painel.</summary>
     [Collection("Base")]
     public class AtendimentosProcessosTests
     {

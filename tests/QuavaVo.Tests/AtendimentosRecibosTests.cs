@@ -7,7 +7,7 @@ using static QuavaVo.Tests.AtendimentosDados;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Job 16: emissão e numeração de recibos (ControleEmissaoReciboBLL) e os dicionários de impressão (AGENDAMENTO_ATENDIMENTO, CONTA_PAG_REC).</summary>
+    /// <summary>Emissão e numeração de recibos (ControleEmissaoReciboBLL) e os dicionários de impressão (AGENDAMENTO_ATENDIMENTO, CONTA_PAG_REC).</summary>
     [Collection("Base")]
     public class AtendimentosRecibosTests
     {

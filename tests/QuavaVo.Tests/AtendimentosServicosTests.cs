@@ -6,7 +6,7 @@ using static QuavaVo.Tests.AtendimentosDados;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Job 10: exames de um atendimento (AtendimentoServicoBLL) e os totais do atendimento.</summary>
+    /// <summary>Exames de um atendimento (AtendimentoServicoBLL) e os totais do atendimento.</summary>
     [Collection("Base")]
     public class AtendimentosServicosTests
     {

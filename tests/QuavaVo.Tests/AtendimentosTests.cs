@@ -7,7 +7,7 @@ using static QuavaVo.Tests.AtendimentosDados;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Job 9: manutenção e consultas de atendimentos (AtendimentoBLL).</summary>
+    /// <summary>Manutenção e consultas de atendimentos (AtendimentoBLL).</summary>
     [Collection("Base")]
     public class AtendimentosTests
     {

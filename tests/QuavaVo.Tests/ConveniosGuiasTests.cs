@@ -5,7 +5,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Jobs 22 and 23: guide data per service, and guide batches sent to the insurers.</summary>
+    /// <summary>Guide data per service, and guide batches sent to the insurers.</summary>
     [Collection("Base")]
     public class ConveniosGuiasTests
     {

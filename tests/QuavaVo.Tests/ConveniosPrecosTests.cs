@@ -4,7 +4,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Jobs 20 and 21: insurer price tables, and kits with their services, materials and steps.</summary>
+    /// <summary>Insurer price tables, and kits with their services, materials and steps.</summary>
     [Collection("Base")]
     public class ConveniosPrecosTests
     {

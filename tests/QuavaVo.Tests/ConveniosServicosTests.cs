@@ -4,7 +4,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Jobs 17 and 18: service catalog, service classes and the make-up of a service.</summary>
+    /// <summary>Service catalog, service classes and the make-up of a service.</summary>
     [Collection("Base")]
     public class ConveniosServicosTests
     {

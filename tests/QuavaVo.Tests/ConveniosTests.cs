@@ -5,7 +5,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Job 19: insurers, their contacts, bank accounts and web login.</summary>
+    /// <summary>Insurers, their contacts, bank accounts and web login.</summary>
     [Collection("Base")]
     public class ConveniosTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Jobs 29 (centros de custo) e 30 (bancos, prazos de pagamento, espécies).</summary>
+    /// <summary>Centros de custo, bancos, prazos de pagamento e espécies.</summary>
     [Collection("Base")]
     public class FinanceiroCadastrosTests
     {

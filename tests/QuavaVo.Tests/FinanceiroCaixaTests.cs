@@ -8,7 +8,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Jobs 26 (contas correntes, saldos, direitos por usuário), 27 (transferências e caução) e N3 (movimento).</summary>
+    /// <summary>Contas correntes, saldos, direitos por usuário, transferências, caução e movimento.</summary>
     [Collection("Base")]
     public class FinanceiroCaixaTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Job 25: cartões, comprovantes e estornos TEF/Stone, conciliação e layout de importação.</summary>
+    /// <summary>Cartões, comprovantes e estornos TEF/Stone, conciliação e layout de importação.</summary>
     [Collection("Base")]
     public class FinanceiroCartoesTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Job 28: cheques e lotes de depósito.</summary>
+    /// <summary>Cheques e lotes de depósito.</summary>
     [Collection("Base")]
     public class FinanceiroChequesTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Job 24: contas a pagar e a receber.</summary>
+    /// <summary>Contas a pagar e a receber.</summary>
     [Collection("Base")]
     public class FinanceiroContasTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Job 31: notas fiscais de serviço, texto tx2 da NFS-e e configuração.</summary>
+    /// <summary>Notas fiscais de serviço, texto tx2 da NFS-e e configuração.</summary>
     [Collection("Base")]
     public class FinanceiroNotasTests
     {

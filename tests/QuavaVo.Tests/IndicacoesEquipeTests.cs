@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Jobs 39 to 43: staff and login, program access rights, teams, time clock, audit log.</summary>
+    /// <summary>Staff and login, program access rights, teams, time clock, audit log.</summary>
     [Collection("Base")]
     public class IndicacoesEquipeTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Jobs 34 to 38: mailing lists and e-mail settings, SMS queue, referral points, CRM board, web update feed.</summary>
+    /// <summary>Mailing lists and e-mail settings, SMS queue, referral points, CRM board, web update feed.</summary>
     [Collection("Base")]
     public class IndicacoesMarketingTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Jobs 32 and 33: referring dentists, their sub-records, portal login, mailing and direct-mail reports.</summary>
+    /// <summary>Referring dentists, their sub-records, portal login, mailing and direct-mail reports.</summary>
     [Collection("Base")]
     public class IndicacoesTests
     {

@@ -13,8 +13,8 @@ using Xunit;
 namespace QuavaVo.Tests
 {
     /// <summary>
-    /// Jobs 54 (complementos), 55 (parâmetros e bases das clínicas), 56 (filas de impressão), 57 (fichas),
-    /// N1 (ConfigSO), N2 (Funcoes) e N4 (modelos de laudo e docks em arquivo).
+    /// Complementos, parâmetros e bases das clínicas, filas de impressão, fichas,
+    /// ConfigSO, Funcoes e modelos de laudo e docks em arquivo.
     /// </summary>
     [Collection("Base")]
     public class ProcessosConfigTests

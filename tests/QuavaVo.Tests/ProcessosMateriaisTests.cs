@@ -5,7 +5,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Jobs 47 (materiais, grupos, preços de fornecedor), 48 (fornecedores) e 49 (patrimônio).</summary>
+    /// <summary>Materiais, grupos, preços de fornecedor, fornecedores e patrimônio.</summary>
     [Collection("Base")]
     public class ProcessosMateriaisTests
     {

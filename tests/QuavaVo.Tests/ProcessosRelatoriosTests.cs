@@ -96,7 +96,7 @@ namespace QuavaVo.Tests
         }
     }
 
-    /// <summary>Jobs 50 (estatísticas e gráficos), 51 (produção dos laudistas) e 52 (rentabilidade dos convênios).</summary>
+    /// <summary>Estatísticas e gráficos, produção dos laudistas e rentabilidade dos convênios.</summary>
     [Collection("Base")]
     public class ProcessosRelatoriosTests
     {

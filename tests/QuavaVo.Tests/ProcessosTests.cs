@@ -5,7 +5,7 @@ using Xunit;
 
 namespace QuavaVo.Tests
 {
-    /// <summary>Jobs 44 (processos, dependências, impressão automática) e 45 (recursos dos processos).</summary>
+    /// <summary>Processos, dependências, impressão automática e recursos dos processos.</summary>
     [Collection("Base")]
     public class ProcessosTests
     {
