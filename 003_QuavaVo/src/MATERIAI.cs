@@ -192,30 +192,10 @@ namespace QuavaVo
         /// </summary>
         public double custoFinal
         {
-            // x is the 1 in (1 + PERMEST / 100) and y is the 100 that turns PERMEST from a
-            // percentage into a fraction.
-            get { int x = 1;
-                int y = 100;
-
-                decimal? r2 = (decimal)x; 
-               
-                decimal? areajkajkjog2 = PERMEST;
-                  
-                decimal cacasas2 = (decimal)y;
-
-                // The division is done in decimal, so a markup such as 12.5 becomes exactly 0.125
-                // with no binary rounding error.
-                decimal? aeasd2 = areajkajkjog2 /cacasas2;        
-                
-                // If PERMEST is null, this sum is null and so is r4. A missing markup therefore
-                // gives a final cost of 0, not the bare purchase price.
-                decimal? sdasdas2 = r2 + aeasd2;
-                // A null ULTCOMPRA likewise makes r4 null.
-                decimal? r4 =  ULTCOMPRA * sdasdas2; 
-                              
-                return Math.Round(Convert.ToDouble(r4),2) ;           
-                   
-                }
+            // The division is done in decimal, so a markup such as 12.5 becomes exactly 0.125
+            // with no binary rounding error. If PERMEST or ULTCOMPRA is null, the product is null,
+            // so a missing markup gives a final cost of 0, not the bare purchase price.
+            get { return Math.Round(Convert.ToDouble(ULTCOMPRA * (1 + PERMEST / 100m)), 2); }
         }
 
 		public MATERIAI()
