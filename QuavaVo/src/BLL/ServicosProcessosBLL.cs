@@ -97,7 +97,7 @@ namespace QuavaVo.BLL
 			Atualiza(int.Parse(id), 
 				int.Parse(servico),
 				int.Parse(processo),
-				(int)int.Parse(quantidade),
+				int.Parse(quantidade),
 				Convert.ToChar(exclusivo));
 		}
 		public void Atualiza(int id,
@@ -136,7 +136,7 @@ namespace QuavaVo.BLL
 			Insere(int.Parse(id), 
 				int.Parse(servico),
 				int.Parse(processo),
-				(int)int.Parse(quantidade),
+				int.Parse(quantidade),
 				Convert.ToChar(exclusivo));
 		}
 		public void Insere(int id,

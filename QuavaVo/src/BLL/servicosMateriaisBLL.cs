@@ -94,7 +94,7 @@ namespace QuavaVo.BLL
 			Atualiza(int.Parse(id),
 				int.Parse(servico),
 				int.Parse(material),
-				(int)int.Parse(quantidade),
+				int.Parse(quantidade),
 				(Char)exclusivo[0]);
 		}
 		[DataObjectMethodAttribute(DataObjectMethodType.Update, true)]
