@@ -107,14 +107,7 @@ namespace QuavaVo.BLL
         /// </summary>
         public void Atualiza(String tipo, String nconta, String limite, String idbanco, String id, String garantida, String formato, String contacorrente, String conferencia, String codcontabil)
         {
-            try
-            {
-                Atualiza(short.Parse("0" + tipo), nconta, decimal.Parse("0" + limite), int.Parse("0" + idbanco), int.Parse("0" + id), short.Parse("0" + garantida), formato, contacorrente, int.Parse("0" + conferencia), int.Parse("0" + codcontabil));
-            }
-            catch
-            {
-                throw;
-            }
+            Atualiza(short.Parse("0" + tipo), nconta, decimal.Parse("0" + limite), int.Parse("0" + idbanco), int.Parse("0" + id), short.Parse("0" + garantida), formato, contacorrente, int.Parse("0" + conferencia), int.Parse("0" + codcontabil));
         }
 
         /// <summary>

@@ -139,32 +139,23 @@ namespace QuavaVo.BLL
         {
             // Every exception is passed on to the caller, including an unknown id, where getItem1
             // returns null, and a failed save.
-            try
-            {
-                CONVENIOS_KIT item = getItem1(id);
+            CONVENIOS_KIT item = getItem1(id);
 
-                item.ID = id;
-                item.CONVENIO = convenio;
-                item.NOME = nome;
-                item.VALOR_TOTAL = valor_total;
-                item.VALORDECUSTO = valordecusto;
-                item.VALORPAGO = valorpago;
-                item.DESCONTO = desconto;
-                item.QUANTIDADE = quantidade;
-                item.DURACAO = duracao;
-                item.NOMEPCONV = nomepconv;
-                item.CODKIT = codkit;
-                item.PREVISAOENTREGA = previsaoentrega;
-                item.IDCLASSE = classe;
+            item.ID = id;
+            item.CONVENIO = convenio;
+            item.NOME = nome;
+            item.VALOR_TOTAL = valor_total;
+            item.VALORDECUSTO = valordecusto;
+            item.VALORPAGO = valorpago;
+            item.DESCONTO = desconto;
+            item.QUANTIDADE = quantidade;
+            item.DURACAO = duracao;
+            item.NOMEPCONV = nomepconv;
+            item.CODKIT = codkit;
+            item.PREVISAOENTREGA = previsaoentrega;
+            item.IDCLASSE = classe;
 
-                db.SaveChanges();
-            }
-            catch
-            {
-                throw;
-                
-                
-            }
+            db.SaveChanges();
         }
 
         /// <summary>
