@@ -43,23 +43,23 @@ namespace QuavaVo
 			{
                 int num = 10;
                 int num2 = 5;
-                decimal? nOTA = NOTA;
+                decimal? nota = NOTA;
 				// The null test is needed because a lifted comparison of a null decimal with 0 is
 				// false; without it a null score would fall through every branch anyway, but the
 				// intent that null yields 0 stays explicit.
-				if(nOTA != null)
+				if(nota != null)
 				{
-                    if (nOTA == 0)
+                    if (nota == 0)
                         return 1;
                     // Decimal equality compares numeric value and ignores scale, so a stored 2.50
                     // or 2.500 still matches 2.5 and gives level 2.
-                    if (nOTA == Convert.ToDecimal(2.5))//dois pontos e meio
+                    if (nota == Convert.ToDecimal(2.5))//dois pontos e meio
                         return 2;
-                    if (nOTA == num2)//cinco
+                    if (nota == num2)//cinco
                         return 3;
-                    if (nOTA == Convert.ToDecimal(7.5))//sete pontos e meio
+                    if (nota == Convert.ToDecimal(7.5))//sete pontos e meio
                         return 4;
-                    if (nOTA == num)//dez
+                    if (nota == num)//dez
                         return 5;
 				}
 				return 0;
