@@ -297,8 +297,9 @@ namespace QuavaVo
                     retorno = "-";
                     duracao = duracao.Value.Negate();
                 }
-                if (duracao.Value.Days * 24 + duracao.Value.Hours > 0)
-                    retorno += (duracao.Value.Days * 24 + duracao.Value.Hours).ToString("00") + ":";
+                int horas = (int)duracao.Value.TotalHours;
+                if (horas > 0)
+                    retorno += horas.ToString("00") + ":";
                 else
                     retorno += "00" + ":";
 
