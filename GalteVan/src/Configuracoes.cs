@@ -654,11 +654,11 @@ namespace GalteVan
 
         public void Baixar(string NomeArquivo, string subPasta, string Pasta, bool criarLog)
         {
-            Baixar(NomeArquivo, subPasta, caminhoDados, prefixoAPP.ToLower(), criarLog);
+            Baixar(NomeArquivo, subPasta, Pasta, prefixoAPP.ToLower(), criarLog);
         }
         public void Baixar(string NomeArquivo, string subPasta, string Pasta)
         {
-            Baixar(NomeArquivo, subPasta, caminhoDados, prefixoAPP.ToLower());
+            Baixar(NomeArquivo, subPasta, Pasta, prefixoAPP.ToLower());
         }
         public void Baixar(string NomeArquivo, string subPasta, string Pasta, string applicacao)
         {

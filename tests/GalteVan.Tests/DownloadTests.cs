@@ -64,10 +64,12 @@ namespace GalteVan.Tests
             cfg.Baixar("modelo.rtf.Deploy");
             cfg.Baixar("fichas.xml", "sub");
             cfg.Baixar("b.txt", "", Path.Combine(tmp, "outra"), "Outro");
+            cfg.Baixar("fichas.xml", "sub", Path.Combine(tmp, "outra"));
 
             Assert.Equal("modelo 1", File.ReadAllText(Path.Combine(tmp, "dados", "modelo.rtf")));
             Assert.Equal("fichas", File.ReadAllText(Path.Combine(tmp, "dados", "sub", "fichas.xml")));
             Assert.Equal("de outro app", File.ReadAllText(Path.Combine(tmp, "outra", "b.txt")));
+            Assert.Equal("fichas", File.ReadAllText(Path.Combine(tmp, "outra", "sub", "fichas.xml")));
 
             File.WriteAllText(modelo, "modelo 2");
             cfg.Baixar("modelo.rtf.Deploy");
@@ -84,9 +86,10 @@ namespace GalteVan.Tests
             Configuracoes cfg = NovaConfig();
             NoServidor("www.vendor.example/install/teste/c.txt", "c");
 
-            cfg.Baixar("c.txt", "", "ignorada", true);
+            cfg.Baixar("c.txt", "", Path.Combine(tmp, "log"), true);
 
-            Assert.Equal("teste;c.txt;" + cfg.CaminhoDados + Path.DirectorySeparatorChar,
+            Assert.True(File.Exists(Path.Combine(tmp, "log", "c.txt")));
+            Assert.Equal("teste;c.txt;" + Path.Combine(tmp, "log") + Path.DirectorySeparatorChar,
                 File.ReadAllText(Path.Combine(Funcoes.pastaTORTEZA, "teste", "filelist.lst")).Trim());
         }
 
