@@ -208,6 +208,10 @@ namespace QuavaVo.Tests
                     Assert.Equal("smtp.q55.example|False|Q55 Filial", dominio.GetData("config"));
                     Assert.Equal("1|0", dominio.GetData("bases"));
                     Assert.Equal("1|0", dominio.GetData("indicacoes"));
+                    using (ControleProcessosBLL filial = new ControleProcessosBLL(1))
+                        filial.AtualizaProcessos("update fxarq005 set nome = 'Q55 Dr Filial 2' where nome = 'Q55 Dr Filial'", new System.Data.Common.DbParameter[0], 0, 'D');
+                    using (IndicacoesBLL filial = new IndicacoesBLL(1))
+                        Assert.Single(filial.Lista("id"), i => i.NOME == "Q55 Dr Filial 2");
                     using (ParametrosBLL p = new ParametrosBLL())
                     {
                         PARAMETRO clinica = p.getItem();

@@ -17,6 +17,7 @@ namespace QuavaVo.BLL
     public class ControleProcessosBLL : IDisposable
     {
         private FxEnts db;
+        private string conexao = ConfigSO.instancia.StringConexao;
         public ControleProcessosBLL()
         {
             db = new FxEnts(ConfigSO.instancia.StringConexao);
@@ -31,7 +32,7 @@ namespace QuavaVo.BLL
             if (banco == 0)
                 db = new FxEnts(ConfigSO.instancia.StringConexao);
             else
-                db = new FxEnts(ConfigSO.instancia.getCNN(banco));
+                db = new FxEnts(conexao = ConfigSO.instancia.getCNN(banco));
         }
 
         /// <summary>
@@ -499,9 +500,7 @@ namespace QuavaVo.BLL
 
             OAParameter par3 = new OAParameter();
             par3.ParameterName = "funcionario";
-            par3.DbType = System.Data.DbType.DateTime;
-            // Declared as DateTime but bound to an int, where the SQL compares it with
-            // FUNCIONARIO.
+            par3.DbType = System.Data.DbType.Int32;
             par3.Value = funcionario;
 
             DbParameter[] pars = { par2, par3 };
@@ -752,14 +751,14 @@ namespace QuavaVo.BLL
         }
 
         /// <summary>
-        /// Runs on its own new context with the default connection string, whatever bank this
-        /// instance was built with, so none of these changes pass through db. The caller's script
+        /// Runs on its own new context with the connection string of the bank this instance was
+        /// built with, so none of these changes pass through db. The caller's script
         /// runs before the visit status update, and the two statements have no shared transaction
         /// here. If the update fails, the script's work stays in place.
         /// </summary>
         public void AtualizaProcessos(string script, DbParameter[] parametros, int atd, char status)
         {
-            using (FxEnts ent = new FxEnts(ConfigSO.instancia.StringConexao))
+            using (FxEnts ent = new FxEnts(conexao))
             {
                 ent.ExecuteNonQuery(script, parametros);
 
