@@ -165,6 +165,7 @@ namespace QuavaVo.Tests
             {
                 ATENDIMENTO com = bll.getItem(a2);
                 com.VALORDESCONTOS = 10m;
+                bll.getItem(a1).VALORDESCONTOS = 5m;
                 bll.SaveChanges();
             }
             int caixa;
@@ -179,14 +180,17 @@ namespace QuavaVo.Tests
             }
             List<AtendimentoBLL.AtdCaixa> lista;
             using (AtendimentoBLL bll = new AtendimentoBLL())
+            {
                 lista = bll.ListaAtendimentosPorCaixa(dia.AddHours(15));
+                Assert.Equal(5m, bll.getItem(a1).VALORDESCONTOS);
+            }
             AtendimentoBLL.AtdCaixa linha = lista.Single(l => l.idCaixa == caixa);
             Assert.Equal(2, linha.qtdAtd);
             Assert.Equal(200m, linha.dinheiro);
             Assert.Equal(100m, linha.cartao);
             Assert.Equal(90m, linha.carteirarec);
             Assert.Equal(390m, linha.total);
-            Assert.Equal(10m, linha.descontos);
+            Assert.Equal(15m, linha.descontos);
             using (AtendimentoBLL bll = new AtendimentoBLL())
             {
                 ATENDIMENTO primeiro = bll.getItem(a1), segundo = bll.getItem(a2);

@@ -712,9 +712,8 @@ namespace QuavaVo.BLL
             p1.Value = DataIni.Date;
             // Each idespecie code from 0 to 8 is summed into its own column. Code 8 is split by
             // tipo: 4 goes to carteirarec and 2 goes to carteiranaorec. Only tipo 2 and 4 rows on
-            // the given day are counted. Descontos is added once per payment row, so a visit with
-            // two payments adds its discount twice. qtdAtd counts distinct visits, not payment
-            // rows.
+            // the given day are counted. Descontos adds each visit paid into the account once,
+            // however many payment rows it has. qtdAtd counts distinct visits, not payment rows.
             List<AtdCaixa> ll = db.ExecuteQuery<AtdCaixa>(@"select conta.id as idCaixa, conta.contacorrente as nomeCaixa,
                   sum(iif( pagrec.idespecie = 1, pagrec.valor, 0 )) as dinheiro,
                   sum(iif( pagrec.idespecie = 2, pagrec.valor, 0 )) as cheque,
@@ -726,7 +725,7 @@ namespace QuavaVo.BLL
                   sum(iif( pagrec.idespecie = 8 and pagrec.tipo = 4, pagrec.valor, 0 )) as carteirarec,
                   sum(iif( pagrec.idespecie = 8 and pagrec.tipo = 2, pagrec.valor, 0 )) as carteiranaorec,
                   sum(iif( pagrec.idespecie = 0, pagrec.valor, 0 )) as guia,
-                  sum(iif( atd.valordescontos = null, 0, atd.valordescontos )) as descontos,
+                  (select sum(iif( d.valordescontos = null, 0, d.valordescontos )) from fxarq039 as d where d.id in (select p.origem from fxarq068 as p where p.idccorrente = conta.id and cast(p.dtemissao as date) = @data and (p.tipo = 2 OR p.tipo = 4))) as descontos,
                   sum( pagrec.valor ) as total,
                   Count(Distinct pagrec.origem) qtdAtd
                   from fxarq068 as pagrec
@@ -736,9 +735,6 @@ namespace QuavaVo.BLL
                   (pagrec.tipo = 2 OR pagrec.tipo = 4)
                   group by conta.id, conta.contacorrente", p1).ToList<AtdCaixa>();
 
-            // This disposes the context. The instance cannot run any other query after this method
-            // returns, and that includes a context passed in from outside.
-            db.Dispose();
             return ll;
         }
 
