@@ -311,6 +311,10 @@ namespace QuavaVo.Tests
             using (AtendimentoServicoBLL bll = new AtendimentoServicoBLL())
             {
                 Assert.Equal(new[] { v1, v2, v5 }, bll.RelServicoPorPeriodoConvenioGuia(d1, d2).Select(s => s.ATENDIMENTO.Value).OrderBy(x => x));
+                // Another request, on its own thread, loads another period meanwhile.
+                System.Threading.Thread outro = new System.Threading.Thread(() => { using (AtendimentoServicoBLL b = new AtendimentoServicoBLL()) b.RelServicoPorPeriodoConvenioGuia(d2.AddYears(1), d2.AddYears(1)); });
+                outro.Start();
+                outro.Join();
 
                 AtendimentoServicoBLL.TicketMedio ticket = bll.ListaPorPeriodoConvenio(d1, d2, guia);
                 Assert.Equal(100m, ticket.total);       // 500 de custo / 5 atendimentos

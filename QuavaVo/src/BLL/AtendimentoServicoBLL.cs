@@ -17,12 +17,15 @@ namespace QuavaVo.BLL
         FxEnts db;
 
         /// <summary>
-        /// These fields are static, so they are shared by every instance and every concurrent
-        /// request. A call to RelServicoPorPeriodoConvenioGuia from any caller replaces them for
-        /// all callers.
+        /// These fields are static per thread, so they are shared by every instance on the same
+        /// thread and not by concurrent requests. A call to RelServicoPorPeriodoConvenioGuia
+        /// replaces them for the callers on its thread.
         /// </summary>
+        [ThreadStatic]
         private static decimal custoTotal;
+        [ThreadStatic]
         private static List<ATENDIMENTO_SERVICO> listaSemConvenio;
+        [ThreadStatic]
         private static List<CONTA_PAG_REC> listaContasSemConv;
 
         public AtendimentoServicoBLL()
@@ -663,12 +666,15 @@ namespace QuavaVo.BLL
             // this one, or they see null lists or the data of an earlier call.
             listaSemConvenio = db.ExecuteQuery<ATENDIMENTO_SERVICO>(@"select * from fxarq041 INNER join FXARQ039 on fxarq041.atendimento = fxarq039.id where fxarq039.dataatend between @inicio AND @fim", pars).ToList();
             listaContasSemConv = db.ExecuteQuery<CONTA_PAG_REC>("select * from fxarq068 where dtemissao between @inicio AND @fim", pars).ToList();
+            // The filter runs in memory over the cached list, and reads the linked records while
+            // the context is still open.
+            List<ATENDIMENTO_SERVICO> guias = listaSemConvenio.Where(p => p.CONVENIO1.TIPOCONVENIO == 2 && p.ATENDIMENTO1.STATUS.ToString().ToUpper() != "X" &&
+                p.ATENDIMENTO1.STATUS.ToString().ToUpper() != "A" && p.ATENDIMENTO1.STATUS.ToString().ToUpper() != "G").ToList();
             // The context is disposed here, so this instance cannot run further database queries
-            // after this call. The filter below runs in memory over the cached list.
+            // after this call.
             Dispose();
 
-            return listaSemConvenio.Where(p => p.CONVENIO1.TIPOCONVENIO == 2 && p.ATENDIMENTO1.STATUS.ToString().ToUpper() != "X" &&
-                p.ATENDIMENTO1.STATUS.ToString().ToUpper() != "A" && p.ATENDIMENTO1.STATUS.ToString().ToUpper() != "G").ToList();
+            return guias;
         }
 
         public ContasFaturamento RelListaPorConvenioPeriodo(DateTime inicio, DateTime fim, int convenio)
