@@ -57,6 +57,7 @@ namespace QuavaVo.Tests
             using (PacientesBLL bll = new PacientesBLL())
             {
                 Assert.Null(bll.DetalhePorId(id));
+                Assert.Null(bll.getItem(id));
                 Assert.Equal(new[] { "Bia Pacbusca Lima" }, bll.ListaPorNome("pacbusca").Select(p => p.NOME));
             }
         }

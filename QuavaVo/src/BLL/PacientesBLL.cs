@@ -37,16 +37,7 @@ namespace QuavaVo.BLL
 
         public PACIENTE getItem(int id)
         {
-            try
-            {
-                   
-                return db.PACIENTEs.Where(p => p.ID == id).Single();
-            }
-            catch
-            {
-                return new PACIENTE();
-            }
-
+            return db.PACIENTEs.Where(p => p.ID == id).SingleOrDefault();
         }
 
 
