@@ -139,6 +139,7 @@ namespace QuavaVo.Tests
             {
                 pf.Insere("F", processo, 0, 20000 + funcionario, 0);
                 pf.Insere("E", processo, 0, 0, 10000 + equipe);
+                Assert.Equal(new[] { 'E', 'F' }, pf.ListaPorProcesso(processo).Select(l => l.TIPO.Value).OrderBy(t => t));
                 PROCESSOS_FUNCIONARIO link = pf.ListaPorProcesso(processo).Single(l => l.TIPO == 'F');
                 Assert.Equal(funcionario, link.FUNCIONARIO);
                 pf.Atualiza("E", processo, link.ID, 0, 10000 + equipe);

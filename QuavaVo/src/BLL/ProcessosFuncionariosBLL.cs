@@ -47,10 +47,8 @@ namespace QuavaVo.BLL
 			return db.PROCESSOS_FUNCIONARIOs.Where (p => p.ID == id).ToList ();
 		}
 		public List<PROCESSOS_FUNCIONARIO> ListaPorProcesso(int codigo){
-			// The inner join drops links whose FUNCIONARIO has no matching staff row, so team
-			// links (FUNCIONARIO null) never appear here.
+			// Staff and team links alike.
 			var q = from p in db.PROCESSOS_FUNCIONARIOs
-				join c in db.FUNCIONARIOs on p.FUNCIONARIO equals c.ID
 					where p.PROCESSO == codigo
 					select p;
 			return q.ToList ();
