@@ -150,13 +150,13 @@ namespace QuavaVo{
             int contaCorrente, int centroCusto){
          List<MOVIMENTO> lista;
           if(centroCusto!=0){
-            // DATA is compared with its time part, so an entry later than midnight on fim is left
-            // out when fim has no time. A centroCusto of 0 means any cost centre.
-            lista = this.db.MOVIMENTOs.Where(a => (a.DATA >= inicio && a.DATA <= fim 
+            // fim takes the whole day, whatever its time. A centroCusto of 0 means any cost
+            // centre.
+            lista = this.db.MOVIMENTOs.Where(a => (a.DATA >= inicio && a.DATA.Value.Date <= fim.Date 
             && a.IDCCORRENTE == contaCorrente && a.IDCCUSTO == centroCusto))
             .OrderBy(a => a.DATA).ToList();
           }else{
-            lista = this.db.MOVIMENTOs.Where(a => (a.DATA >= inicio && a.DATA <= fim 
+            lista = this.db.MOVIMENTOs.Where(a => (a.DATA >= inicio && a.DATA.Value.Date <= fim.Date 
             && a.IDCCORRENTE == contaCorrente))
             .OrderBy(a => a.DATA).ToList();
           }

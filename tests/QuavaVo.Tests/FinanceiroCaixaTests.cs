@@ -157,7 +157,8 @@ namespace QuavaVo.Tests
             using (TrocaCaucaoBLL bll = new TrocaCaucaoBLL())
             {
                 bll.Atualiza(a, 9, "2033-03-05", "F");
-                bll.Atualiza(b, 9, "", "FF");
+                Assert.Throws<FormatException>(() => bll.Atualiza(b, 9, "", "FF"));
+                Assert.Throws<FormatException>(() => bll.Atualiza(b, conta, 9, 0, 0, 0m, "2033-03-01", "", "", "C", "FF"));
             }
             using (TrocaCaucaoBLL bll = new TrocaCaucaoBLL())
             {
@@ -189,7 +190,7 @@ namespace QuavaVo.Tests
                 Assert.Equal(1150m, lista[3].VALOR);
                 id = lista[1].ID;
                 Assert.Equal(new[] { "Saldo Anterior", "Recebido FinMov", "Pago FinMov" }, bll.RelMoviDiaCaixa(dia, conta).Select(m => m.HISTORICO));
-                Assert.Equal(3, bll.RelMoviContaCorrente(dia.Date.AddDays(-2), dia.Date.AddDays(1), conta, 0).Count);
+                Assert.Equal(3, bll.RelMoviContaCorrente(dia.Date.AddDays(-2), dia.Date, conta, 0).Count);
             }
             CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");

@@ -206,8 +206,7 @@ namespace QuavaVo.BLL
         public void Atualiza(int id, int idcontacorrente, int idusuario, int idccusto, int idconc_usuario, decimal juros, string data_abertura, string data_fechamento, string conc_data, string tipo, string situacao)
         {
             // Any failure here, including an unknown id, an unparsable date or a multi-character
-            // type or status, is swallowed and nothing is saved; callers cannot tell the update
-            // did not happen.
+            // type or status, is passed on to the caller and nothing is saved.
             try
             {
                 var reg = getItem(id);
@@ -217,7 +216,7 @@ namespace QuavaVo.BLL
                 reg.CONCIDUSUARIO = idconc_usuario;
                 reg.JUROS = juros;
                 // The opening date is required: an empty string throws and the whole update is
-                // abandoned by the catch below.
+                // abandoned.
                 reg.DATAINICIO = DateTime.Parse(data_abertura);
                 // An empty or null closing date leaves DATA unchanged rather than clearing it; the
                 // same holds for the reconciliation date below.
@@ -235,6 +234,7 @@ namespace QuavaVo.BLL
             }
             catch
             {
+                throw;
             }
         }
 
@@ -253,6 +253,7 @@ namespace QuavaVo.BLL
             }
             catch
             {
+                throw;
             }
         }
 
