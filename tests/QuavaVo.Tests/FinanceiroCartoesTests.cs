@@ -100,7 +100,7 @@ namespace QuavaVo.Tests
             using (ContasPagRecBLL bll = new ContasPagRecBLL())
             {
                 bll.AtualizaOpe(id, "TEF-FIN-123", "STN-FIN-9");
-                bll.AtualizaOpe(-5, "x", "y");
+                Assert.Throws<NullReferenceException>(() => bll.AtualizaOpe(-5, "x", "y"));
             }
             using (TefCupomBLL cupons = new TefCupomBLL())
                 cupons.InsereLista(new List<TEFCUPOM> { new TEFCUPOM { IDCONTASRECEBER = id } });

@@ -354,8 +354,7 @@ namespace QuavaVo.BLL
 
         public void AtualizaOpe(int id, string transacao, string stone)
         {
-            // Any failure, including an unknown id, is swallowed. The caller gets no sign of
-            // whether the ids were saved.
+            // Any failure, including an unknown id, is passed on to the caller.
             try
             {
                 CONTA_PAG_REC reg = getItem(id);
@@ -366,9 +365,9 @@ namespace QuavaVo.BLL
                 db.SaveChanges();
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ex.ToString();
+                throw;
             }
         }
 
