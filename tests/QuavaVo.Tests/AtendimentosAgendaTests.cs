@@ -219,6 +219,10 @@ namespace QuavaVo.Tests
                 Assert.Equal(new[] { g1 }, bll.MListaIndicacaoProcessoPendente(dentista, "").Select(g => g.ID));
                 Assert.Equal(new[] { semEtapas, concluido }, bll.MListaFuncionarioProcessoConcluido(nome, 0).Select(a => a.ID));
                 Assert.Equal(new[] { pendente }, bll.MListaFuncionarioProcessoPendente(nome).Select(a => a.ID));
+                Assert.Equal(new[] { concluido }, bll.MListaFuncionarioProcessoConcluido(s2.ToString("00"), 0).Select(a => a.ID));
+                Assert.Empty(bll.MListaFuncionarioProcessoConcluido(s2.ToString("00"), 1));
+                Assert.Empty(bll.MListaFuncionarioProcessoConcluido(s1.ToString("00"), 0));
+                Assert.Empty(bll.MListaFuncionarioProcessoPendente(s2.ToString("00")));
                 // Tipo 0: a etapa aberta cuja dependência já fechou (ou que não tem dependência).
                 Assert.Equal(new[] { pendente }, bll.MListaFuncionarioProcesso("", 0, foto, 0).Select(a => a.ID));
                 Assert.Empty(bll.MListaFuncionarioProcesso("", 0, laudo, 0));

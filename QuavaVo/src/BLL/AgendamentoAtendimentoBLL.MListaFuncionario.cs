@@ -84,9 +84,10 @@ namespace QuavaVo.BLL
                         return new List<ATENDIMENTO>();
                     var resultado_ = from a in db.AGENDAMENTO_ATENDIMENTOs
                                      where a.SEQATEND == seqAtend
+                                     && (a.ATENDIMENTO1.CONTROLE_PROCESSOs.Count == 0 || a.ATENDIMENTO1.CONTROLE_PROCESSOs.All(c => c.FECHADO == 1))
                                      select a.ATENDIMENTO1;
 
-                    return resultado_.ToList();
+                    return resultado_.Skip(qnt * pagina).Take(qnt).ToList();
                 }
                 else
                 {
@@ -137,6 +138,7 @@ namespace QuavaVo.BLL
                         return new List<ATENDIMENTO>();
                     var resultado_ = from a in db.AGENDAMENTO_ATENDIMENTOs
                                      where a.SEQATEND == seqAtend
+                                     && a.ATENDIMENTO1.CONTROLE_PROCESSOs.Any(c => c.FECHADO == 0)
                                      select a.ATENDIMENTO1;
 
                     return resultado_.ToList();
