@@ -112,21 +112,25 @@ namespace DorvaRia
             }
             catch (Exception) { }
             string resultado = "";
-            using (WebClient wc = new WebClient())
+            try
             {
-                var parameters1 = new NameValueCollection();
-                parameters1.Add("maquinaSerial", AtualizaFX.serialMaquina(""));
-                parameters1.Add("r", "post");
-                parameters1.Add("lg", Environment.MachineName + "-" + Environment.UserName + " " + logAdd);
-                parameters1.Add("md", versao + ".n " + getAssemblyDirectory().Replace(":", "").Replace("\\", "_").Replace("/", "_"));
-                parameters1.Add("s", sistema.ToString());
-                parameters1.Add("sai", "1");
-                parameters1.Add("dt", DateTime.Now.ToString("dd-MM-yyyy"));
-                parameters1.Add("sv", (sistema + DateTime.Now.Day).ToString());
-                parameters1.Add("uid", AtualizaFX.UUIDMaquinaComHD(""));
-                var vals = parameters1;
-                resultado = System.Text.Encoding.UTF8.GetString(wc.UploadValues("http://gd.updates.example/cli/p/validar.aspx?pd=1", vals));
+                using (WebClient wc = new WebClient())
+                {
+                    var parameters1 = new NameValueCollection();
+                    parameters1.Add("maquinaSerial", AtualizaFX.serialMaquina(""));
+                    parameters1.Add("r", "post");
+                    parameters1.Add("lg", Environment.MachineName + "-" + Environment.UserName + " " + logAdd);
+                    parameters1.Add("md", versao + ".n " + getAssemblyDirectory().Replace(":", "").Replace("\\", "_").Replace("/", "_"));
+                    parameters1.Add("s", sistema.ToString());
+                    parameters1.Add("sai", "1");
+                    parameters1.Add("dt", DateTime.Now.ToString("dd-MM-yyyy"));
+                    parameters1.Add("sv", (sistema + DateTime.Now.Day).ToString());
+                    parameters1.Add("uid", AtualizaFX.UUIDMaquinaComHD(""));
+                    var vals = parameters1;
+                    resultado = System.Text.Encoding.UTF8.GetString(wc.UploadValues("http://gd.updates.example/cli/p/validar.aspx?pd=1", vals));
+                }
             }
+            catch (Exception) { }
             try
             {
                 IniFile Ini3 = new IniFile("c:/torteza/galtevanupdate.ini");
@@ -697,7 +701,7 @@ namespace DorvaRia
                             }
                             else
                             {
-                                proxima = proxima.AddDays(1);
+                                proxima = DateTime.Now.Date.AddDays(1).Add(proxima.TimeOfDay);
                             }
                             iniFotonWeb.salvaDataHoraBrasil("Config", "ProximaSMS", proxima);
                         }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using GalteVanUpdate;
 using Xunit;
 
@@ -29,6 +30,23 @@ namespace DorvaRia.Tests
             Assert.Equal(AtualizaFX.serialMaquina(""), r[2]["maquinaSerial"]);
             Assert.Equal(AtualizaFX.UUIDMaquinaComHD(""), r[2]["uid"]);
             Assert.Equal((12 + DateTime.Now.Day).ToString(), r[2]["sv"]);
+        }
+
+        [Fact]
+        public void RegistrarLog_sem_rede_segue_para_as_verificacoes_seguintes()
+        {
+            Ambiente.Novo();
+            Directory.CreateDirectory("c:/torteza");
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1");
+            try
+            {
+                AtualizaFX.registrarLog(10, "1.0");
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
+            }
+            Assert.True(File.Exists("c:/torteza/fotonx480.fix"));
         }
 
         [Fact]

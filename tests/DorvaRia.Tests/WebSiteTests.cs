@@ -39,6 +39,16 @@ namespace DorvaRia.Tests
             Assert.Equal("N", servico.LerString("Config", "ForceUpdate", ""));
             Assert.Equal(DateTime.Now.Date.AddMonths(1), servico.LerDataHoraBrasil("Config", "ProximaAtualizacao", DateTime.MinValue).Date);
             Assert.NotEqual("", new IniFile("c:\\torteza\\configso.ini").LerString("Atualizacao", "Tentativa", ""));
+
+            // Dias sem rodar: o lote de SMS sai uma vez e a próxima vez fica no futuro.
+            Ambiente.Escrever(srv + "/localhost/p/enviasmsagenda.ashx", "ok");
+            servico.salvaDataHoraBrasil("Config", "ProximaSMS", DateTime.Now.AddDays(-3));
+            using (var sms = new VendorServer.ServidorFornecedor(srv))
+            {
+                sms.Iniciar(8089);
+                AtualizaFX.atualizarApp("so");
+            }
+            Assert.True(servico.LerDataHoraBrasil("Config", "ProximaSMS", DateTime.MinValue) > DateTime.Now);
         }
 
         [Fact]
