@@ -81,7 +81,7 @@ namespace QuavaVo.Tests
                 // Do dia: os agendados e os cancelados; o orçamento ainda sem agenda fica de fora.
                 Assert.Equal(new[] { agendado, agendado, cancelado, cancelado }, bll.ListaPorDia(dia).Select(s => s.ATENDIMENTO.Value).OrderBy(i => i));
                 Assert.Equal(new[] { agendado, agendado, cancelado, cancelado }, bll.ListaPorPeriodoClinica(dia.Date, dia.Date.AddDays(1), "1;2;").Select(s => s.ATENDIMENTO.Value).OrderBy(i => i));
-                Assert.Equal(new[] { agendado, agendado }, bll.ListaPorPeriodoClinica(dia.Date, dia.Date.AddDays(1), "1;").Select(s => s.ATENDIMENTO.Value));
+                Assert.Equal(new[] { agendado, agendado }, bll.ListaPorPeriodoClinica(dia.Date, dia.Date, "1;").Select(s => s.ATENDIMENTO.Value));
             }
         }
     }

@@ -147,8 +147,8 @@ namespace QuavaVo.Tests
             int a4 = Atendimento(paciente, indicacao, inicio.AddDays(3).AddHours(8), 'T');
             using (AtendimentoBLL bll = new AtendimentoBLL())
             {
-                Assert.Equal(new[] { a1, a2, a3, a4 }, bll.ListaPorPeriodo2(inicio, inicio.AddDays(4)).Where(a => a.PACIENTE == paciente).Select(a => a.ID));
-                Assert.Equal(new[] { a2, a3 }, bll.BuscaAtendimento(inicio.AddDays(1), inicio.AddDays(3), paciente.ToString(), "", "2").Select(a => a.ID));
+                Assert.Equal(new[] { a1, a2, a3, a4 }, bll.ListaPorPeriodo2(inicio, inicio.AddDays(3)).Where(a => a.PACIENTE == paciente).Select(a => a.ID));
+                Assert.Equal(new[] { a2, a3, a4 }, bll.BuscaAtendimento(inicio.AddDays(1), inicio.AddDays(3), paciente.ToString(), "", "2").Select(a => a.ID));
                 Assert.Equal(new[] { a1, a2, a3, a4 }, bll.BuscaAtendimento(inicio, inicio, "", indicacao.ToString(), "7").Select(a => a.ID));
             }
         }

@@ -190,7 +190,7 @@ namespace QuavaVo.Tests
                 CONTA_PAG_REC a = bll.getItem(acrescida);
                 Assert.Equal((short)3, a.ENVIAGUIA);
                 Assert.Equal(15m, a.ACRESCIMO);
-                Assert.Equal(new[] { 80m }, bll.GuiasGlosadasRel(Dia, Dia.AddDays(1), 2, 0).Where(x => x.Convenio == "Glosa G23B").Select(x => x.Valor));
+                Assert.Equal(new[] { 80m }, bll.GuiasGlosadasRel(Dia, Dia, 2, 0).Where(x => x.Convenio == "Glosa G23B").Select(x => x.Valor));
             }
             using (EnvioGuiaBLL bll = new EnvioGuiaBLL())
                 Assert.Equal(80m, bll.ListaPorTipo("GL", conv).Single(l => l.ID == lote).VALOR);

@@ -232,7 +232,7 @@ namespace QuavaVo.Tests
         {
             DateTime dia = new DateTime(2031, 10, 4);
             int paga = NovaConta(2, dia, dia, 100m, "Receber FinRel A", especie: 7, ccusto: 903);
-            int aberta = NovaConta(2, dia, dia, 40m, "Receber FinRel B", especie: 1, ccusto: 903);
+            int aberta = NovaConta(2, dia.AddHours(15), dia, 40m, "Receber FinRel B", especie: 1, ccusto: 903);
             using (MovimentoBLL mov = new MovimentoBLL())
                 mov.Insere(new MOVIMENTO { IDCPAGREC = paga, VALOR = 97m, DATA = dia, IDTIPOPGTO = 2, IDESPECIE = 7, HISTORICO = "FinRel" });
             using (ContasPagRecBLL bll = new ContasPagRecBLL())

@@ -290,7 +290,7 @@ namespace QuavaVo.Tests
         [Fact]
         public void Rentabilidade_do_convenio_por_atendimento_e_por_mes()
         {
-            DateTime jan = new DateTime(2043, 1, 10), fev = new DateTime(2043, 2, 10), mar = new DateTime(2043, 3, 10);
+            DateTime jan = new DateTime(2043, 1, 10), fev = new DateTime(2043, 2, 10), mar = new DateTime(2043, 3, 31, 10, 0, 0);
             DateTime d1 = new DateTime(2043, 1, 1), d2 = new DateTime(2043, 3, 31);
             int ana = c.Indicacao("Q52 Dr Ana"), pac = c.Paciente("Q52 Paciente");
             int part = c.Convenio("Q52 Particular", 1), guia = c.Convenio("Q52 Guia", 2);

@@ -369,9 +369,8 @@ namespace QuavaVo.BLL
         public List<ATENDIMENTO> ListaPorPeriodo2(DateTime Inicio, DateTime Fim)
         {
             var x = from l in db.ATENDIMENTOs
-                    where l.DATAATEND.Value >= Inicio.Date && l.DATAATEND.Value <= Fim.Date
+                    where l.DATAATEND.Value >= Inicio.Date && l.DATAATEND.Value.Date <= Fim.Date
                     select l;
-            // The bounds are dates, so visits after midnight on Fim are left out.
             var lista = x.ToList();
             return lista;
         }
@@ -534,19 +533,17 @@ namespace QuavaVo.BLL
             List<ATENDIMENTO> Lista = null;
             if (Tipo == "1") // periodo
             {
-                // DATAATEND keeps its time but the bounds are cut to dates. Visits after 00:00 on
-                // Fim are left out.
-                Lista = db.ATENDIMENTOs.Where(p => p.DATAATEND.Value >= Inicio.Date && p.DATAATEND.Value <= Fim.Date).OrderBy(p => p.DATAATEND).ToList<ATENDIMENTO>();
+                Lista = db.ATENDIMENTOs.Where(p => p.DATAATEND.Value >= Inicio.Date && p.DATAATEND.Value.Date <= Fim.Date).OrderBy(p => p.DATAATEND).ToList<ATENDIMENTO>();
             }
             if (Tipo == "2") // paciente
             {
                 int paci = int.Parse(Paciente);
-                Lista = db.ATENDIMENTOs.Where(p => p.DATAATEND.Value >= Inicio.Date && p.DATAATEND.Value <= Fim.Date && p.PACIENTE == paci).OrderBy(p => p.DATAATEND).ToList<ATENDIMENTO>();
+                Lista = db.ATENDIMENTOs.Where(p => p.DATAATEND.Value >= Inicio.Date && p.DATAATEND.Value.Date <= Fim.Date && p.PACIENTE == paci).OrderBy(p => p.DATAATEND).ToList<ATENDIMENTO>();
             }
             if (Tipo == "3") // indicacao
             {
                 int indi = int.Parse(Indicacao);
-                Lista = db.ATENDIMENTOs.Where(p => p.DATAATEND.Value >= Inicio.Date && p.DATAATEND.Value <= Fim.Date && p.INDICACAO == indi).OrderBy(p => p.DATAATEND).ToList<ATENDIMENTO>();
+                Lista = db.ATENDIMENTOs.Where(p => p.DATAATEND.Value >= Inicio.Date && p.DATAATEND.Value.Date <= Fim.Date && p.INDICACAO == indi).OrderBy(p => p.DATAATEND).ToList<ATENDIMENTO>();
             }
             if (Tipo == "4") // paciente e indicacao
             {
@@ -559,7 +556,7 @@ namespace QuavaVo.BLL
             {
                 int indi = int.Parse(Indicacao);
                 int paci = int.Parse(Paciente);
-                Lista = db.ATENDIMENTOs.Where(p => p.DATAATEND.Value >= Inicio.Date && p.DATAATEND.Value <= Fim.Date && p.PACIENTE == paci && p.INDICACAO == indi).OrderBy(p => p.DATAATEND).ToList<ATENDIMENTO>();
+                Lista = db.ATENDIMENTOs.Where(p => p.DATAATEND.Value >= Inicio.Date && p.DATAATEND.Value.Date <= Fim.Date && p.PACIENTE == paci && p.INDICACAO == indi).OrderBy(p => p.DATAATEND).ToList<ATENDIMENTO>();
             }
             if (Tipo == "6") // somente paciente
             {

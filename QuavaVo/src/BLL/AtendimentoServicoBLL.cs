@@ -245,10 +245,7 @@ namespace QuavaVo.BLL
                 iClin.Add(Convert.ToInt32(clins[i]));
             }
 
-            // These comparisons use the full timestamp against midnight of Fim, so visits on the
-            // final day after 00:00 are excluded. The other period methods compare on .Date
-            // instead.
-            return db.ATENDIMENTO_SERVICOs.Where(p => p.ATENDIMENTO1.DATAATEND.Value >= Inicio.Date && p.ATENDIMENTO1.DATAATEND.Value <= Fim.Date && iClin.Contains(p.ATENDIMENTO1.IdClinica.Value)).ToList();
+            return db.ATENDIMENTO_SERVICOs.Where(p => p.ATENDIMENTO1.DATAATEND.Value >= Inicio.Date && p.ATENDIMENTO1.DATAATEND.Value.Date <= Fim.Date && iClin.Contains(p.ATENDIMENTO1.IdClinica.Value)).ToList();
         }
 
         public List<ATENDIMENTO_SERVICO> ListaPorDia(DateTime data)
@@ -650,7 +647,7 @@ namespace QuavaVo.BLL
             OAParameter pDataFim = new OAParameter();
             pDataFim.ParameterName = "fim";
             pDataFim.DbType = System.Data.DbType.DateTime;
-            pDataFim.Value = DataFim.Date;
+            pDataFim.Value = DataFim.Date.AddDays(1).AddMilliseconds(-1);
 
             DbParameter[] pars = { pDataIni, pDataFim };
 

@@ -772,7 +772,7 @@ namespace QuavaVo.BLL
             OAParameter end = new OAParameter();
             end.ParameterName = "fim";
             end.DbType = DbType.DateTime;
-            end.Value = DataFim.Date;
+            end.Value = DataFim.Date.AddDays(1).AddMilliseconds(-1);
 
             OAParameter glosaTipo = new OAParameter();
             glosaTipo.ParameterName = "tipo";
@@ -998,7 +998,7 @@ namespace QuavaVo.BLL
             OAParameter end = new OAParameter();
             end.ParameterName = "fim";
             end.DbType = DbType.DateTime;
-            end.Value = fim.Date;
+            end.Value = fim.Date.AddDays(1).AddMilliseconds(-1);
 
             OAParameter esp = new OAParameter();
             esp.ParameterName = "espec";
