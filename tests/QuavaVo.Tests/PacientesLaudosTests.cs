@@ -39,6 +39,11 @@ namespace QuavaVo.Tests
                 Assert.True(bll.getItemRetornoPorUsuario("pactel1", 0));
                 Assert.False(bll.getItemRetornoPorUsuario("pactel1", 7));
                 Assert.True(bll.Delete("pactel1"));
+                // A chave do padrão e do usuário 7: cada exclusão leva só a do seu escopo.
+                Assert.True(bll.Delete("pacpan1"));
+                Assert.NotNull(bll.getItemChUsuario("pacpan1", 7));
+                Assert.True(bll.Delete("pacpan1", 7));
+                Assert.False(bll.getItemRetorno("pacpan1"));
                 Assert.False(bll.getItemRetorno("pactel1"));
                 Assert.Null(bll.getItem("pactel1"));
             }

@@ -112,11 +112,13 @@ namespace QuavaVo.BLL
             return db.AUTO_TEXTOs.Where(p => p.USUARIO == usuario && p.CHAVE == chave).ToList();
         }
 
-        public bool Delete(string chave)
+        /// <summary>
+        /// Deletes the key's snippet in the scope of usuario, as getItemChUsuario selects it:
+        /// 0 (the default) for the shared one, a positive value for that user's.
+        /// </summary>
+        public bool Delete(string chave, int usuario = 0)
         {
-            // Looks up by key alone, so with several users sharing a key the first match is
-            // deleted.
-            AUTO_TEXTO i = this.getItem(chave);
+            AUTO_TEXTO i = this.getItemChUsuario(chave, usuario);
             try
             {
                 db.Delete(i);
