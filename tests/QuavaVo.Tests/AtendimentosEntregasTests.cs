@@ -110,6 +110,8 @@ namespace QuavaVo.Tests
             {
                 Assert.Equal(new[] { etapas[2] }, bll.GetProcessosPorLote(lote).Select(c => c.ID));
                 Assert.Equal("Maria (recepção)", bll.getItem(etapas[0]).RECEBEDOR);
+                Assert.True(bll.EntregaAberta_PorAtendimento(atds[0]));
+                Assert.False(bll.EntregaAberta_PorAtendimento(Atendimento(Paciente(Unico("Dora Ávila")), d1, dia, 'T')));
                 Assert.Equal(new[] { etapas[0], etapas[1] }, bll.ListaEntregaExame(false).Where(c => c.LOTE_ENTREGA == lote).Select(c => c.ID).OrderBy(i => i));
                 LOTE_ENTREGA_EXAME l1 = bll.GetItemLote(lote);
                 l1.HORA_CHEGADA = DateTime.Now;

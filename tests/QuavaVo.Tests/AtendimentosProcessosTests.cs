@@ -159,7 +159,7 @@ namespace QuavaVo.Tests
         [Fact]
         public void Grade_dinamica_do_dia_mostra_as_etapas_abertas_dos_processos_do_funcionario()
         {
-            int funcionario = Funcionario(Unico("Ivo Nery"));
+            int funcionario = Funcionario(Unico("Ivo  Nery"));   // dois espaços entre os nomes
             int exame = Processo("Exm" + Unico("Exame"), 4);
             int recepcao = Processo("Rcp" + Unico("Recepção"), 7);
             using (ProcessosFuncionariosBLL competencias = new ProcessosFuncionariosBLL())

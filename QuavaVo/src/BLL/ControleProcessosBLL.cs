@@ -570,7 +570,7 @@ namespace QuavaVo.BLL
                             // Initials come from the first two name words once "de" and "da" are
                             // removed; for example "Ana da Silva" becomes " A.S.". A single-word
                             // name uses its first letter.
-                            string[] terms = cpr.FUNCIONARIO1.NOME.Trim().Split(' ').Where(n => n != "de" && n != "da").ToArray();
+                            string[] terms = cpr.FUNCIONARIO1.NOME.Trim().Split(' ').Where(n => n != "" && n != "de" && n != "da").ToArray();
                             cont = (terms.Length > 1 ? " " + terms[0][0].ToString() + "." + terms[1][0].ToString() + "." : " " + cpr.FUNCIONARIO1.NOME[0].ToString() + ".");
                             clazz = "";
                         }
@@ -717,12 +717,12 @@ namespace QuavaVo.BLL
 
         /// <summary>
         /// Reads FECHADO from the first delivery step of the visit and treats null as 0. A visit
-        /// with no delivery step throws NullReferenceException instead of returning false. Despite
-        /// the name, this returns true when the step is closed (FECHADO 1).
+        /// with no delivery step returns false. Despite the name, this returns true when the step
+        /// is closed (FECHADO 1).
         /// </summary>
         public bool EntregaAberta_PorAtendimento(int atend)
         {
-            if ((this.db.CONTROLE_PROCESSOs.Where(p => p.TIPOPROC == 2 && p.ATENDIMENTO == atend).OrderBy(p => p.ATENDIMENTO).FirstOrDefault().FECHADO ?? 0) == 1)
+            if ((this.db.CONTROLE_PROCESSOs.Where(p => p.TIPOPROC == 2 && p.ATENDIMENTO == atend).OrderBy(p => p.ATENDIMENTO).FirstOrDefault()?.FECHADO ?? 0) == 1)
                 return true;
             else
                 return false;
